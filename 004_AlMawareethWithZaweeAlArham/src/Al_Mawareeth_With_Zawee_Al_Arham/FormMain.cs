@@ -74,7 +74,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 		private Custom_Controls.CustomButton aboutButton;
 		private System.Windows.Forms.Panel canvasPanel;
 		private System.Windows.Forms.Panel statesCanvasPanel4;
-		private TreeViewerControl.DataTreeViewer CoustomRe_Comp;
+		private TreeViewerControl.TV CoustomRe_Comp;
         private System.Windows.Forms.Panel statesCanvasPanel6;
 		private System.Windows.Forms.PictureBox pBoxLogoLeft;
 		private System.Windows.Forms.PictureBox pBoxLogoRight;
@@ -605,7 +605,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			this.userControlProblem = new UserControlProblems();
 			this.statesCanvasPanel15 = new System.Windows.Forms.Panel();
 			this.ViewsTamplet = new System.Windows.Forms.TableLayoutPanel();
-			this.CoustomRe_Comp = new TreeViewerControl.DataTreeViewer();
+			this.CoustomRe_Comp = new TreeViewerControl.TV();
 			this.panelCoustomLowerBorder = new System.Windows.Forms.Panel();
 			this.HelpView = new System.Windows.Forms.Panel();
 			this.userControlHelp1 = new UserControlHelp();

@@ -2,7 +2,7 @@
  * Handles one case tab's actions: editing the heir tree, solving the case, and saving or loading
  * it. Eight add handlers share one pattern. Each reads a count (one, or a number from
  * FormInputAqarebCount when askCountCheckBox is checked), clears the current problem, creates that
- * many alive Inheritor nodes under g6j5Faxi1P.SelectedInheritor, places them after same-titled
+ * many alive Inheritor nodes under viewer.SelectedInheritor, places them after same-titled
  * siblings and marks a non-root parent dead. SolveCurrentProblem builds a MawareethProblem from
  * the tree rooted at TheDead, keeps it in problem, updates the labels and radio buttons and opens
  * FormResults. Together, isCleared and problem.IsSolved decide whether that kept result can be
@@ -23,7 +23,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
     public partial class UserControlOneProblemTab : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// Adds heirs titled by Lookup(99636) as children of g6j5Faxi1P.SelectedInheritor; with no
+        /// Adds heirs titled by Lookup(99636) as children of viewer.SelectedInheritor; with no
         /// node selected nothing changes.
         /// </summary>
         private void AddInheritorOne(object a, RoutedEventArgs b)
@@ -31,7 +31,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // The whole body runs only when IsEnabled(760) returns true.
             if (Resources2.StringTable.IsEnabled(760))
             {
-                if (g6j5Faxi1P.SelectedInheritor != null)
+                if (viewer.SelectedInheritor != null)
                 {
                     // ClearProblem runs before the count is asked for or checked, so it also runs
                     // when the dialog or CanAddHeirs later leads to no heir being added.
@@ -48,7 +48,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     }
                     // CanAddHeirs sees the whole count at once, so a batch is accepted or refused
                     // as one unit rather than heir by heir.
-                    if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                    if (CanAddHeirs(viewer.SelectedInheritor, count))
                     {
                         for (int index = 0; index < count; index++)
                         {
@@ -71,24 +71,24 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                             // Finds the last existing child with the same title. With children
                             // titled [A, T, B, T, C], where T is the new title, insertIndex ends
                             // at 4, one past the second T, and that position goes to AddInheritor.
-                            for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                            for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                             {
-                                if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99636)) { insertIndex = childIndex + 1; }
+                                if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99636)) { insertIndex = childIndex + 1; }
                             }
                             // insertIndex stays 0 only when no child matched, since a match at
                             // position 0 already gives 1; in that case the overload without a
                             // position is used.
-                            if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                            else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                            if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                            else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                             // Any parent other than the root TheDead that receives heirs is
                             // repainted with the dead brushes and flagged IsDead. Doing this on
                             // every pass of the batch has the same effect as doing it once.
-                            if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                            if (viewer.SelectedInheritor != viewer.TheDead)
                             {
-                                g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                                g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                                g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                                viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                                viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                                viewer.SelectedInheritor.IsDead = true;
                             }
                         }
                         // Raised once after the loop, by the full requested count.
@@ -110,7 +110,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 return;
             }
-            if (g6j5Faxi1P.SelectedInheritor != null)
+            if (viewer.SelectedInheritor != null)
             {
                 // Runs before the count dialog, so it happens even if the add is then refused.
                 ClearProblem();
@@ -122,7 +122,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     count = countForm.Count;
                 }
                 // A refused batch adds no heirs and leaves addedInheritorCount as it was.
-                if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                if (CanAddHeirs(viewer.SelectedInheritor, count))
                 {
                     for (int index = 0; index < count; index++)
                     {
@@ -140,19 +140,19 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         // The children are rescanned on every pass, so a batch stays in order.
                         // Adding two to children [T] gives insertIndex 1 for the first heir; the
                         // list is then [T, T], and the second heir gets insertIndex 2.
-                        for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                        for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                         {
-                            if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99808)) { insertIndex = childIndex + 1; }
+                            if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99808)) { insertIndex = childIndex + 1; }
                         }
-                        if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                        else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                        if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                        else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                         // Marks a non-root parent dead; the root keeps its own brushes.
-                        if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                        if (viewer.SelectedInheritor != viewer.TheDead)
                         {
-                            g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                            g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                            g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                            viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                            viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                            viewer.SelectedInheritor.IsDead = true;
                         }
                     }
                     addedInheritorCount += count;
@@ -170,7 +170,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 return;
             }
-            if (g6j5Faxi1P.SelectedInheritor != null)
+            if (viewer.SelectedInheritor != null)
             {
                 ClearProblem();
                 int count = 1;
@@ -182,7 +182,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 }
                 // The count from the dialog is checked as a whole against the selected node before
                 // any heir is created.
-                if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                if (CanAddHeirs(viewer.SelectedInheritor, count))
                 {
                     for (int index = 0; index < count; index++)
                     {
@@ -197,22 +197,22 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         };
                         inheritor.MouseDoubleClick += newInheritor_MouseDoubleClick;
                         int insertIndex = 0;
-                        for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                        for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                         {
                             // The title found by Lookup(99574) is compared for each child; the
                             // last match sets the insert position, and no match leaves it at 0.
-                            if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99574)) { insertIndex = childIndex + 1; }
+                            if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99574)) { insertIndex = childIndex + 1; }
                         }
-                        if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                        else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                        if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                        else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                         // Makes the parent look and count as dead once it has heirs, unless it is
                         // TheDead.
-                        if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                        if (viewer.SelectedInheritor != viewer.TheDead)
                         {
-                            g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                            g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                            g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                            viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                            viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                            viewer.SelectedInheritor.IsDead = true;
                         }
                     }
                     // Counts all heirs of the batch together after the loop.
@@ -230,7 +230,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // true.
             if (Resources2.StringTable.IsEnabled(772))
             {
-                if (g6j5Faxi1P.SelectedInheritor != null)
+                if (viewer.SelectedInheritor != null)
                 {
                     ClearProblem();
                     int count = 1;
@@ -242,7 +242,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     }
                     // A batch refused here leaves the tree untouched, but ClearProblem has already
                     // run.
-                    if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                    if (CanAddHeirs(viewer.SelectedInheritor, count))
                     {
                         for (int index = 0; index < count; index++)
                         {
@@ -259,20 +259,20 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                             int insertIndex = 0;
                             // For children [T, A] with T matching, insertIndex becomes 1 and the
                             // new heir's position follows the existing T.
-                            for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                            for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                             {
-                                if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99732)) { insertIndex = childIndex + 1; }
+                                if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99732)) { insertIndex = childIndex + 1; }
                             }
-                            if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                            else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                            if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                            else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                             // Only a non-root parent is turned dead; adding directly under TheDead
                             // changes no brush.
-                            if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                            if (viewer.SelectedInheritor != viewer.TheDead)
                             {
-                                g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                                g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                                g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                                viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                                viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                                viewer.SelectedInheritor.IsDead = true;
                             }
                         }
                         addedInheritorCount += count;
@@ -288,7 +288,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private void AddInheritorFive(object a, RoutedEventArgs b)
         {
             if (Resources2.StringTable.IsEnabled(776)) { return; }
-            if (g6j5Faxi1P.SelectedInheritor != null)
+            if (viewer.SelectedInheritor != null)
             {
                 ClearProblem();
                 int count = 1;
@@ -300,7 +300,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 }
                 // Checks that the selected node may take this many heirs before any node is
                 // created.
-                if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                if (CanAddHeirs(viewer.SelectedInheritor, count))
                 {
                     for (int index = 0; index < count; index++)
                     {
@@ -315,21 +315,21 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         };
                         inheritor.MouseDoubleClick += newInheritor_MouseDoubleClick;
                         int insertIndex = 0;
-                        for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                        for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                         {
                             // Matching is by title text alone, so any sibling with the same
                             // looked-up title counts.
-                            if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99618)) { insertIndex = childIndex + 1; }
+                            if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99618)) { insertIndex = childIndex + 1; }
                         }
-                        if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                        else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                        if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                        else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                         // Changes the parent's brushes and IsDead flag unless it is the root.
-                        if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                        if (viewer.SelectedInheritor != viewer.TheDead)
                         {
-                            g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                            g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                            g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                            viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                            viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                            viewer.SelectedInheritor.IsDead = true;
                         }
                     }
                     addedInheritorCount += count;
@@ -344,7 +344,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private void AddInheritorSix(object a, RoutedEventArgs b)
         {
             if (Resources2.StringTable.IsEnabled(780)) { return; }
-            if (g6j5Faxi1P.SelectedInheritor != null)
+            if (viewer.SelectedInheritor != null)
             {
                 ClearProblem();
                 int count = 1;
@@ -355,7 +355,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     count = countForm.Count;
                 }
                 // The whole batch passes or fails this check together.
-                if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                if (CanAddHeirs(viewer.SelectedInheritor, count))
                 {
                     for (int index = 0; index < count; index++)
                     {
@@ -372,19 +372,19 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         int insertIndex = 0;
                         // Recomputed each pass, so heirs added earlier in the same batch are
                         // included in the search.
-                        for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                        for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                         {
-                            if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99788)) { insertIndex = childIndex + 1; }
+                            if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99788)) { insertIndex = childIndex + 1; }
                         }
-                        if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                        else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                        if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                        else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                         // A non-root parent becomes dead once it has heirs.
-                        if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                        if (viewer.SelectedInheritor != viewer.TheDead)
                         {
-                            g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                            g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                            g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                            viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                            viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                            viewer.SelectedInheritor.IsDead = true;
                         }
                     }
                     addedInheritorCount += count;
@@ -399,7 +399,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private void AddInheritorSeven(object a, RoutedEventArgs b)
         {
             if (Resources2.StringTable.IsEnabled(784)) { return; }
-            if (g6j5Faxi1P.SelectedInheritor != null)
+            if (viewer.SelectedInheritor != null)
             {
                 ClearProblem();
                 int count = 1;
@@ -426,19 +426,19 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     int insertIndex = 0;
                     // For children [T, T, A] with T matching, insertIndex is 2, one past the last
                     // T.
-                    for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                    for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                     {
-                        if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99664)) { insertIndex = childIndex + 1; }
+                        if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99664)) { insertIndex = childIndex + 1; }
                     }
-                    if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                    else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                    if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                    else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                     // Marks a non-root parent dead, as the other add handlers do.
-                    if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                    if (viewer.SelectedInheritor != viewer.TheDead)
                     {
-                        g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                        g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                        g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                        viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                        viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                        viewer.SelectedInheritor.IsDead = true;
                     }
                 }
                 addedInheritorCount += count;
@@ -452,7 +452,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private void AddInheritorEight(object a, RoutedEventArgs b)
         {
             if (Resources2.StringTable.IsEnabled(788)) { return; }
-            if (g6j5Faxi1P.SelectedInheritor != null)
+            if (viewer.SelectedInheritor != null)
             {
                 ClearProblem();
                 int count = 1;
@@ -463,7 +463,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     count = countForm.Count;
                 }
                 // Checks the requested count against the selected node before any heir is created.
-                if (CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count))
+                if (CanAddHeirs(viewer.SelectedInheritor, count))
                 {
                     for (int index = 0; index < count; index++)
                     {
@@ -478,19 +478,19 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         };
                         inheritor.MouseDoubleClick += newInheritor_MouseDoubleClick;
                         int insertIndex = 0;
-                        for (int childIndex = 0; childIndex < g6j5Faxi1P.SelectedInheritor.Children.Count; childIndex++)
+                        for (int childIndex = 0; childIndex < viewer.SelectedInheritor.Children.Count; childIndex++)
                         {
-                            if (g6j5Faxi1P.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99826)) { insertIndex = childIndex + 1; }
+                            if (viewer.SelectedInheritor.Children[childIndex].Title == Resources2.StringTable.Lookup(99826)) { insertIndex = childIndex + 1; }
                         }
-                        if (insertIndex == 0) { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor); }
-                        else { g6j5Faxi1P.AddInheritor(inheritor, g6j5Faxi1P.SelectedInheritor, insertIndex); }
+                        if (insertIndex == 0) { viewer.AddInheritor(inheritor, viewer.SelectedInheritor); }
+                        else { viewer.AddInheritor(inheritor, viewer.SelectedInheritor, insertIndex); }
 
                         // Turns a non-root parent dead; TheDead itself is never repainted here.
-                        if (g6j5Faxi1P.SelectedInheritor != g6j5Faxi1P.TheDead)
+                        if (viewer.SelectedInheritor != viewer.TheDead)
                         {
-                            g6j5Faxi1P.SelectedInheritor.MainRectBrush = deadBrush;
-                            g6j5Faxi1P.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
-                            g6j5Faxi1P.SelectedInheritor.IsDead = true;
+                            viewer.SelectedInheritor.MainRectBrush = deadBrush;
+                            viewer.SelectedInheritor.MainRectBorderBrush = deadBorderBrush;
+                            viewer.SelectedInheritor.IsDead = true;
                         }
                     }
                     addedInheritorCount += count;
@@ -579,10 +579,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     {
                         // AssignRelations starts from the root TheDead, so it must run before the
                         // list is handed to MawareethProblem.
-                        AssignRelations(g6j5Faxi1P.TheDead);
-                        // The problem takes the relative list, currentQareeb, Yo65amphva,
+                        AssignRelations(viewer.TheDead);
+                        // The problem takes the relative list, currentQareeb, mazhab,
                         // subMazhab and the raw count text.
-                        problem = new MawareethProblem(qareebList, currentQareeb, Yo65amphva, subMazhab, countTextBox.Text);
+                        problem = new MawareethProblem(qareebList, currentQareeb, mazhab, subMazhab, countTextBox.Text);
                         problem.Solve();
 
                         // An unsolved problem changes none of the labels or buttons and opens no
@@ -673,7 +673,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             if (ValidateInput())
             {
-                var filePath = SaveViewerAsXml(g6j5Faxi1P, problemName, countTextBox.Text, madhabComboBox.SelectedIndex, hanafySubComboBox.SelectedIndex);
+                var filePath = SaveViewerAsXml(viewer, problemName, countTextBox.Text, madhabComboBox.SelectedIndex, hanafySubComboBox.SelectedIndex);
                 // A non-empty return becomes problemName, so later saves and results windows use
                 // the saved path; an empty return keeps the old name.
                 if (filePath != "") { problemName = filePath; }
@@ -685,7 +685,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         public bool LoadProblemAndSetParameters()
         {
-            return SetFormParametersAccordingToFileData(BrowseProblemFile(g6j5Faxi1P));
+            return SetFormParametersAccordingToFileData(BrowseProblemFile(viewer));
         }
         /// <summary>
         /// Expects at least four entries: name, count, madhab index and Hanafi sub-index. Stops at

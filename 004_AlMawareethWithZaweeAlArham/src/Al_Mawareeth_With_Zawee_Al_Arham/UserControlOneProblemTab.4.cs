@@ -1,6 +1,6 @@
 /*
  * Converts a drawn inheritance tree of MawareethViewer.Inheritor nodes into Relative records kept
- * in qareebList, walking depth-first from Khil.TheDead. Each node's Title picks a Relation, and
+ * in qareebList, walking depth-first from viewer.TheDead. Each node's Title picks a Relation, and
  * the new record is linked to the record already made for the node's tree parent. That parent
  * record is found by text. Every processed node gets its Name set to a fixed prefix plus its
  * record's ID, and a child searches qareebList for the record whose prefixed ID equals its
@@ -44,10 +44,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 IsAlive = true;
 
 
-            // The root is recognised by reference equality with Khil.TheDead, not by Title. It has
+            // The root is recognised by reference equality with viewer.TheDead, not by Title. It has
             // no parent record to link to, so it is built with the name-and-gender constructor
             // rather than with a Relation.
-            if (LatestParentInheritor == Khil.TheDead)
+            if (LatestParentInheritor == viewer.TheDead)
             {
                 // Gender comes only from the Title. Exactly "الوارث" gives Gender.Male, and any
                 // other text, including an empty one, gives Gender.Female.

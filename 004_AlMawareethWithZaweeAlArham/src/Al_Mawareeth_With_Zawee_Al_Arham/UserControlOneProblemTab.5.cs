@@ -1,5 +1,5 @@
 /*
- * Rebuilds the inheritance tree in problemViewer from a two-dimensional count array. It first sets
+ * Rebuilds the inheritance tree in viewer from a two-dimensional count array. It first sets
  * the method text and the school combo box, then replaces the root deceased node. It then walks
  * fixed array rows in a set order, each row adding living heirs either directly under the root or
  * at the end of a chain of deceased intermediate nodes. Column 0 of a row is its heir count, and
@@ -57,16 +57,16 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       }
       // Any existing root is passed to RemoveInheritor before the new root is added. When TheDead
       // is null, as before the first build, this step is skipped.
-      if (problemViewer.TheDead != null)
-        problemViewer.RemoveInheritor(problemViewer.TheDead);
+      if (viewer.TheDead != null)
+        viewer.RemoveInheritor(viewer.TheDead);
       // isMale picks the root title and which of rows 1 or 0 supplies the first heirs. Row 1 adds
       // one node per counted heir, while row 0 adds a single node whenever its count is positive.
       if (isMale)
       {
         // The root is added with a null parent, drawn with fixedBrush, and given no double-click
-        // handler. Every later step attaches under problemViewer.TheDead, read back after this
+        // handler. Every later step attaches under viewer.TheDead, read back after this
         // call, so those steps depend on it referring to this node.
-        problemViewer.AddInheritor(new Inheritor()
+        viewer.AddInheritor(new Inheritor()
         {
           Title = StringTable.Lookup(135728),
           MainRectBrush = (Brush) fixedBrush,
@@ -93,8 +93,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, viewer.TheDead);
           }
           // The count is added once after the loop rather than once per node; the total is the
           // same.
@@ -103,7 +103,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       }
       else
       {
-        problemViewer.AddInheritor(new Inheritor()
+        viewer.AddInheritor(new Inheritor()
         {
           Title = StringTable.Lookup(135746),
           MainRectBrush = (Brush) fixedBrush,
@@ -125,8 +125,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
           ++this.addedInheritorCount;
         }
       }
@@ -146,8 +146,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[2, 0];
       }
@@ -165,8 +165,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[3, 0];
       }
@@ -178,7 +178,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       {
         // inheritor1 tracks the current bottom of the chain. Starting it at the root makes the
         // loop's first node a child of the root.
-        Inheritor inheritor1 = problemViewer.TheDead;
+        Inheritor inheritor1 = viewer.TheDead;
         for (int index = 0; index < aqarebArray[2, 1] - 1; ++index)
         {
           Inheritor inheritor2 = new Inheritor()
@@ -190,8 +190,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          inheritor2.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(inheritor2, inheritor1);
+          inheritor2.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(inheritor2, inheritor1);
           ++this.addedInheritorCount;
           // Advancing inheritor1 to the node just added is what turns the loop's nodes into a
           // chain rather than siblings.
@@ -208,10 +208,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
           // All heirs share the last chain node as parent, so they appear as siblings at the
           // chain's end.
-          problemViewer.AddInheritor(newInheritor, inheritor1);
+          viewer.AddInheritor(newInheritor, inheritor1);
           ++this.addedInheritorCount;
         }
       }
@@ -221,7 +221,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // apart only at the heir level.
       if (aqarebArray[4, 0] > 0)
       {
-        Inheritor inheritor1 = problemViewer.TheDead;
+        Inheritor inheritor1 = viewer.TheDead;
         for (int index = 0; index < aqarebArray[4, 1] - 1; ++index)
         {
           Inheritor inheritor2 = new Inheritor()
@@ -233,8 +233,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          inheritor2.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(inheritor2, inheritor1);
+          inheritor2.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(inheritor2, inheritor1);
           ++this.addedInheritorCount;
           inheritor1 = inheritor2;
         }
@@ -249,8 +249,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor1);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor1);
           ++this.addedInheritorCount;
         }
       }
@@ -268,8 +268,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[12, 0];
       }
@@ -286,8 +286,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[13, 0];
       }
@@ -304,8 +304,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[14, 0];
       }
@@ -315,7 +315,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // less, the loop is skipped and the heirs sit at depth 2.
       if (aqarebArray[18, 0] > 0)
       {
-        Inheritor inheritor1 = problemViewer.TheDead;
+        Inheritor inheritor1 = viewer.TheDead;
         Inheritor inheritor2 = new Inheritor()
         {
           Title = StringTable.Lookup(38606),
@@ -325,8 +325,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        inheritor2.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(inheritor2, inheritor1);
+        inheritor2.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(inheritor2, inheritor1);
         ++this.addedInheritorCount;
         // parent starts at the first dead node and moves down with each node the loop adds. The
         // heirs below attach to wherever it ends.
@@ -344,8 +344,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          inheritor3.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(inheritor3, parent);
+          inheritor3.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(inheritor3, parent);
           ++this.addedInheritorCount;
           parent = inheritor3;
         }
@@ -360,8 +360,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, parent);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, parent);
           ++this.addedInheritorCount;
         }
       }
@@ -379,8 +379,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[15, 0];
       }
@@ -397,8 +397,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[16, 0];
       }
@@ -407,7 +407,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // depth 2 otherwise.
       if (aqarebArray[19, 0] > 0)
       {
-        Inheritor inheritor1 = problemViewer.TheDead;
+        Inheritor inheritor1 = viewer.TheDead;
         Inheritor inheritor2 = new Inheritor()
         {
           Title = StringTable.Lookup(38646),
@@ -417,8 +417,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        inheritor2.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(inheritor2, inheritor1);
+        inheritor2.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(inheritor2, inheritor1);
         ++this.addedInheritorCount;
         Inheritor parent = inheritor2;
         for (int index = 0; index < aqarebArray[19, 1] - 3; ++index)
@@ -432,8 +432,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          inheritor3.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(inheritor3, parent);
+          inheritor3.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(inheritor3, parent);
           ++this.addedInheritorCount;
           parent = inheritor3;
         }
@@ -448,8 +448,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, parent);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, parent);
           ++this.addedInheritorCount;
         }
       }
@@ -467,8 +467,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, viewer.TheDead);
         }
         this.addedInheritorCount += aqarebArray[17, 0];
       }
@@ -486,8 +486,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+        newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor, viewer.TheDead);
         ++this.addedInheritorCount;
       }
       // Row 7 chains column 1 - 1 deceased nodes below the root and ends with a single living
@@ -496,7 +496,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // first node is a root child that later searches can match.
       if (aqarebArray[7, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         // inheritor starts at the root and is moved to each new node, so with column 1 equal to 1
         // the living node ends up directly under the root.
         for (int index = 0; index < aqarebArray[7, 1] - 1; ++index)
@@ -510,8 +510,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
           ++this.addedInheritorCount;
           inheritor = newInheritor;
         }
@@ -524,8 +524,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor1.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor1, inheritor);
+        newInheritor1.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor1, inheritor);
         ++this.addedInheritorCount;
       }
       // Row 9 first looks for a root child with the 38408 title. The loop has no break, so with
@@ -534,9 +534,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // exists.
       if (aqarebArray[9, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag = false;
-        foreach (Inheritor child in problemViewer.TheDead.Children)
+        foreach (Inheritor child in viewer.TheDead.Children)
         {
           // Matching compares Title with a fresh StringTable.Lookup result, so only nodes whose
           // Title equals that lookup are found.
@@ -562,8 +562,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
           ++this.addedInheritorCount;
           parent = newInheritor;
         }
@@ -582,8 +582,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, parent);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, parent);
           ++this.addedInheritorCount;
           parent = newInheritor;
         }
@@ -596,8 +596,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor2.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor2, parent);
+        newInheritor2.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor2, parent);
         ++this.addedInheritorCount;
       }
       // Row 10 reuses or creates the same first level as row 9. It then descends column 1 - 2 more
@@ -605,9 +605,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // example, [10,1]=3 puts 38408 nodes at depths 1 and 2 and the heir at depth 3.
       if (aqarebArray[10, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag = false;
-        foreach (Inheritor child in problemViewer.TheDead.Children)
+        foreach (Inheritor child in viewer.TheDead.Children)
         {
           if (child.Title == StringTable.Lookup(38408))
           {
@@ -631,8 +631,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
           ++this.addedInheritorCount;
           parent = newInheritor;
         }
@@ -664,8 +664,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, parent);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, parent);
             ++this.addedInheritorCount;
             parent = newInheritor;
           }
@@ -679,8 +679,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor1.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor1, parent);
+        newInheritor1.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor1, parent);
         ++this.addedInheritorCount;
       }
       // Row 11 builds a two-part chain: column 2 levels of the 38408 title in total (the first
@@ -689,10 +689,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // 38416 at depths 3 and 4, and the heir at depth 5, so column 1 is again the heir's depth.
       if (aqarebArray[11, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag1 = false;
         bool flag2;
-        foreach (Inheritor child in problemViewer.TheDead.Children)
+        foreach (Inheritor child in viewer.TheDead.Children)
         {
           if (child.Title == StringTable.Lookup(38408))
           {
@@ -716,8 +716,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
           ++this.addedInheritorCount;
           parent = newInheritor;
         }
@@ -745,8 +745,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, parent);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, parent);
             ++this.addedInheritorCount;
             parent = newInheritor;
           }
@@ -777,8 +777,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, parent);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, parent);
             ++this.addedInheritorCount;
             parent = newInheritor;
           }
@@ -793,8 +793,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor3.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor3, parent);
+        newInheritor3.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor3, parent);
         ++this.addedInheritorCount;
       }
       // Row 6 adds a single living root child with the 38416 title. Because this block precedes
@@ -811,8 +811,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor, problemViewer.TheDead);
+        newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor, viewer.TheDead);
         ++this.addedInheritorCount;
       }
       // Row 8 follows row 9's pattern with the 38416 title throughout. It reuses the last matching
@@ -821,9 +821,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // first-level node.
       if (aqarebArray[8, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag = false;
-        foreach (Inheritor child in problemViewer.TheDead.Children)
+        foreach (Inheritor child in viewer.TheDead.Children)
         {
           if (child.Title == StringTable.Lookup(38416))
           {
@@ -847,8 +847,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
           ++this.addedInheritorCount;
           parent = newInheritor;
         }
@@ -863,8 +863,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, parent);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, parent);
           ++this.addedInheritorCount;
           parent = newInheritor;
         }
@@ -877,8 +877,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor4.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor4, parent);
+        newInheritor4.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor4, parent);
         ++this.addedInheritorCount;
       }
       // Row 20 descends column 1 - 3 levels of the 38408 title from the root, following the first
@@ -888,7 +888,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // 2.
       if (aqarebArray[20, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag = false;
         for (int index = 0; index < aqarebArray[20, 1] - 3; ++index)
         {
@@ -915,8 +915,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, inheritor);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, inheritor);
             ++this.addedInheritorCount;
             inheritor = newInheritor;
           }
@@ -932,8 +932,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
           ++this.addedInheritorCount;
         }
       }
@@ -943,7 +943,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // depth 3, and heirs at depth 4.
       if (aqarebArray[22, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag1 = false;
         for (int index = 0; index < aqarebArray[22, 2] - 3; ++index)
         {
@@ -968,8 +968,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, inheritor);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, inheritor);
             ++this.addedInheritorCount;
             inheritor = newInheritor;
           }
@@ -986,8 +986,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor1.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor1, inheritor);
+        newInheritor1.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor1, inheritor);
         ++this.addedInheritorCount;
         Inheritor parent = newInheritor1;
         // The bound is column 1 minus column 2 minus 1. When it is zero or less, the heirs attach
@@ -1015,8 +1015,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, parent);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, parent);
             ++this.addedInheritorCount;
             parent = newInheritor;
           }
@@ -1033,15 +1033,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, parent);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, parent);
         }
       }
       // Row 21 matches row 20 except that its heirs use the 38748 title instead of 38730. The same
       // column 1 - 3 descent and reuse rules apply, and the heirs land at depth column 1 - 2.
       if (aqarebArray[21, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag = false;
         for (int index = 0; index < aqarebArray[21, 1] - 3; ++index)
         {
@@ -1066,8 +1066,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, inheritor);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, inheritor);
             inheritor = newInheritor;
           }
         }
@@ -1082,8 +1082,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, inheritor);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, inheritor);
         }
       }
       // Row 23 matches row 22 except that a deceased 38748 node replaces the 38730 one. The depth
@@ -1091,7 +1091,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // depth 4.
       if (aqarebArray[23, 0] > 0)
       {
-        Inheritor inheritor = problemViewer.TheDead;
+        Inheritor inheritor = viewer.TheDead;
         bool flag1 = false;
         for (int index = 0; index < aqarebArray[23, 2] - 3; ++index)
         {
@@ -1116,8 +1116,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, inheritor);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, inheritor);
             inheritor = newInheritor;
           }
         }
@@ -1131,8 +1131,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
         };
-        newInheritor4.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-        problemViewer.AddInheritor(newInheritor4, inheritor);
+        newInheritor4.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+        viewer.AddInheritor(newInheritor4, inheritor);
         Inheritor parent = newInheritor4;
         // As in row 22, a bound of column 1 - column 2 - 1 that is zero or less leaves the heirs
         // directly under the 38748 node.
@@ -1159,8 +1159,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
               ContextMenu = inheritorContextMenu,
               Button1 = ConstructNewButton()
             };
-            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-            problemViewer.AddInheritor(newInheritor, parent);
+            newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+            viewer.AddInheritor(newInheritor, parent);
             parent = newInheritor;
           }
         }
@@ -1175,14 +1175,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             ContextMenu = inheritorContextMenu,
             Button1 = ConstructNewButton()
           };
-          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(this.newInheritor_MouseDoubleClick);
-          problemViewer.AddInheritor(newInheritor, parent);
+          newInheritor.MouseDoubleClick += new MouseButtonEventHandler(newInheritor_MouseDoubleClick);
+          viewer.AddInheritor(newInheritor, parent);
         }
       }
       // Overwrites the running total with CountDescendants of the root, so after the call
       // addedInheritorCount is whatever that method computes from the tree as built, including
       // nodes that were reused rather than created.
-      this.addedInheritorCount = this.CountDescendants(problemViewer.TheDead);
+      this.addedInheritorCount = this.CountDescendants(viewer.TheDead);
     }
   }
 }

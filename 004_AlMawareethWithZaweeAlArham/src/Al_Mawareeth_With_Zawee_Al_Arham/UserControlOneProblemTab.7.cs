@@ -2,7 +2,7 @@
  * Sets up and runs one problem tab. On first load it places a Viewer in viewerHost and seeds it
  * with a dead root heir. IsMazhabAllowed compares looked-up title strings to decide which title
  * may go under which other title. Changing the school or sub-school calls ClearProblem, then
- * stores the choice in Yo65amphva or subMazhab. Saving asks for a path and writes the tree as XML,
+ * stores the choice in mazhab or subMazhab. Saving asks for a path and writes the tree as XML,
  * walking recursively from the viewer's TheDead node.
  */
 using System;
@@ -154,27 +154,27 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             switch (this.madhabComboBox.SelectedIndex)
             {
                 case 0:
-                    Yo65amphva = Mazhab.Hanafy;
+                    mazhab = Mazhab.Hanafy;
                     this.hanafySubComboBox.Visible = true;
                     this.hanafySubLabel.Visible = true;
                     break;
                 case 1:
-                    Yo65amphva = Mazhab.Maleky;
+                    mazhab = Mazhab.Maleky;
                     this.hanafySubComboBox.Visible = false;
                     this.hanafySubLabel.Visible = false;
                     break;
                 case 2:
-                    Yo65amphva = Mazhab.Shafey;
+                    mazhab = Mazhab.Shafey;
                     this.hanafySubComboBox.Visible = false;
                     this.hanafySubLabel.Visible = false;
                     break;
                 case 3:
-                    Yo65amphva = Mazhab.Hanbaly;
+                    mazhab = Mazhab.Hanbaly;
                     this.hanafySubComboBox.Visible = false;
                     this.hanafySubLabel.Visible = false;
                     break;
                 default:
-                    Yo65amphva = Mazhab.Hanafy;
+                    mazhab = Mazhab.Hanafy;
                     this.hanafySubComboBox.Visible = true;
                     this.hanafySubLabel.Visible = true;
                     break;
@@ -199,6 +199,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
         }
 
+        /// <summary>
+        /// A new estate value makes the shown result stale, as a new school does.
+        /// </summary>
+        private void OnCountTextChanged(object sender, System.EventArgs e)
+        {
+            ClearProblem();
+        }
+
         private void UserControlOneProblemTab_SizeChanged(object sender, System.EventArgs e)
         {
             ClearProblem();
@@ -213,11 +221,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 this.madhabComboBox.SelectedIndex = 0;
                 this.hanafySubComboBox.SelectedIndex = 0;
 
-                this.g6j5Faxi1P = new Viewer();
-                this.viewerHost.Child = this.g6j5Faxi1P;
-                this.g6j5Faxi1P.FontFamily = new System.Windows.Media.FontFamily("Cairo");
-                this.g6j5Faxi1P.FontSize = 20;
-                this.g6j5Faxi1P.FontWeight = System.Windows.FontWeights.Medium;
+                this.viewer = new Viewer();
+                this.viewerHost.Child = this.viewer;
+                this.viewer.FontFamily = new System.Windows.Media.FontFamily("Cairo");
+                this.viewer.FontSize = 20;
+                this.viewer.FontWeight = System.Windows.FontWeights.Medium;
 
                 // The head uses root title 135728, is marked dead, and is added with a null
                 // parent.
@@ -230,10 +238,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     Height = 70,
                     Button1 = ConstructNewButton()
                 };
-                g6j5Faxi1P.AddInheritor(theHead, null);
+                viewer.AddInheritor(theHead, null);
 
-                this.g6j5Faxi1P.Zoom= 1.5;
-                this.g6j5Faxi1P.Zoom = 1;
+                this.viewer.Zoom= 1.5;
+                this.viewer.Zoom = 1;
 
                 Loaded = true;
             }

@@ -14,7 +14,7 @@ public partial class UserControlOneProblemTab : UserControl
 public void ClearData()
 {
 // Dropping these references is the whole reset; nothing here disposes them.
-g6j5Faxi1P = null;
+viewer = null;
 qareebList = null;
 problem = null;
 currentQareeb = null;
@@ -22,14 +22,14 @@ currentQareeb = null;
 
 private void TogglePanel(object sender, EventArgs e)
 {
-if (cC3NB3exke.Panel2Collapsed)
+if (splitContainer.Panel2Collapsed)
 {
-cC3NB3exke.Panel2Collapsed = false;
+splitContainer.Panel2Collapsed = false;
 stateButton.ButtonPressed = false;
 }
 else
 {
-cC3NB3exke.Panel2Collapsed = true;
+splitContainer.Panel2Collapsed = true;
 // The button shows as pressed while the panel is collapsed.
 stateButton.ButtonPressed = true;
 }
@@ -37,20 +37,20 @@ stateButton.ButtonPressed = true;
 
 private void ZoomIn(object sender, EventArgs e)
 {
-if (g6j5Faxi1P.Zoom < 2.0)
-g6j5Faxi1P.Zoom += 0.2;
+if (viewer.Zoom < 2.0)
+viewer.Zoom += 0.2;
 }
 
 private void ZoomOut(object sender, EventArgs e)
 {
 // The check comes before the step, so 0.4 goes to about 0.2 and then stops.
-if (g6j5Faxi1P.Zoom > 0.3)
-g6j5Faxi1P.Zoom -= 0.2;
+if (viewer.Zoom > 0.3)
+viewer.Zoom -= 0.2;
 }
 
 private void ResetZoom(object sender, EventArgs e)
 {
-g6j5Faxi1P.Zoom = 1.0;
+viewer.Zoom = 1.0;
 }
 
 protected override void Dispose(bool disposing)

@@ -117,7 +117,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private PictureBox iconPictureBox;
         private CustomButton editButton;
         private Panel leftPanel;
-        private Panel rightPanel;
+        private Panel bottomBorderPanel;
         private StateButton.StateButton stateButton;
 
         /// <summary>

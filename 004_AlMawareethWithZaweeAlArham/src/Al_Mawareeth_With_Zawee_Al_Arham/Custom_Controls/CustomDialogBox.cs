@@ -15,6 +15,47 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls
         /// </summary>
         private int im_space_y;
 
+        public CustomDialogBox(string title, string message, System.Windows.Forms.MessageBoxButtons buttons,
+            CustomMessageButtonsImages[] buttonImages, System.Drawing.Image icon)
+            : this(title, message, buttons, buttonImages, icon, 0, 0)
+        {
+        }
+
+        /// <summary>
+        /// Builds one button per image set, tagged with the DialogResult of its position. The
+        /// offsets enlarge the dialog; the message label is anchored on all sides, so it grows with
+        /// it and the button row stays below it.
+        /// </summary>
+        public CustomDialogBox(string title, string message, System.Windows.Forms.MessageBoxButtons buttons,
+            CustomMessageButtonsImages[] buttonImages, System.Drawing.Image icon, int xOffset, int yOffset)
+        {
+            InitializeComponent();
+            this.ClientSize = new System.Drawing.Size(this.ClientSize.Width + xOffset, this.ClientSize.Height + yOffset);
+            lbltitle.Text = title;
+            msg.Text = message;
+            picbxIcon.Image = icon;
+
+            im_space_y = msg.Bottom + 5;
+            System.Collections.Generic.List<System.Drawing.Point> points = CalPoints(buttonImages);
+            for (int k = 0; k < points.Count; k++)
+            {
+                int ndx = buttonImages.Length - 1 - k;
+                CustomButton button = new CustomButton();
+                button.NormalImage = buttonImages[ndx].m_NormalImage;
+                button.MouseOverImage = buttonImages[ndx].m_MouseOverImage;
+                button.MouseDownImage = buttonImages[ndx].m_MouseDownImage;
+                button.Size = buttonImages[ndx].DefaultSize;
+                button.Location = points[k];
+                button.Tag = GetButton(buttons, ndx);
+                button.Click += new System.EventHandler(ButtonClickHandler);
+                this.Controls.Add(button);
+            }
+
+            closeButton.MouseDown += new System.Windows.Forms.MouseEventHandler(CloseMouseDown);
+            closeButton.MouseEnter += new System.EventHandler(CloseMouseOver);
+            closeButton.MouseLeave += new System.EventHandler(CloseMouseLeave);
+        }
+
         private void ButtonClickHandler(object sender, System.EventArgs e)
         {
             System.Windows.Forms.Button  sendingButton = (System.Windows.Forms.Button) sender;

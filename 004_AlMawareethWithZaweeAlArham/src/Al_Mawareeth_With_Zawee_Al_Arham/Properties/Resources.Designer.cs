@@ -307,6 +307,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham.Properties {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to خطأ.
+        /// </summary>
+        internal static string Error {
+            get {
+                return ResourceManager.GetString("Error", resourceCulture);
+            }
+        }
+        
         internal static System.Drawing.Bitmap header {
             get {
                 object obj = ResourceManager.GetObject("header", resourceCulture);
@@ -373,6 +382,13 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham.Properties {
         internal static System.Drawing.Bitmap LogoMiddleRightSide {
             get {
                 object obj = ResourceManager.GetObject("LogoMiddleRightSide", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap lorravioLogo {
+            get {
+                object obj = ResourceManager.GetObject("lorravioLogo", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -521,6 +537,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham.Properties {
             get {
                 object obj = ResourceManager.GetObject("minimize_press", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to لا يمكن فتح أكثر من عشر مسائل في وقت واحد، أغلق إحدى المسائل أولاً.
+        /// </summary>
+        internal static string MustBeLessNine {
+            get {
+                return ResourceManager.GetString("MustBeLessNine", resourceCulture);
             }
         }
         
