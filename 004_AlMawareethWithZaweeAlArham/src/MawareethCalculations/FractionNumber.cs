@@ -44,6 +44,57 @@ namespace MawareethCalculations
             }
         }
         /// <summary>
+        /// Stores the three parts as given: n is the magnitude, d the denominator and s the sign.
+        /// Callers reduce the result themselves with Simplify.
+        /// </summary>
+        public FractionNumber(long n, long d, Sign s)
+        {
+            this.n = n;
+            this.d = d;
+            this.sign = s;
+        }
+        /// <summary>
+        /// Reads back what ToString writes: "n", "n/d" or "0", each with the negative prefix or a
+        /// plain '-' in front. A whole number written with the current culture's decimal or group
+        /// separators, such as an estate of "1,500.25", is read exactly as 150025/100 and reduced.
+        /// Any other text throws FormatException.
+        /// </summary>
+        public FractionNumber(string text)
+        {
+            string s = text.Trim();
+            sign = Sign.Positive;
+            if (s.StartsWith("ÓÇÈ"))
+            {
+                sign = Sign.Negative;
+                s = s.Substring(3);
+            }
+            else if (s.StartsWith("-"))
+            {
+                sign = Sign.Negative;
+                s = s.Substring(1);
+            }
+            int slash = s.IndexOf('/');
+            if (slash >= 0)
+            {
+                n = long.Parse(s.Substring(0, slash), System.Globalization.NumberStyles.None);
+                d = long.Parse(s.Substring(slash + 1), System.Globalization.NumberStyles.None);
+                if (d == 0)
+                    throw new FormatException("A fraction's denominator cannot be 0.");
+            }
+            else
+            {
+                decimal value = decimal.Parse(s, System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.CurrentCulture);
+                d = 1;
+                while (value != decimal.Truncate(value))
+                {
+                    value *= 10;
+                    d *= 10;
+                }
+                n = (long)value;
+                Simplify();
+            }
+        }
+        /// <summary>
         /// Adds by cross-multiplying the magnitudes over the product of the denominators, then
         /// choosing the result sign from the four combinations of operand signs. Each branch
         /// reduces the result with Simplify before returning it.

@@ -286,6 +286,18 @@ namespace MawareethCalculations
             prepareResultTables();
         }
 
+        private void applyAwaresRules()
+        {
+        }
+
+        private void prepareProblemDetails()
+        {
+        }
+
+        private void prepareResultTables()
+        {
+        }
+
         /// <summary>
         /// Spreads a surplus over the fixed-share heirs in proportion to their shares. The shares
         /// of rows 0 and 1 are taken out of the total, and each remaining share is multiplied by

@@ -856,6 +856,28 @@ namespace MawareethCalculations
             }
         }
 
+        public Relative(Relative modlaBeh, Relation relation, bool isAlive, string realName)
+        {
+            // lastID keeps counting from the root's reset, so every record of one tree has its own
+            // ID; the tree builder finds a node's parent record only by that ID.
+            this.modlaBeh = modlaBeh;
+            this.relationWithModlaBeh = relation;
+            this.modlaBehID = modlaBeh.ID;
+            this.isAlive = isAlive;
+            this.realName = realName ?? "";
+            modloonBeh = new List<Relative>();
+            hajiboon = new List<Relative>();
+            id = ++lastID;
+            // The checks run before this record joins the parent's list, so it is not counted
+            // against itself. The three calculations read the parent's values.
+            ValidateModlaBeh();
+            ValidateUniqueRelations();
+            CalculateDegree();
+            CalculateZaweeArhamType();
+            SetDisplayNameAndGender();
+            modlaBeh.AddModly(this);
+        }
+
         public void AddModly(Relative modlyA)
         {
             // Duplicates are found by reference, since Relative does not overload ==. Two separate
