@@ -529,8 +529,8 @@ namespace MawareethViewer
             SelectedInheritor = inheritor;
             if (InheritorButtonClicked != null)
             {
-                // The sender is passed on as the Button that was clicked.
-                InheritorButtonClicked(this, new InheritorButtonClickedEventArgs(inheritor, sender as Button));
+                // The clicked Button is the event's original source.
+                InheritorButtonClicked(this, new InheritorButtonClickedEventArgs(inheritor, e.OriginalSource as Button));
             }
         }
         #endregion Code: inheritor_ButtonClicked
