@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Al_Mawareeth_With_Zawee_Al_Arham;
 using Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls;
 using Al_Mawareeth_With_Zawee_Al_Arham.Properties;
+using Resources2;
 using Xunit;
 
 namespace Mawareeth.Tests
@@ -10,11 +15,19 @@ namespace Mawareeth.Tests
     // 004's program: the main window and its screens, created directly (behind the licence gate).
     public class ProgramTests
     {
-        // Runs the action once the modal form is on screen.
+        // Runs the action once the modal form is on screen; a failure closes the form and is rethrown.
         static DialogResult ShowAndDo(Form form, Action<Form> action)
         {
-            form.Shown += (s, e) => form.BeginInvoke(new Action(() => action(form)));
-            return form.ShowDialog();
+            Exception failure = null;
+            form.Shown += (s, e) => form.BeginInvoke(new Action(() =>
+            {
+                try { action(form); }
+                catch (Exception ex) { failure = ex; form.Close(); }
+            }));
+            var result = form.ShowDialog();
+            if (failure != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            return result;
         }
 
         [Fact]
@@ -39,6 +52,65 @@ namespace Mawareeth.Tests
             {
                 Assert.NotNull(about.BackgroundImage);
                 ShowAndDo(about, f => f.Close());
+            }
+        }
+
+        // Closes every custom dialog that opens while the action runs and returns their messages.
+        static List<string> Warnings(Action action)
+        {
+            var shown = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.OfType<CustomDialogBox>().ToList())
+                    {
+                        shown.Add(box.Controls.Find("msg", true)[0].Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        static T Find<T>(Control root, int nameId) where T : Control => (T)root.Controls.Find(StringTable.Lookup(nameId), true)[0];
+
+        [Fact]
+        public void HelpScreenButtonsAndContentsOpenTheirPagesOrWarn()
+        {
+            // The pages ship beside the program; the test host runs elsewhere, so here each checked page is missing.
+            foreach (var page in new[] { "OnLine_Help/_all_In_ONE.htm", "OnLine_Help/CompanyInfo.htm", "OnLine_Help/Manhaj.htm", "MSHelp/xml/heads/all_in_one.htm" })
+                Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, page)), page);
+            Assert.False(File.Exists(Application.StartupPath + "//OnLine_Help/_all_In_ONE.htm"));
+
+            using (var form = new Form { Size = new Size(800, 600) })
+            {
+                var help = new UserControlHelp { Dock = DockStyle.Fill };
+                form.Controls.Add(help);
+                var helpButton = Find<StateButton.StateButton>(help, 135092);
+                var companyButton = Find<StateButton.StateButton>(help, 135268);
+                var tocButton = Find<StateButton.StateButton>(help, 101606);
+                var split = Find<SplitContainer>(help, 135426);
+                var tree = Find<TreeView>(help, 135460);
+                ShowAndDo(form, f =>
+                {
+                    // Load showed the inline picture page without a warning, with the help button pressed.
+                    Assert.True(helpButton.ButtonPressed);
+                    Assert.Single(Warnings(() => helpButton.PerformClick()));
+                    Assert.Empty(Warnings(() => companyButton.PerformClick()));
+                    Assert.True(companyButton.ButtonPressed && !helpButton.ButtonPressed && split.Panel1Collapsed);
+                    // The contents button opens the tree and the library page (both routes warn when it is missing).
+                    var tocWarnings = Warnings(() => tocButton.PerformClick());
+                    Assert.Equal(2, tocWarnings.Count);
+                    Assert.True(tocButton.ButtonPressed && !split.Panel1Collapsed);
+                    Assert.Equal("ShowLibrary", tree.SelectedNode.Name);
+                    // A topic node opens the page of its row, or shows that row's message.
+                    var topic = tree.Nodes.Find(StringTable.Lookup(128852), true)[0];
+                    Assert.Equal(new[] { StringTable.Lookup(130302) }, Warnings(() => tree.SelectedNode = topic));
+                    f.Close();
+                });
             }
         }
     }
