@@ -316,7 +316,7 @@ namespace ActivationScreen
         /// </summary>
         private void btnActivate_Click(object sender, EventArgs e)
         {
-            ActivationApiClient api = new ActivationApiClient();
+            ActivationApiClient api = new ActivationApiClient(ActivationScreen.Properties.Settings.Default.ApiBaseUrl);
             string deviceIdirmware = GetHardwareID();
             string requestMessage = "";
             byte[] info = api.Activate(ProjectID, txtSerialNumber.Text, deviceIdirmware, out requestMessage);
@@ -349,7 +349,7 @@ namespace ActivationScreen
             // deactivate. RightAlign with RtlReading lays the prompt out right to left.
             if (MessageBox.Show(Resources2.StringTable.Lookup(142614), Resources2.StringTable.Lookup(142800), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading) == DialogResult.Yes)
             {
-                ActivationApiClient api = new ActivationApiClient();
+                ActivationApiClient api = new ActivationApiClient(ActivationScreen.Properties.Settings.Default.ApiBaseUrl);
                 string requestMessage = "";
                 bool isValid = api.Deactivate(ProjectID, txtSerialNumberDeactivate.Text, GetHardwareID(), out requestMessage);
                 if (isValid)
@@ -382,7 +382,7 @@ namespace ActivationScreen
         /// </summary>
         private void btnActivateLicensed_Click(object sender, EventArgs e)
         {
-            ActivationApiClient api = new ActivationApiClient();
+            ActivationApiClient api = new ActivationApiClient(ActivationScreen.Properties.Settings.Default.ApiBaseUrl);
             string requestMessage = "";
             byte[] info = api.Activate(ProjectID, txtSerialNumberLicensed.Text, GetHardwareID(), out requestMessage);
             if (requestMessage != "")
@@ -413,7 +413,7 @@ namespace ActivationScreen
             // shows a message and makes no network call.
             if (ApplicationHost.ApplicationEvents.GetLicenseManager().GetActivationResult() == ActivationTypes.ActivationResult.LicenseExistsAndExpiredMin)
             {
-                ActivationApiClient api = new ActivationApiClient();
+                ActivationApiClient api = new ActivationApiClient(ActivationScreen.Properties.Settings.Default.ApiBaseUrl);
                 string requestMessage;
                 // The serial and deactivation code are taken as typed, without trimming. A null
                 // licenseResult after the message display means nothing more happens.

@@ -359,12 +359,13 @@ namespace LicenseActivation
             {
                 try
                 {
-                    // Exit code 1 is used, and exceptions are swallowed so the caller still
-                    // returns normally if termination fails.
+                    // Exit code 1 is used. Where the Windows call is missing (Mono), the process
+                    // ends through the managed exit instead.
                     TerminateProcess(GetCurrentProcess(), 1);
                 }
                 catch
                 {
+                    Environment.Exit(1);
                 }
             }
         }
@@ -402,6 +403,7 @@ namespace LicenseActivation
                 }
                 catch
                 {
+                    Environment.Exit(1);
                 }
             }
         }
@@ -798,12 +800,12 @@ namespace LicenseActivation
                     LoadFromFileSystem(ref user, Type.GetTypeFromHandle(ResourceHost.MetadataHandles.ResolveTypeHandle(33554527)), tempPath);
                     ReadCommonAppDataFile(ref user, null, tempPath);
                     // A non-forced call with a stored Company reuses it: Company splits on
-                    // backslashes into three parts and Email holds Base64 of UTF-16
+                    // the separator it was joined with into three parts and Email holds Base64 of UTF-16
                     // ProductVersion; fewer than three parts throw into the empty catch with
                     // useLocal still false.
                     if (!force && user != null && user.Company != null && user.Company.Length > 0)
                     {
-                        string[] pathParts = user.Company.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] pathParts = user.Company.Split(new string[] { Resources2.StringTable.Lookup(149020) }, StringSplitOptions.RemoveEmptyEntries);
                         MachineId = pathParts[0].Trim();
                         OwnerLabel = pathParts[1].Trim();
                         ProductName = pathParts[2].Trim();

@@ -90,7 +90,7 @@ namespace LicenseActivation {
             // The cipher mode is forced to CBC. With a fixed key and IV, the same input always
             // produces the same ciphertext, which GenerateLicenseKey relies on for repeatable
             // keys.
-            var encryptor = CryptoSupport.CryptoHelpers.CreateAlgorithm();
+            var encryptor = CryptoSupport.CryptoHelpers.CreateSymmetricAlgorithm();
             encryptor.Mode = System.Security.Cryptography.CipherMode.CBC;
             System.Security.Cryptography.ICryptoTransform trans = encryptor.CreateEncryptor(keyArray, ivArray);
             System.IO.MemoryStream ms = new System.IO.MemoryStream();

@@ -194,7 +194,7 @@ namespace LicenseActivation
             // The path is publicKeyToken, a table separator and saltOption, in that order. A
             // handle equal to uint.MaxValue is treated as failure. Any other handle is sized, read
             // and closed before its bytes are decoded.
-            uint handle = CreateFile(publicKeyToken + Resources2.StringTable.Lookup(0x24C80) + saltOption, BitFlag31, 1, IntPtr.Zero, 3, 0, IntPtr.Zero);
+            uint handle = CreateFile(publicKeyToken + Resources2.StringTable.Lookup(0x24C80) + saltOption, BitFlag31, 1u, IntPtr.Zero, 3u, 0u, IntPtr.Zero);
             if (handle != uint.MaxValue)
             {
                 uint length = GetFileSize(handle, IntPtr.Zero);
@@ -216,7 +216,7 @@ namespace LicenseActivation
             // The value is encoded as ASCII, so each character becomes one byte. For example,
             // "AB12" is written as 4 bytes, and on success the function returns 4.
             byte[] pbInput = Encoding.ASCII.GetBytes(value);
-            uint handle = CreateFile(publicKeyToken + Resources2.StringTable.Lookup(0x24C80) + saltValue, BitFlag30, 2, IntPtr.Zero, 2, 0, IntPtr.Zero);
+            uint handle = CreateFile(publicKeyToken + Resources2.StringTable.Lookup(0x24C80) + saltValue, BitFlag30, 2u, IntPtr.Zero, 2u, 0u, IntPtr.Zero);
             bool flag = WriteFile(handle, pbInput, (uint)pbInput.Length, ref returnedLength, IntPtr.Zero);
             // The handle is closed before the result is examined, so it is released whether or not
             // the write succeeded.
@@ -828,7 +828,7 @@ namespace LicenseActivation
         /// IntegrityMessage behind IsShutdownRequested. A candidate is rejected if it contains the
         /// table substring or if its status property equals either excluded value.
         /// </summary>
-        private static string GetDeviceLabel()
+        private static string GetDiskDriveId()
         {
             if (!IsShutdownRequested)
             {

@@ -115,7 +115,7 @@ namespace LicenseActivation
 				// FlushFinalBlock. These steps sit outside the try, so such errors reach the
 				// caller instead of returning false.
 				var encrypted = Convert.FromBase64String(data);
-				var cipher = CryptoSupport.CryptoHelpers.CreateCipher();
+				var cipher = CryptoSupport.CryptoHelpers.CreateSymmetricAlgorithm();
 				cipher.Mode = CipherMode.CBC;
 				var decryptor = cipher.CreateDecryptor(key, iv);
 				var buffer = new MemoryStream();
@@ -131,9 +131,10 @@ namespace LicenseActivation
 				try
 				{
 					var text = data;
-					// Expects name, value, name, value. A value that itself contains '|' splits
-					// into extra parts and shifts every later pair out of line.
-					var parts = text.Split('|');
+					// Expects name, value, name, value, split on the separator SaveEncrypted joins
+					// with. A value that itself contains it splits into extra parts and shifts
+					// every later pair out of line.
+					var parts = text.Split(new string[] { Resources2.StringTable.Lookup(152906) }, StringSplitOptions.None);
 					int index;
 
 					// Integer division drops an odd trailing part. For example, 5 parts give 2
@@ -258,7 +259,7 @@ namespace LicenseActivation
 				AppendValue(Email);
 				// UTF-16 must match the Encoding.Unicode decoding in TryLoadEncrypted.
 				var plain = Encoding.Unicode.GetBytes(serialBuffer);
-				var cipher = CryptoSupport.CryptoHelpers.CreateCipher();
+				var cipher = CryptoSupport.CryptoHelpers.CreateSymmetricAlgorithm();
 				cipher.Mode = CipherMode.CBC;
 				var encryptor = cipher.CreateEncryptor(key, iv);
 				var buffer = new MemoryStream();

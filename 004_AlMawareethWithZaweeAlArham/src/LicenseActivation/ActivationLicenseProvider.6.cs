@@ -33,7 +33,7 @@ namespace LicenseActivation
                             resourceReader.BaseStream.Position = 0; byte[] encrypted = resourceReader.ReadBytes((int)resourceReader.BaseStream.Length);
                             byte[] key = new byte[32];
                             byte[] iv = new byte[16];
-                            SymmetricAlgorithm algorithm = CryptoSupport.CryptoHelpers.CreateAlgorithm();
+                            SymmetricAlgorithm algorithm = CryptoSupport.CryptoHelpers.CreateSymmetricAlgorithm();
                             algorithm.Mode = CipherMode.CBC;
                             ICryptoTransform decryptor = algorithm.CreateDecryptor(key, iv);
                             MemoryStream output = new MemoryStream(); CryptoStream cryptoStream = new CryptoStream(output, decryptor, CryptoStreamMode.Write); cryptoStream.Write(encrypted, 0, encrypted.Length); cryptoStream.FlushFinalBlock(); byte[] decrypted = output.ToArray(); output.Close(); cryptoStream.Close(); resourceReader.Close();

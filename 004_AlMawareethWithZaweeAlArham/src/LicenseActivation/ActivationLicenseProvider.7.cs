@@ -110,7 +110,7 @@ namespace LicenseActivation
 				            AutoRenew = ParseFlag(sep[i*2+1]);
 				            continue;
 			            case 17:
-				            AllowUpdates = ParseFlag(sep[i*2+1]);
+				            ShowBanner = ParseFlag(sep[i*2+1]);
 				            found = true;
 				            continue;
 			            case 18:
@@ -142,7 +142,7 @@ namespace LicenseActivation
 				            found = true;
 				            continue;
 			            case 25:
-				            TimeoutSeconds = ParseInt(sep[i*2+1]);
+				            RetryCount = ParseInt(sep[i*2+1]);
 				            found = true;
 				            continue;
 			            case 26:

@@ -233,8 +233,14 @@ return new PendingLicense(this, "");
 }
 // The inline path runs without taking SyncRoot. It then clears IsLicensing so later calls check
 // again, and calls T3gWgOAY7m, the same step the completion handler performs.
-License license = abYLS09Ox3(context, type, instance, allowExceptions, false, false, false, "", "", null, false, false, false);
+License license;
+try {
+license = abYLS09Ox3(context, type, instance, allowExceptions, false, false, false, "", "", null, false, false, false);
+} finally {
+// Cleared on a refusal that throws too, so the next call checks again instead of getting a
+// PendingLicense.
 IsLicensing = false;
+}
 ApplicationHost.ApplicationEvents.T3gWgOAY7m();
 return license;
 }
@@ -250,7 +256,7 @@ try {
 Monitor.Enter(lockObject = SyncRoot, ref lockTaken);
 // Passes no LicenseContext and passes true as both the instance and allowExceptions. The type is
 // resolved from a metadata token through TokenResolution.
-new ActivationLicenseProvider().abYLS09Ox3(null, Type.GetTypeFromHandle(TokenResolution.MetadataHandles.ResolveTypeHandle(33554527)), true, true, false, false, false, "", "", null, false, false, false);
+new ActivationLicenseProvider().abYLS09Ox3(null, Type.GetTypeFromHandle(ResourceHost.MetadataHandles.ResolveTypeHandle(33554527)), true, true, false, false, false, "", "", null, false, false, false);
 ApplicationHost.ApplicationEvents.T3gWgOAY7m();
 } finally {
 if (lockTaken) Monitor.Exit(lockObject);
@@ -265,7 +271,7 @@ internal static string FormatLicenseMessage(string text) {
 string key = GetLicenseDirectory(LicenseManager.CurrentContext);
 return string.Format( Resources2.StringTable.Lookup(148742),
 key,
-Type.GetTypeFromHandle(TokenResolution.MetadataHandles.ResolveTypeHandle(33554520)).Assembly.GetName().Name
+Type.GetTypeFromHandle(ResourceHost.MetadataHandles.ResolveTypeHandle(33554520)).Assembly.GetName().Name
 + Resources2.StringTable.Lookup(100812)
 + text
 );
