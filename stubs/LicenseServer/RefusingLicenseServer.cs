@@ -3,8 +3,7 @@
  * and its keys are not part of these sources. This one listens on 127.0.0.1 only, on the port
  * given as its first argument (default 8765), accepts any method and path, and answers every
  * activate, reactivate and deactivate request with HTTP 200 and {"success":false,"status":...}:
- * it never issues a licence or a code. Start: mono LicenseServer.exe [port]; stop with Enter or
- * Ctrl+C.
+ * it never issues a licence or a code. Start: mono LicenseServer.exe [port]; stop with Ctrl+C.
  */
 using System;
 using System.Globalization;
@@ -69,8 +68,8 @@ namespace LicenseServer
             int port = args.Length > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 8765;
             using (new RefusingLicenseServer(port))
             {
-                Console.WriteLine("Refusing licence server on http://127.0.0.1:" + port + "/ (Enter stops it)");
-                Console.ReadLine();
+                Console.WriteLine("Refusing licence server on http://127.0.0.1:" + port + "/ (Ctrl+C stops it)");
+                Thread.Sleep(Timeout.Infinite);
             }
         }
     }

@@ -48,6 +48,9 @@ namespace LicenseActivation
         internal License abYLS09Ox3(LicenseContext context, Type type, object instance, bool allowExceptions, bool silent, bool keepSession, bool replaceExisting, string licenseFile, string installationCode, HostSettings serverSettings, bool reservedA, bool reservedB, bool reservedC)
         {
             string path = string.IsNullOrEmpty(licenseFile) ? ActivationScreen.ActivationForm.LicenseFilePath : licenseFile;
+            // The machine's identity is read or made first, as the hardware ID is.
+            lock (KeyLock)
+                Refresh(false);
             HostSettings settings = new HostSettings();
             ActivationTypes.ActivationResult result = ActivationTypes.ActivationResult.LicenseNotFound;
             bool exists = File.Exists(path);
