@@ -66,7 +66,11 @@ namespace DataStructureComPlus
         Equal =4,
         StartWith =5,
         Like =6,
-        StartWithLike =7
+        StartWithLike =7,
+        None = -1,
+        Exact = Equal,
+        wordsearchOr = AnyWord,
+        wordsearchAnd = AllWords
     }
 
 
@@ -79,7 +83,12 @@ namespace DataStructureComPlus
         Exact = 0,
         Lawask = 2,
         Moshtakat = 1,
-        Like = 3
+        Like = 3,
+        None = Exact,
+        Lawasek = Lawask,
+        lawasek = Lawask,
+        mushtaqat = Moshtakat,
+        like = Like
     }
 
     /// <summary>

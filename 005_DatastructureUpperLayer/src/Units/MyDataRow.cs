@@ -133,7 +133,7 @@ namespace DatastructureUpperLayer.Units
             }
             // Passes this row so the table can look inside this record's field rather than the
             // whole column.
-            return table.GetWordShapesInAField(word, this, fieldindex, mso, likeoption, ignorCase);
+            return table.GetWordShapesInAField(word, this, fieldindex, mso, (SearchLikeOptions)likeoption, ignorCase);
         }
 
         /// <summary>

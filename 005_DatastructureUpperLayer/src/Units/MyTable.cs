@@ -353,23 +353,7 @@ namespace DatastructureUpperLayer.Units
                 throw new Exception("Columns " + columnname + " dont has String Type.");
             }
 
-            SearchMAOption masearchoption = SearchMAOption.None;
-            switch (MASearchoption)
-            {
-                case MASearchOption.Lawasek:
-                    masearchoption = SearchMAOption.lawasek;
-                    break;
-                case MASearchOption.Moshtakat:
-                    masearchoption = SearchMAOption.mushtaqat;
-                    break;
-                case MASearchOption.Like:
-                    masearchoption = SearchMAOption.like;
-                    break;
-
-                case MASearchOption.None:
-
-                    break;
-            }
+            SearchMAOption masearchoption = ToSearchMAOption(MASearchoption);
 
             if (!IsFieldBuilt(index))
                 BuildField(index, Columns[index], false);
@@ -391,6 +375,27 @@ namespace DatastructureUpperLayer.Units
         }
         #endregion
 
+        static SearchMAOption ToSearchMAOption(MASearchOption MASearchoption)
+        {
+            SearchMAOption masearchoption = SearchMAOption.None;
+            switch (MASearchoption)
+            {
+                case MASearchOption.Lawasek:
+                    masearchoption = SearchMAOption.lawasek;
+                    break;
+                case MASearchOption.Moshtakat:
+                    masearchoption = SearchMAOption.mushtaqat;
+                    break;
+                case MASearchOption.Like:
+                    masearchoption = SearchMAOption.like;
+                    break;
+
+                case MASearchOption.None:
+
+                    break;
+            }
+            return masearchoption;
+        }
 
         #region Multiple Conditions
         public MyDatatable SearchAnd(List<IQuery> searchs, MyDataTableType type)
@@ -440,7 +445,7 @@ namespace DatastructureUpperLayer.Units
 
         public MyDatatable SearchOr(List<IQuery> searchs, MyDataTableType type)
         {
-            BitArray bresult = new BitArray((RowCount + (8 - (RowCount % 8))), true);
+            BitArray bresult = new BitArray((RowCount + (8 - (RowCount % 8))), false);
 
 
             foreach (IQuery q in searchs)
@@ -626,7 +631,7 @@ namespace DatastructureUpperLayer.Units
             if (extraIdField)
                 index++;
 
-            return this.Lowertable.SearchLike(value, index, Likeoption, this.FieldDelimiter[0], ignorCase, null);
+            return this.Lowertable.SearchLike(value, index, (SearchLikeOptions)Likeoption, this.FieldDelimiter[0], ignorCase, null);
         }
 
         int[] SearchStatment(byte[] statment, int index, StringSearchOption SM, SearchLikeOption Likeoption, string FieldDelimiter, bool ignorCase)
@@ -637,7 +642,7 @@ namespace DatastructureUpperLayer.Units
             switch (SM)
             {
                 case StringSearchOption.ContainsExact:
-                    searchModes = SearchStatementOption.Exact;
+                    searchModes = SearchStatementOption.ContainsExact;
                     break;
                 case StringSearchOption.Exact:
                     searchModes = SearchStatementOption.Exact;
@@ -665,7 +670,7 @@ namespace DatastructureUpperLayer.Units
 
             }
 
-            return Lowertable.SearchStatment(statment, index, searchModes, Likeoption, this.FieldDelimiter[0], ignorCase, null);
+            return Lowertable.SearchStatment(statment, index, searchModes, (SearchLikeOptions)Likeoption, this.FieldDelimiter[0], ignorCase, null);
 
         }
 
@@ -673,14 +678,14 @@ namespace DatastructureUpperLayer.Units
         {
             if (extraIdField)
                 index++;
-            return this.Lowertable.SearchLikeBitArray(value, index, Likeoption, this.FieldDelimiter[0], ignorCase, null);
+            return this.Lowertable.SearchLikeBitArray(value, index, (SearchLikeOptions)Likeoption, this.FieldDelimiter[0], ignorCase, null);
         }
         internal BitArray SearchMAWordBitArray(byte[] value, int index, MASearchOption MAoption, bool searchor, bool ignorCase)
         {
             if (extraIdField)
                 index++;
 
-            return Lowertable.SearchBitArray(value, index, MAoption, SearchLikeOptions.Exact, searchor, bs, ignorCase, this.FieldDelimiter.ToCharArray()[0]);
+            return Lowertable.SearchBitArray(value, index, ToSearchMAOption(MAoption), SearchLikeOptions.Exact, searchor, bs, ignorCase, this.FieldDelimiter.ToCharArray()[0]);
 
 
         }
@@ -694,7 +699,7 @@ namespace DatastructureUpperLayer.Units
 
 
 
-            return Lowertable.SearchStatmentBitArray(statment, index, SM, Likeoption, this.FieldDelimiter[0], ignorCase, null);
+            return Lowertable.SearchStatmentBitArray(statment, index, (SearchStatementOption)SM, (SearchLikeOptions)Likeoption, this.FieldDelimiter[0], ignorCase, null);
 
 
         }
