@@ -194,14 +194,15 @@ namespace Mawareeth.Tests
 
             MyDatatable f = books.GetAllData();
             f.Filter("Year", 1990);
-            Assert.Equal(2, f.Count);
+            Assert.Equal(new[] { 0, 2 }, f.GetKeys().OrderBy(i => i));   // record numbers kept in step with the rows
             MyDatatable r = books.GetAllData();
             r.FilterRange("Year", 2000, 2010);
             Assert.Equal(new[] { 2, 4 }, Ids(r));
 
-            MyDatatable y = books.SearchIn("Year", BitConverter.GetBytes(1990), false, MyDataTableType.Virtual);
             MyDatatable w = books.SearchIn("Title", books.EncrypteData("علم"), SearchLikeOption.Exact, false, MyDataTableType.Virtual);
-            Assert.Equal(new[] { 1 }, Ids(MyDatatable.Intersect(y, w)));
+            Assert.Equal(new[] { 1 }, Ids(MyDatatable.Intersect(f, w)));
+            w.MergeWith(r);
+            Assert.Equal(new[] { 0, 1, 3 }, w.GetKeys().OrderBy(i => i));
 
             MyDatatable t = books.SearchIn("Title", books.EncrypteData("الفر"), SearchLikeOption.StartWith, false, MyDataTableType.Virtual);
             Assert.Equal(new[] { "الفرائض" }, t.Rows[0].GetWordShapesInAField("الفر", "Title", MASearchOption.None, SearchLikeOption.StartWith, false));

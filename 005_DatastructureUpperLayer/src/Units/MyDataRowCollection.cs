@@ -121,6 +121,7 @@ namespace DatastructureUpperLayer.Units
             // There are no stored values to build a null slot from in this form, so any null entry
             // is refused.
             if (rows.Contains(null)) throw new Exception("this collection contains null values");
+            foreach (MyDataRow r in rows) intvalues.Add(r.recordIndex);
         }     
 
 
@@ -130,10 +131,11 @@ namespace DatastructureUpperLayer.Units
         /// </summary>
         internal void AddRows(ICollection<MyDataRow> newrows)
         {
-            // Appends to dataRows only; strvalues and intvalues do not grow, so appended entries
-            // must be built rows, because the indexer has nothing stored to build a null slot
-            // from.
+            // Appends to dataRows and their record numbers to intvalues; strvalues does not grow,
+            // so appended entries must be built rows (AddRange builds them through CopyTo).
+            int start = dataRows.Count;
             dataRows.AddRange(newrows);
+            for (int i = start; i < dataRows.Count; i++) intvalues.Add(dataRows[i].recordIndex);
         }
         #region index
         /// <summary>
@@ -240,11 +242,11 @@ namespace DatastructureUpperLayer.Units
 
         public void CopyTo(MyDataRow[] array, int arrayIndex)
         {
-            // Copies slots from arrayIndex upward into the same positions of array, building each
-            // one through the indexer.
-            for (int i = arrayIndex; i < dataRows.Count; i++)
+            // Copies every slot into array from arrayIndex on, building each one through the
+            // indexer.
+            for (int i = 0; i < dataRows.Count; i++)
             {
-                array.SetValue(this[i], i);
+                array.SetValue(this[i], arrayIndex + i);
             }
         }
 
