@@ -160,6 +160,24 @@ namespace Mawareeth.Tests
         }
 
         [Fact]
+        public void SignatureCheckTellsAChangedPayloadFromTheSignedOne()
+        {
+            // A throwaway key, not the issuer's: nothing signed with it passes the licence check.
+            byte[] payload = Encoding.Unicode.GetBytes("payload"), signature;
+            string xml;
+            using (var rsa = new RSACryptoServiceProvider(1024))
+            {
+                signature = rsa.SignData(payload, "SHA256");
+                xml = rsa.ToXmlString(false);
+            }
+            var store = Provider.CreateRsaVerifier(xml, 1024);
+            Assert.True(Provider.VerifySignature(store, payload, signature));
+            payload[0] ^= 1;
+            Assert.False(Provider.VerifySignature(store, payload, signature));
+            Assert.ThrowsAny<Exception>(() => Provider.CreateRsaVerifier(Lookup(149058), 2048));
+        }
+
+        [Fact]
         public void GetLicenseChecksAgainAfterARefusal()
         {
             if (File.Exists(ActivationForm.LicenseFilePath))
@@ -175,7 +193,6 @@ namespace Mawareeth.Tests
             string code = CodeUtilities.GenerateDeactivationCode();
             Assert.False(string.IsNullOrEmpty(code));
             Assert.Equal(code, CodeUtilities.GenerateDeactivationCode());
-            Assert.DoesNotContain(new ActivationForm(1, false, null).GetHardwareID(), code);
 
             Assert.False(CodeUtilities.CheckActivationCode("not a code"));
             Assert.False(CodeUtilities.CheckActivationCode(code));

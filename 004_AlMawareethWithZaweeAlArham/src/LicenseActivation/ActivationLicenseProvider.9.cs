@@ -42,10 +42,10 @@ namespace LicenseActivation
         /// The core check. An empty licenseFile means the activation screen's licence file. A
         /// refused licence that exists shows the refusal and ends the process unless silent; a
         /// missing one only reports LicenseNotFound. A refusal throws a LicenseException when
-        /// allowExceptions is set. The arguments after licenseFile are passed empty by every
-        /// caller and are not read.
+        /// allowExceptions is set. The reserved arguments are passed empty by every caller and
+        /// are not read.
         /// </summary>
-        internal License abYLS09Ox3(LicenseContext context, Type type, object instance, bool allowExceptions, bool silent, bool keepSession, bool replaceExisting, string licenseFile, string installationCode, HostSettings serverSettings, bool reservedA, bool reservedB, bool reservedC)
+        internal License abYLS09Ox3(LicenseContext context, Type type, object instance, bool allowExceptions, bool silent, bool reservedA, bool reservedB, string licenseFile, string reservedText, HostSettings reservedSettings, bool reservedC, bool reservedD, bool reservedE)
         {
             string path = string.IsNullOrEmpty(licenseFile) ? ActivationScreen.ActivationForm.LicenseFilePath : licenseFile;
             // The machine's identity is read or made first, as the hardware ID is.
