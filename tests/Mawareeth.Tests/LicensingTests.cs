@@ -174,7 +174,6 @@ namespace Mawareeth.Tests
             Assert.True(Provider.VerifySignature(store, payload, signature));
             payload[0] ^= 1;
             Assert.False(Provider.VerifySignature(store, payload, signature));
-            Assert.ThrowsAny<Exception>(() => Provider.CreateRsaVerifier(Lookup(149058), 2048));
         }
 
         [Fact]

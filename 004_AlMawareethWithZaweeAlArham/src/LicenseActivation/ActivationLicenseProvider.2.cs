@@ -799,10 +799,10 @@ namespace LicenseActivation
                     ReadRegistryCandidate(ref user, null, tempPath);
                     LoadFromFileSystem(ref user, Type.GetTypeFromHandle(ResourceHost.MetadataHandles.ResolveTypeHandle(33554527)), tempPath);
                     ReadCommonAppDataFile(ref user, null, tempPath);
-                    // A non-forced call with a stored Company reuses it: Company splits on
-                    // the separator it was joined with into three parts and Email holds Base64 of UTF-16
-                    // ProductVersion; fewer than three parts throw into the empty catch with
-                    // useLocal still false.
+                    // A non-forced call with a stored Company reuses it: Company splits on the
+                    // separator it was joined with into three parts and Email holds Base64 of
+                    // UTF-16 ProductVersion; fewer than three parts throw into the empty catch
+                    // with useLocal still false.
                     if (!force && user != null && user.Company != null && user.Company.Length > 0)
                     {
                         string[] pathParts = user.Company.Split(new string[] { Resources2.StringTable.Lookup(149020) }, StringSplitOptions.RemoveEmptyEntries);

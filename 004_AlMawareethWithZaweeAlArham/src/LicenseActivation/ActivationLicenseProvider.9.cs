@@ -102,8 +102,8 @@ namespace LicenseActivation
         /// <summary>
         /// Reports, group by group, which hardware parts the settings bind and still match: the
         /// identity stored under the settings' registry key (or, failing that, the one Refresh
-        /// holds) against this machine's. A stored adapter or disk group also matches when it is
-        /// one of this machine's other adapters or disks. The int argument is not read.
+        /// holds) against this machine's. A stored MAC or device-serial group also matches when it
+        /// is one of this machine's other adapters or devices. The int argument is not read.
         /// </summary>
         internal static void ValidateKey(int slot, HostSettings settings, ref bool first, ref bool second, ref bool third, ref bool fourth, ref bool fifth, ref bool sixth)
         {
