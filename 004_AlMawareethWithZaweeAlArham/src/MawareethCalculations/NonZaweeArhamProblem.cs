@@ -94,6 +94,10 @@ namespace MawareethCalculations
         private System.Collections.ArrayList entitledPeople;
         private string tarekaValue;
         /// <summary>
+        /// One row per heir group with heirs and per extra heir, made by prepareResultTables.
+        /// </summary>
+        private System.Collections.Generic.List<string[]> resultTable;
+        /// <summary>
         /// Stores references to the caller's table and list rather than copies, so every change
         /// Solve makes is visible to the caller. The Mazhab value is kept as an int because Solve
         /// compares it with 0.
@@ -286,16 +290,86 @@ namespace MawareethCalculations
             prepareResultTables();
         }
 
+        /// <summary>
+        /// The grandfather with brothers and sisters (row 7 with rows 14-17) outside the Hanafy
+        /// school, where the case classes already let him exclude them. A father or a son's line
+        /// male leaves the siblings out and the grandfather as the case classes would set him.
+        /// Otherwise the grandfather takes the best of sharing with the siblings as a brother
+        /// (the paternal ones counted against him), a third of what the fixed shares leave (a third
+        /// of the estate when there are none) and a sixth of the estate; the full siblings, or with
+        /// none the paternal ones, take the rest of the residue, a male twice a female.
+        /// </summary>
         private void applyAwaresRules()
         {
+            if (mazhabIndex == 0 || Int16.Parse(warathahTable[5, 1]) > 0)
+                return;
+            if (Int16.Parse(warathahTable[2, 1]) > 0)
+            {
+                PaternalUncleCase.PaternalUncleProblem grandFather = new PaternalUncleCase.PaternalUncleProblem(warathahTable, mazhabIndex);
+                return;
+            }
+            int fullBrothers = Int16.Parse(warathahTable[14, 1]), fullSisters = Int16.Parse(warathahTable[15, 1]);
+            int paternalBrothers = Int16.Parse(warathahTable[16, 1]), paternalSisters = Int16.Parse(warathahTable[17, 1]);
+            int units = 2 + 2 * (fullBrothers + paternalBrothers) + fullSisters + paternalSisters;
+
+            string fixedShares = StringTable.Lookup(38);
+            for (int r = 0; r < warathahTable.GetLength(0); r++)
+                if (r != 7 && (r < 14 || r > 17))
+                    fixedShares = FractionOp.Add(fixedShares, warathahTable[r, 3]);
+            string rest = FractionOp.Subtract(StringTable.Lookup(54), fixedShares);
+            string sharing = FractionOp.Multiply(rest, 2 + StringTable.Lookup(146) + units);
+            string third = FractionOp.Multiply(rest, 1 + StringTable.Lookup(146) + 3);
+            string sixth = fixedShares.Equals(StringTable.Lookup(38)) ? third : 1 + StringTable.Lookup(146) + 6;
+            int best = retrieveAsabatCaseDetail(sharing, third, sixth);
+
+            bool full = fullBrothers + fullSisters > 0;
+            int brothers = full ? fullBrothers : paternalBrothers, sisters = full ? fullSisters : paternalSisters;
+            string siblingsPart = StringTable.Lookup(54);
+            if (best == 0 || best == 3 || best == 4 || best == 6)
+            {
+                warathahTable[7, 4] = 2 + StringTable.Lookup(146) + units;
+                siblingsPart = (units - 2) + StringTable.Lookup(146) + units;
+            }
+            else
+            {
+                warathahTable[7, 3] = (best == 2) ? sixth : third;
+            }
+            int siblingsUnits = 2 * brothers + sisters;
+            warathahTable[full ? 14 : 16, 4] = brothers == 0 ? StringTable.Lookup(38) : FractionOp.Multiply(siblingsPart, 2 * brothers + StringTable.Lookup(146) + siblingsUnits);
+            warathahTable[full ? 15 : 17, 4] = sisters == 0 ? StringTable.Lookup(38) : FractionOp.Multiply(siblingsPart, sisters + StringTable.Lookup(146) + siblingsUnits);
         }
 
+        /// <summary>
+        /// Adds the problem's totals to the residue explanation rows: the fixed shares, the residue,
+        /// and the base before and after awl.
+        /// </summary>
         private void prepareProblemDetails()
         {
+            ArcBaqiHTML.Add(new string[] { foroodSumFraction, baqiFraction, iUslBeforeAwll.ToString(), iUsl.ToString() });
         }
 
+        /// <summary>
+        /// Builds one result row per heir group that has heirs: its key, count, amount, parts of the
+        /// base and the reason text. A fixed share takes the fixed-share reason and a residue share
+        /// the residue reason, each chosen by the group's place among the rows of its kind.
+        /// </summary>
         private void prepareResultTables()
         {
+            resultTable = new System.Collections.Generic.List<string[]>();
+            int zaweeIndex = 0, asabahIndex = 0;
+            for (int r = 0; r < warathahTable.GetLength(0); r++)
+            {
+                if (warathahTable[r, 1].Equals(StringTable.Lookup(38)))
+                    continue;
+                string reason = "";
+                if (!warathahTable[r, 3].Equals(StringTable.Lookup(38)))
+                    reason += generateZaweePowerHTML_row_index(zaweeIndex++ % strZaweeNatesReason.Count);
+                if (!warathahTable[r, 4].Equals(StringTable.Lookup(38)))
+                    reason += generateAsabahPowerHTML_row_index(asabahIndex++ % strAsabahNatesReason.Count);
+                resultTable.Add(new string[] { warathahTable[r, 0], warathahTable[r, 1], warathahTable[r, 6], warathahTable[r, 7], reason });
+            }
+            foreach (string[] bent in entitledPeople)
+                resultTable.Add(new string[] { bent[0], StringTable.Lookup(54), bent[5], bent[6], generateAsabahPowerHTML_row_index(0) });
         }
 
         /// <summary>
