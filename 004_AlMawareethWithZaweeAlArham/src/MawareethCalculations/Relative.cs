@@ -25,8 +25,8 @@ namespace MawareethCalculations
         private Relative modlaBeh;
 
         /// <summary>
-        /// Static, so one value is shared by every instance, and each constructor call writes 0 to
-        /// it.
+        /// Static, so one value is shared by every instance. The root constructor writes 0 to it
+        /// and each linked relative takes the next number.
         /// </summary>
         private static int lastID = 0;
         private int id;
