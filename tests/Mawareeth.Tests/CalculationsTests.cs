@@ -220,6 +220,25 @@ namespace Mawareeth.Tests
             Assert.False(problem.IsSolved);
         }
 
+        [Theory]
+        [InlineData(Mazhab.Hanafy, new[] { Relation.zawj, Relation.abb, Relation.omm }, "Al Omariyyatan", false)]
+        [InlineData(Mazhab.Maleky, new[] { Relation.zawj, Relation.omm, Relation.akhLeOmm, Relation.okhtLeOmm, Relation.akhShaqeeq }, "Al Moshtaraka", false)]
+        [InlineData(Mazhab.Hanbaly, new[] { Relation.zawj, Relation.akhShaqeeq, Relation.omm }, "", false)]
+        [InlineData(Mazhab.Shafey, new[] { Relation.okhtLeAbb }, "", true)]
+        public void SolveNamesSpecialProblemsBeforeTheOrdinarySolver(Mazhab mazhab, Relation[] heirs, string name, bool multi)
+        {
+            var root = new Relative("", Gender.Female);
+            var all = new List<Relative> { root };
+            all.AddRange(heirs.Select(r => Kin(root, r)));
+            if (multi)
+                all.Add(Kin(root, Relation.abb, Relation.abb));
+            var problem = new MawareethProblem(all, root, mazhab, SubHanafyMazhab.AbouYousuf, "600");
+            Assert.Throws<FormatException>(() => problem.Solve());
+            Assert.Equal(name, problem.SpecialProblemName);
+            Assert.Equal(name != "", problem.IsSpecialProblem);
+            Assert.Equal(multi, problem.IsMultiSolutionProblem);
+        }
+
         static MawareethProblem Solve(Relative root, Mazhab mazhab, SubHanafyMazhab sub = SubHanafyMazhab.AbouYousuf)
         {
             var all = new List<Relative> { root };
@@ -273,6 +292,20 @@ namespace Mawareeth.Tests
             Solve(root, Mazhab.Hanafy, sub);
             Assert.Equal(viaDaughter, daughtersSon.TotalRatio.ToString());
             Assert.Equal(viaSon, sonsDaughter.TotalRatio.ToString());
+        }
+
+        [Theory]
+        [InlineData(SubHanafyMazhab.AbouYousuf, Relation.akhShaqeeq, "1/3", "2/3")]
+        [InlineData(SubHanafyMazhab.MohammadEbnAlHasan, Relation.akhShaqeeq, "2/3", "1/3")]
+        [InlineData(SubHanafyMazhab.AbouYousuf, Relation.akhLeAbb, "0", "1")]
+        public void HanafySiblingsChildrenGoByStrengthOrBySiblings(SubHanafyMazhab sub, Relation brother, string brothersDaughter, string sistersSon)
+        {
+            var root = new Relative("", Gender.Male);
+            Relative niece = Kin(root, brother, Relation.bent);
+            Relative nephew = Kin(root, Relation.okhtShaqeeqa, Relation.ebn);
+            Solve(root, Mazhab.Hanafy, sub);
+            Assert.Equal(brothersDaughter, niece.TotalRatio.ToString());
+            Assert.Equal(sistersSon, nephew.TotalRatio.ToString());
         }
 
         [Fact]
