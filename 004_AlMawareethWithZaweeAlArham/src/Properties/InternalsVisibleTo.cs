@@ -1,2 +1,2 @@
-// Lets the tests reach the program's internal classes (GenerateAssemblyInfo is off, so the csproj item alone emits nothing).
+// The shared build sets GenerateAssemblyInfo to false, so the csproj's InternalsVisibleTo item makes no attribute; this file does.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Mawareeth.Tests")]
