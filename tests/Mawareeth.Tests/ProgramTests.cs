@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Al_Mawareeth_With_Zawee_Al_Arham;
 using Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls;
 using Al_Mawareeth_With_Zawee_Al_Arham.Properties;
+using MawareethCalculations;
 using Resources2;
 using Xunit;
 
@@ -111,6 +113,29 @@ namespace Mawareeth.Tests
                     Assert.Equal(new[] { StringTable.Lookup(130302) }, Warnings(() => tree.SelectedNode = topic));
                     f.Close();
                 });
+            }
+        }
+
+        [Fact]
+        public void ResultsReportListsTheHeirsSharesAndSchoolOfASolvedDistantKindredProblem()
+        {
+            var root = new Relative("", Gender.Male) { RealName = "Zaid" };
+            var wife = new Relative(root, Relation.zawja, true, "Hind");
+            var daughter = new Relative(root, Relation.bent, false, "");
+            var grandson = new Relative(daughter, Relation.ebn, true, "Amr");
+            var granddaughter = new Relative(daughter, Relation.bent, true, "");
+            var problem = new MawareethProblem(new List<Relative> { root, wife, daughter, grandson, granddaughter }, root, Mazhab.Hanafy, SubHanafyMazhab.AbouYousuf, "1200");
+            problem.Solve();
+            using (var results = new FormResults(problem, "problem"))
+            {
+                var report = (string)typeof(FormResults).GetField("_DisplayMessage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(results);
+                Assert.Contains("<FONT size=\"4\">Zaid</FONT>", report);
+                Assert.Contains(" (ุจูุฐูุจ ุงูุงูุงู ุงุจู ููุณู) ", report);
+                Assert.Contains("<td>" + wife.DisplayName + "</td><td>Hind</td><td>300</td><td>1/4</td><td>25</td><td>1</td>", report);
+                Assert.Contains("<td>Amr</td><td>600</td><td>1/2</td><td>50</td><td>2</td>", report);
+                Assert.Contains("<td>300</td><td>1/4</td><td>25</td><td>1</td><td>" + granddaughter.Degree + "</td>", report);
+                Assert.DoesNotContain("<td>" + daughter.DisplayName + "</td>", report);
+                ShowAndDo(results, f => f.Close());
             }
         }
     }
