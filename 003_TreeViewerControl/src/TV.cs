@@ -47,6 +47,7 @@ namespace TreeViewerControl
             // though dt starts empty here.
             Global.tablemgrMainData.GetTable("tabTree").GetAllData().ToDataTable().
                                     AsEnumerable().CopyToDataTable(dt, LoadOption.OverwriteChanges);
+            treEuc1.TreeTable = dt;
             // Section 1 matches the default sub-button stateButton_P0_1, so the tree and the
             // highlight agree after loading.
             treEuc1.LoadingControl(1);
@@ -61,6 +62,7 @@ namespace TreeViewerControl
             // stateButton_P0 is already pressed by the designer; this also presses the first
             // sub-button so the highlight matches the fields set in the constructor.
             stateButton_P0_1.ButtonPressed = true;
+            LoadData();
         }
 
         #region Button Event
