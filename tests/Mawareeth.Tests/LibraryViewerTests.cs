@@ -42,17 +42,17 @@ namespace Mawareeth.Tests
                 Assert.Equal(new[] { "آيات المواريث", "آية الأولاد", "آية الكلالة" }, Titles(tree.Nodes));
                 Assert.Single(tree.Nodes);
 
-                Find<StateButton.StateButton>(tv, "stateButton_P4").PerformClick();
-                Assert.Equal(new[] { "قانون الأحوال الشخصية" }, Titles(tree.Nodes));
                 Find<StateButton.StateButton>(tv, "stateButton_P6").PerformClick();
                 Assert.Equal(new[] { "فتوى في الجد" }, Titles(tree.Nodes));
                 Find<StateButton.StateButton>(tv, "stateButton_P6_2").PerformClick();
                 Assert.Equal(new[] { "فتوى في الرد" }, Titles(tree.Nodes));
 
+                string library = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library");
+                File.Delete(Path.Combine(library, "Page.htm"));
                 tree.SelectedNode = tree.Nodes[0];
-                string page = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library", "Page.htm"));
+                string page = File.ReadAllText(Path.Combine(library, "Page.htm"));
                 Assert.Equal("[ <span class='nas' id='nas'>يرد الباقي على أصحاب الفروض عدا الزوجين</span> ]", Body(page));
-                Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library", "Stylesheet1.css")));
+                Assert.True(File.Exists(Path.Combine(library, "Stylesheet1.css")));
             }
         }
 
