@@ -138,5 +138,61 @@ namespace Mawareeth.Tests
                 ShowAndDo(results, f => f.Close());
             }
         }
+
+        [Fact]
+        public void MainWindowMenuButtonsSwitchViewsAndPressedStates()
+        {
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var view = (MultiPanelView)main.Controls.Find("windowsView", true)[0];
+                var buttons = new[] { "buttonProblems", "buttonHelp", "buttonComplaintCategories" }
+                    .Select(n => (StateButton.StateButton)main.Controls.Find(n, true)[0]).ToArray();
+                Assert.Equal(0, view.ActivePanelIndex);
+                // The library (view 2) and the help screen (view 3); exactly one menu button stays pressed.
+                buttons[1].PerformClick();
+                Assert.Equal(2, view.ActivePanelIndex);
+                Assert.Equal(new[] { false, true, false }, buttons.Select(b => b.ButtonPressed));
+                Assert.IsType<TreeViewerControl.TV>(view.Views[2].Controls.Find(StringTable.Lookup(103430), true).Single());
+                Assert.Equal(new[] { false, false, true, false }, view.Views.Select(v => v.Visible));
+                buttons[2].PerformClick();
+                Assert.Equal(3, view.ActivePanelIndex);
+                Assert.Equal(new[] { false, false, true }, buttons.Select(b => b.ButtonPressed));
+                Assert.IsType<UserControlHelp>(view.Views[3].Controls.Find("userControlHelp1", true).Single());
+                Assert.Equal(new[] { false, false, false, true }, view.Views.Select(v => v.Visible));
+            }
+        }
+
+        [Fact]
+        public void DongleChecksAnswerFalseWithNoKeyAttached()
+        {
+            using (var main = new FormMain())
+            {
+                Assert.False(main.CheckDongol());
+                Assert.False(main.CheckSelririxDongol());
+            }
+        }
+
+        [Theory]
+        [InlineData("7B", 2, 0, 0x7B)]
+        [InlineData("", 2, 1, 0x0E)]
+        [InlineData("123", 2, 2, 0x0E)]
+        [InlineData("1G", 2, 3, 0x0E)]
+        [InlineData("FFFF", 4, 0, 0xFFFF)]
+        public void IsValidDataParsesShortHexOrLeavesTheDefault(string text, int length, int status, int value)
+        {
+            ushort data = 0x0E;
+            Assert.Equal(status, FormMain.isValidData(text, (ushort)length, ref data));
+            Assert.Equal(value, data);
+        }
+
+        [Fact]
+        public void ReadHexDataRefusesOverflowAndNonHex()
+        {
+            ushort data = 7;
+            Assert.Equal(-1, FormMain.readHexData("10000", ref data));
+            Assert.Equal(-1, FormMain.readHexData("-1", ref data));
+            Assert.Equal(7, data);
+        }
     }
 }
