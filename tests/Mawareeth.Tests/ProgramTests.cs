@@ -47,27 +47,17 @@ namespace Mawareeth.Tests
             }
         }
 
-        [Fact]
-        public void AboutBoxOpensAndShowsTheSplashImage()
+        // Closes every form of type T that opens while the action runs and returns them.
+        static List<T> Dismissed<T>(Action action) where T : Form
         {
-            using (var about = new AppStartup.FormSplash())
-            {
-                Assert.NotNull(about.BackgroundImage);
-                ShowAndDo(about, f => f.Close());
-            }
-        }
-
-        // Closes every custom dialog that opens while the action runs and returns their messages.
-        static List<string> Warnings(Action action)
-        {
-            var shown = new List<string>();
+            var shown = new List<T>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var box in Application.OpenForms.OfType<CustomDialogBox>().ToList())
+                    foreach (var box in Application.OpenForms.OfType<T>().Except(shown).ToList())
                     {
-                        shown.Add(box.Controls.Find("msg", true)[0].Text);
+                        shown.Add(box);
                         box.Close();
                     }
                 };
@@ -76,6 +66,9 @@ namespace Mawareeth.Tests
             }
             return shown;
         }
+
+        static List<string> Warnings(Action action) =>
+            Dismissed<CustomDialogBox>(action).Select(box => box.Controls.Find("msg", true)[0].Text).ToList();
 
         static T Find<T>(Control root, int nameId) where T : Control => (T)root.Controls.Find(StringTable.Lookup(nameId), true)[0];
 
@@ -160,6 +153,16 @@ namespace Mawareeth.Tests
                 Assert.Equal(new[] { false, false, true }, buttons.Select(b => b.ButtonPressed));
                 Assert.IsType<UserControlHelp>(view.Views[3].Controls.Find("userControlHelp1", true).Single());
                 Assert.Equal(new[] { false, false, false, true }, view.Views.Select(v => v.Visible));
+            }
+        }
+
+        [Fact]
+        public void AboutBoxOpensWithTheSplashImage()
+        {
+            using (var about = new AppStartup.FormSplash())
+            {
+                Assert.Equal(Resources.splash.Size, about.BackgroundImage.Size);
+                Assert.Equal(DialogResult.Cancel, ShowAndDo(about, f => f.Close()));
             }
         }
 
