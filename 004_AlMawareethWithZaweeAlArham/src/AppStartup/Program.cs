@@ -44,7 +44,7 @@ namespace AppStartup
 				Application.EnableVisualStyles();
 				Application.SetCompatibleTextRenderingDefault(false);
 				// A failure inside a form's event is reported and the form stays open.
-				Application.ThreadException += (sender, e) => Trace.TraceError(e.Exception.ToString());
+				Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception);
 
 				try
 				{
