@@ -117,7 +117,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
         private void OnSecondNextClicked(object sender, EventArgs e)
         {
-            if (f7TTPZErr5.Checked)
+            if (radioNineNo.Checked)
             {
                 answers[8, 0] = 1;
                 answers[8, 1] = int.Parse(comboNineHeir.SelectedItem.ToString());
@@ -153,7 +153,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
         private void OnSecondYesChecked(object sender, EventArgs e)
         {
-            if (f7TTPZErr5.Checked)
+            if (radioNineNo.Checked)
             {
                 labelNineTitle.Visible = true;
                 comboNineHeir.Visible = true;
@@ -666,8 +666,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 // are 0. For example, 0 and 0 open panel 19, while 0 and 25 close the form.
                 if (choiceFourteen + choiceThirteen == 0)
                 {
-                    // GSIS0cMMAq is reset so that panel 19's Next handler has a count to parse.
-                    GSIS0cMMAq.SelectedIndex = 0;
+                    // comboTwentyFourHeir is reset so that panel 19's Next handler has a count to parse.
+                    comboTwentyFourHeir.SelectedIndex = 0;
                     panelView.ActivePanelIndex = 19;
                 }
                 else
@@ -686,7 +686,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
         /// <summary>
         /// Validates one percentage in the 0 to 100 range, then stores it with the count from
-        /// GSIS0cMMAq in row 20 before moving to panel 20.
+        /// comboTwentyFourHeir in row 20 before moving to panel 20.
         /// </summary>
         private void OnEleventhNextClicked(object sender, EventArgs e)
         {
@@ -709,7 +709,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 navigationHistory.Push(19);
 
                 answers[20, 0] = boyNewWifeAmount;
-                answers[20, 1] = int.Parse(GSIS0cMMAq.SelectedItem.ToString());
+                answers[20, 1] = int.Parse(comboTwentyFourHeir.SelectedItem.ToString());
                 comboTwentySixHeir.SelectedIndex = 0;
                 panelView.ActivePanelIndex = 20;
 
@@ -903,13 +903,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         }
 
         /// <summary>
-        /// Zeroes aqarebCount before Close. Close raises FormClosing, so any total summed there
-        /// starts from zero.
+        /// Zeroes aqarebCount and the answers before Close. Close raises FormClosing, whose total
+        /// then stays zero, so the caller builds no problem from an abandoned wizard.
         /// </summary>
         private void OnExitClicked(object sender, EventArgs e)
         {
 
             aqarebCount = 0;
+            Array.Clear(answers, 0, answers.Length);
             this.Close();
         }
 

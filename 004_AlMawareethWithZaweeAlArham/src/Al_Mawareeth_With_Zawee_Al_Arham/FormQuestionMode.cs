@@ -58,8 +58,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private int aqarebCount;
         private int stepIndex;
         /// <summary>
-        /// Only ever set to false in the shown handlers, when the female option is chosen.
-        /// Otherwise it keeps whatever value it already holds.
+        /// Set on the gender page each time its Next is clicked: false when the female option is
+        /// chosen, true otherwise.
         /// </summary>
         private bool isMale;
         private Mazhab madhhab;
@@ -74,6 +74,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// when the stack is empty.
         /// </summary>
         private Stack<int> navigationHistory;
+        private const string msgInvalidAnswer = "إجابة غير صحيحة عن السؤال: ";
+        private const string msgSpouseF3WifeCOCount = "عدد زوجات المتوفى. ";
+        private const string msgInvalidDampOrder = "مقدار التركة غير صحيح، الرجاء إدخال عدد موجب.";
+        private const string msgInvalidSonsCountInput = "عدد الأبناء غير صحيح، الرجاء إدخال عدد بين ٠ و ١٠٠";
+        private const string msgInvalidDaughtersCountInput = "عدد البنات غير صحيح، الرجاء إدخال عدد بين ٠ و ١٠٠";
         private IContainer components;
         private MultiPanelView panelView;
         private Panel panelIntro;
@@ -388,10 +393,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void OnGenderNextClick(object sender, EventArgs e)
         {
-            if (radioFemale.Checked)
-            {
-                isMale = false;
-            }
+            isMale = !radioFemale.Checked;
             navigationHistory.Push(0);
             comboMazhab.SelectedIndex = 0;
             panelView.ActivePanelIndex = 1;
