@@ -409,6 +409,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     countForm.ShowDialog();
                     count = countForm.Count;
                 }
+                if (!CanAddHeirs(g6j5Faxi1P.SelectedInheritor, count)) { return; }
                 // Creates count nodes with the same initial state and the same shared brushes and
                 // menu.
                 for (int index = 0; index < count; index++)
@@ -685,13 +686,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         public bool LoadProblemAndSetParameters()
         {
-            return SetFormParametersAccordingToFileData(BrowseProblemFile(g6j5Faxi1P));
+            return ProblemRules.SetFormParametersAccordingToFileData(BrowseProblemFile(g6j5Faxi1P), ref problemName, countTextBox, madhabComboBox, hanafySubComboBox);
         }
+        internal static partial class ProblemRules
+        {
         /// <summary>
         /// Expects at least four entries: name, count, madhab index and Hanafi sub-index. Stops at
         /// the first bad field, so fields set before it stay changed.
         /// </summary>
-        private bool SetFormParametersAccordingToFileData(string[] arr)
+        internal static bool SetFormParametersAccordingToFileData(string[] arr, ref string problemName, System.Windows.Forms.TextBox countTextBox, System.Windows.Forms.ComboBox madhabComboBox, System.Windows.Forms.ComboBox hanafySubComboBox)
         {
             double result;
             bool validNum;
@@ -723,6 +726,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
             // Reached only when every parsed field was valid and in range.
             return true;
+        }
         }
 
         /// <summary>

@@ -66,8 +66,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 // This prefixed ID is the key that every child compares with its
                 // ParentInheritor.Name. For a record whose ID is 1, Name becomes the prefix
                 // followed by 1. String concatenation calls ToString on the ID, so the text
-                // matches the text built in the search below.
-                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                // matches the text built in the search below. The key holds no space or colon,
+                // since WPF takes only identifier text as a Name.
+                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                 // Tag keeps the record itself on the node, next to the text key in Name. The
                 // parent search below uses only Name.
                 LatestParentInheritor.Tag = Qureeb;
@@ -77,7 +78,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 // Find Parent.
                 foreach (Relative q in qareebList)
-                    if ("الشخص رقم: " + q.ID.ToString() == LatestParentInheritor.ParentInheritor.Name)
+                    if ("الشخص_رقم_" + q.ID.ToString() == LatestParentInheritor.ParentInheritor.Name)
                     {
                         // The search is linear over qareebList and stops at the first match, so
                         // when IDs differ the match is the parent's own record. A non-root node
@@ -107,7 +108,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
                                 // Name is written only after the record is constructed, because
                                 // the ID it embeds belongs to that new record.
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -119,7 +120,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.zawja, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -131,7 +132,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.ebn, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -143,7 +144,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.bent, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -163,7 +164,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         // The flag set here is what stops the creation branch
                                         // below from adding a second abb for the same parent.
                                         fatherAlreadyExists = true;
-                                        LatestParentInheritor.Name = "الشخص رقم: " + q.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + q.ID;
                                         LatestParentInheritor.Tag = q;
                                         break;
                                     }
@@ -175,7 +176,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 {
                                     Qureeb = new Relative(NewQarabaGreat, Relation.abb, IsAlive, LatestParentInheritor.RealName);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
 
                                     // Added after Name and Tag are set. The order has no effect
@@ -201,7 +202,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         // value.
                                         q.IsAlive = IsAlive;
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + q.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + q.ID;
                                         LatestParentInheritor.Tag = q;
                                         break;
                                     }
@@ -213,7 +214,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 {
                                     Qureeb = new Relative(NewQarabaGreat, Relation.omm, IsAlive, LatestParentInheritor.RealName);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
 
                                     qareebList.Add(Qureeb);
@@ -229,7 +230,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.akhShaqeeq, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
 
@@ -242,7 +243,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.okhtShaqeeqa, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -253,7 +254,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.akhLeAbb, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -264,7 +265,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.okhtLeAbb, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -276,7 +277,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.akhLeOmm, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -288,7 +289,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 Qureeb = new Relative(NewQarabaGreat, Relation.okhtLeOmm, IsAlive, LatestParentInheritor.RealName);
                                 qareebList.Add(Qureeb);
 
-                                LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                 LatestParentInheritor.Tag = Qureeb;
 
                                 break;
@@ -318,7 +319,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_abb, Relation.akhShaqeeq, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
 
                                         break;
@@ -365,7 +366,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     // The node's Name points at the sibling-linked record. Any
                                     // children drawn under this node therefore attach to it, not
                                     // to the intermediate abb.
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -392,7 +393,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_abb, Relation.okhtShaqeeqa, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
 
                                         break;
@@ -422,7 +423,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_abb, Relation.okhtShaqeeqa, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -444,7 +445,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_abb, Relation.akhLeAbb, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
 
                                         break;
@@ -474,7 +475,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_abb, Relation.akhLeAbb, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -496,7 +497,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_abb, Relation.okhtLeAbb, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
 
                                         break;
@@ -526,7 +527,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_abb, Relation.okhtLeAbb, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -549,7 +550,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_abb, Relation.akhLeOmm, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
 
                                         break;
@@ -580,7 +581,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_abb, Relation.akhLeOmm, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -604,7 +605,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_abb, Relation.okhtLeOmm, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
 
                                         break;
@@ -633,7 +634,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_abb, Relation.okhtLeOmm, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -664,7 +665,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_omm, Relation.akhShaqeeq, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
                                         break;
                                     }
@@ -700,7 +701,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_omm, Relation.akhShaqeeq, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -722,7 +723,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_omm, Relation.okhtShaqeeqa, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
                                         break;
                                     }
@@ -753,7 +754,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_omm, Relation.okhtShaqeeqa, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -774,7 +775,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_omm, Relation.akhLeAbb, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
                                         break;
                                     }
@@ -803,7 +804,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_omm, Relation.akhLeAbb, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -825,7 +826,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_omm, Relation.okhtLeAbb, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
                                         break;
                                     }
@@ -852,7 +853,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_omm, Relation.okhtLeAbb, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -873,7 +874,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_omm, Relation.akhLeOmm, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
                                         break;
                                     }
@@ -902,7 +903,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_omm, Relation.akhLeOmm, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 
@@ -927,7 +928,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                         Qureeb = new Relative(q_omm, Relation.okhtLeOmm, IsAlive, LatestParentInheritor.RealName);
                                         qareebList.Add(Qureeb);
 
-                                        LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                        LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                         LatestParentInheritor.Tag = Qureeb;
                                         break;
                                     }
@@ -954,7 +955,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                     Qureeb = new Relative(q_omm, Relation.okhtLeOmm, IsAlive, LatestParentInheritor.RealName);
                                     qareebList.Add(Qureeb);
 
-                                    LatestParentInheritor.Name = "الشخص رقم: " + Qureeb.ID;
+                                    LatestParentInheritor.Name = "الشخص_رقم_" + Qureeb.ID;
                                     LatestParentInheritor.Tag = Qureeb;
                                 }
 

@@ -237,11 +237,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 System.IO.Stream s = new FileStream(path, FileMode.Open, FileAccess.Read);
                 doc.Load(s);
 
-                XmlNodeList _EPmortafNode = doc.GetElementsByTagName("_EPmortaf");
-
-                customMortaf = _EPmortafNode[0].Attributes["mortaf"].Value;
-                PreviousMortaf = _EPmortafNode[0].Attributes["PreviousMortaf"].Value;
-                remaining = _EPmortafNode[0].Attributes["remaining"].Value;
+                string[] parameters = ProblemRules.ReadProblemParameters(doc);
+                customMortaf = parameters[0];
+                PreviousMortaf = parameters[1];
+                remaining = parameters[2];
 
                 XmlNodeList tree = doc.GetElementsByTagName("aflaki");
                 if (tree.Count == 0)
@@ -251,6 +250,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 // null parent.
                 currentViewer.RemoveInheritor(currentViewer.TheDead);
                 BuildInheritorTree(currentViewer, tree[0], null);
+                // The limit of 1000 heirs counts the loaded ones, as after the question wizard.
+                addedInheritorCount = CountDescendants(currentViewer.TheDead);
 
 
                 s.Close();
@@ -267,8 +268,26 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             return new string[] { customMortaf, PreviousMortaf, remaining };
         }
 
+        internal static partial class ProblemRules
+        {
         /// <summary>
-        /// Root titles "aflaki" and "eqlab" get fixedBrush and no double-click handler. Every other
+        /// Reads mortaf, PreviousMortaf and remaining from the first _EPmortaf element; a missing
+        /// element or attribute throws.
+        /// </summary>
+        internal static string[] ReadProblemParameters(XmlDocument doc)
+        {
+            XmlNodeList _EPmortafNode = doc.GetElementsByTagName("_EPmortaf");
+
+            return new string[] {
+                _EPmortafNode[0].Attributes["mortaf"].Value,
+                _EPmortafNode[0].Attributes["PreviousMortaf"].Value,
+                _EPmortafNode[0].Attributes["remaining"].Value };
+        }
+        }
+
+        /// <summary>
+        /// Root elements "aflaki" and "eqlab" get the root titles 135728 and 135746 that
+        /// WriteInheritorNode writes them from, fixedBrush and no double-click handler. Every other
         /// title must pass IsMazhabAllowed against the parent's Title, or the method throws and
         /// loading ends through LoadProblemXml's catch. Each node is added to the viewer before its
         /// children, in document order.
@@ -287,7 +306,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 newInheritor = new Inheritor
                 {
-                    Title = hertage,
+                    Title = Resources2.StringTable.Lookup(135728),
                     MainRectBrush = fixedBrush,
                     MainRectBorderBrush = defaultBorderBrush,
                     IsDead = isDead,
@@ -301,7 +320,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 newInheritor = new Inheritor
                 {
-                    Title = hertage,
+                    Title = Resources2.StringTable.Lookup(135746),
                     MainRectBrush = fixedBrush,
                     MainRectBorderBrush = defaultBorderBrush,
                     IsDead = isDead,
@@ -315,7 +334,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 // If a non-root title appears at the top, parent is null and reading Title throws,
                 // which also ends loading.
-                if (IsMazhabAllowed(hertage, parent.Title))
+                if (ProblemRules.IsMazhabAllowed(hertage, parent.Title))
                 {
                     if (isDead)
                     {

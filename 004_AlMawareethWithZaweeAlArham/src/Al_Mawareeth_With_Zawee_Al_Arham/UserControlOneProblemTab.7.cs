@@ -20,6 +20,13 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
     public partial class UserControlOneProblemTab : System.Windows.Forms.UserControl
     {
         /// <summary>
+        /// The pieces of the tab that name no WPF type. They stand in a nested class because a
+        /// type with WPF-typed fields cannot be loaded where WPF does not exist (Mono), not even
+        /// for a static call, while its nested types can.
+        /// </summary>
+        internal static partial class ProblemRules
+        {
+        /// <summary>
         /// Looks up each id in order and returns true at the first exact, case-sensitive match, so
         /// later ids are not looked up. An empty id list returns false.
         /// </summary>
@@ -37,7 +44,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// answer from its own fixed list of bName titles. If aName is in no group, the result is
         /// always false.
         /// </summary>
-        private bool IsMazhabAllowed(string aName, string bName)
+        internal static bool IsMazhabAllowed(string aName, string bName)
         {
             // Titles that may only be placed directly under the root nodes
             if (MatchesAnyTitle(aName, 38368, 38378, 38606, 38624, 38646, 38662, 38572, 38588))
@@ -66,15 +73,29 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         }
 
         /// <summary>
+        /// Writes the element that LoadProblemXml reads the three problem values from: the count
+        /// text as mortaf, the madhab index as PreviousMortaf and the sub-index as remaining.
+        /// </summary>
+        internal static void WriteProblemParameters(XmlWriter xml, string inTitle, int nAge, int nMawareeth)
+        {
+            xml.WriteStartElement("_EPmortaf");
+            xml.WriteAttributeString("mortaf", inTitle);
+            xml.WriteAttributeString("PreviousMortaf", nAge.ToString());
+            xml.WriteAttributeString("remaining", nMawareeth.ToString());
+            xml.WriteEndElement();
+        }
+        }
+
+        /// <summary>
         /// Returns the chosen file name with no folder and no extension, or an empty string when
-        /// the dialog is cancelled. For example, choosing C:\Data\case1.xml writes the file and
+        /// the dialog is cancelled. For example, choosing C:\Data\case1.amep writes the file and
         /// returns "case1".
         /// </summary>
         private string SaveViewerAsXml(Viewer v, string inNameIn,string inTitle, int nAge,int nMawareeth)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
-            saveFileDialog.DefaultExt = "xml";
-            saveFileDialog.Filter = "Mawareeth Files (*.xml)|*.xml";
+            saveFileDialog.DefaultExt = "amep";
+            saveFileDialog.Filter = "All Mawareeth Problems|*.amep";
             saveFileDialog.FileName = inNameIn;
 
             string name = "";
@@ -98,12 +119,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             System.IO.Stream s = new FileStream(filename, System.IO.FileMode.Create,System.IO.FileAccess.Write);
             XmlTextWriter xml = new XmlTextWriter(s, Encoding.Default);
             xml.WriteStartDocument();
-            // The root element is named by looked-up title 136920 and holds the three problem
-            // attributes, then the whole heir tree.
+            // The root element is named by looked-up title 136920 and holds the element with the
+            // three problem values, then the whole heir tree.
             xml.WriteStartElement(StringTable.Lookup(136920));
-            xml.WriteAttributeString("EqF", inTitle);
-            xml.WriteAttributeString("numberOfDaysOfHumanBeing", nAge.ToString());
-            xml.WriteAttributeString("nMawareeth", nMawareeth.ToString());
+            ProblemRules.WriteProblemParameters(xml, inTitle, nAge, nMawareeth);
             WriteInheritorNode(v.TheDead, xml);
             xml.WriteEndElement();
             xml.WriteEndDocument();
@@ -119,15 +138,20 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void WriteInheritorNode(Inheritor i, XmlTextWriter xml)
         {
-            // Nodes with one of the two root titles use that title as the element name; every
-            // other node becomes an "Inheritor" element.
+            // The two root titles are written as the "aflaki" and "eqlab" elements that
+            // BuildInheritorTree reads as roots; every other node becomes an "Inheritor" element
+            // that keeps its title.
+            string hertage = i.Title;
             if (i.Title == StringTable.Lookup(135728) || i.Title == StringTable.Lookup(135746))
-                xml.WriteStartElement(i.Title);
+            {
+                hertage = i.Title == StringTable.Lookup(135728) ? "aflaki" : "eqlab";
+                xml.WriteStartElement(hertage);
+            }
             else
                 xml.WriteStartElement("Inheritor");
 
-            xml.WriteAttributeString("Title", i.Title.ToString());
-            xml.WriteAttributeString("IfDead", i.IsDead.ToString());
+            xml.WriteAttributeString("hertage", hertage);
+            xml.WriteAttributeString("isDead", i.IsDead.ToString());
             // A null RealName is written as an empty attribute rather than being left out.
             if (i.RealName == null)
             {
