@@ -36,11 +36,6 @@ namespace LicenseActivation
                 return new Arithmetic((BigInteger)value);
             }
 
-            public static implicit operator Arithmetic(long value)
-            {
-                return new Arithmetic((BigInteger)value);
-            }
-
             public static implicit operator Arithmetic(uint value)
             {
                 return new Arithmetic((BigInteger)value);
@@ -213,15 +208,6 @@ namespace LicenseActivation
                 : base(exception, cancelled, userState)
             {
                 resultValues = results;
-            }
-
-            public byte[] Result
-            {
-                get
-                {
-                    RaiseExceptionIfNecessary();
-                    return (byte[])resultValues[0];
-                }
             }
         }
     }

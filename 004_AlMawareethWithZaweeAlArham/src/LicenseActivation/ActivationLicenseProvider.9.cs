@@ -133,8 +133,7 @@ namespace LicenseActivation
 
         /// <summary>
         /// Run before a fingerprint is composed from a stored one of six groups: collects this
-        /// machine's adapter and disk fingerprints for the enabled groups and notes in
-        /// IsNetworkChecked whether the stored ones are still among them.
+        /// machine's adapter fingerprints for the enabled groups.
         /// </summary>
         private static void ValidateKeyFragment(string storedFragment, bool a, bool b, bool e, bool i, bool m, bool o)
         {
@@ -145,7 +144,6 @@ namespace LicenseActivation
                 GetPrimaryMacAddress();
             if (i)
                 GetNetworkAdapterSerial();
-            IsNetworkChecked = (!b || IsKnownMacAddress(groups[2])) && (!i || IsKnownAdapterId(groups[4]));
         }
 
         /// <summary>
@@ -526,12 +524,10 @@ namespace LicenseActivation
             }
 
             /// <summary>
-            /// With release set, tells the server each lease is given back, then closes them all.
+            /// Tells the server each lease is given back, then closes them all.
             /// </summary>
             internal static void NotifyAll(bool release)
             {
-                if (!release)
-                    return;
                 foreach (ChannelSession session in Snapshot())
                 {
                     try
