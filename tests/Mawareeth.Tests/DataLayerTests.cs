@@ -209,6 +209,22 @@ namespace Mawareeth.Tests
         }
 
         [Fact]
+        public void Sort_AfterFilterRangeOrMerge_UsesItsOwnColumnAndDirection()
+        {
+            MyTable books = Open().GetTable(Books);
+            int[] Years(MyDatatable t) => Enumerable.Range(0, t.Count).Select(i => (int)t.Rows[i]["Year"]).ToArray();
+            MyDatatable r = books.GetAllData();
+            r.FilterRange("Year", 2000, 2010);
+            r.Sort("Year", SortType.Decending);
+            Assert.Equal(new[] { 2010, 2005 }, Years(r));
+
+            MyDatatable m = books.SearchIn("Title", books.EncrypteData("علم"), SearchLikeOption.Exact, false, MyDataTableType.Virtual);
+            m.MergeWith(books.GetAllData());
+            m.Sort("Year", SortType.Decending);
+            Assert.Equal(new[] { 2010, 2005, 1990, 1990, 1990 }, Years(m));
+        }
+
+        [Fact]
         public void EncrypteData_PadsWithStarsAndEncryptsWithTheZeroKey()
         {
             MyTable books = Open().GetTable(Books);

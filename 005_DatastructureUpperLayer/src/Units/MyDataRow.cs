@@ -38,9 +38,10 @@ namespace DatastructureUpperLayer.Units
         MyTable table;
         internal int recordIndex;
         /// <summary>
-        /// The owning collection, read by CompareTo for Sortindex and ST.
+        /// The collection that built the row or last sorted it, read by CompareTo for Sortindex
+        /// and ST.
         /// </summary>
-        MyDataRowCollection parentCollection;
+        internal MyDataRowCollection parentCollection;
         internal MyDataRow(MyTable table, MyDataRowCollection parentCollection, string STRvalues,int recordIndex)
         {
             this.STRvalues = STRvalues;

@@ -209,12 +209,13 @@ namespace DatastructureUpperLayer.Units
             this.Sortindex = index;
             this.ST = sT;
             MyDataRow row = null;
-            // Walks the indexer over every slot so all rows are built before sorting; the value
-            // held in row is discarded.
+            // Walks the indexer over every slot so all rows are built before sorting, and points
+            // each row at this collection: rows taken from another (Filter, FilterRange, MergeWith)
+            // would otherwise compare by that collection's Sortindex and ST.
             for (int i = 0; i < dataRows.Count; i++)
             {
                 row = this[i];
-                
+                row.parentCollection = this;
             }
             
             // Orders with MyDataRow's default comparison; Sortindex and ST are already set on this
