@@ -225,6 +225,17 @@ namespace Mawareeth.Tests
         }
 
         [Fact]
+        public void WordSearch_OnAnAnalyserColumn_IsRefusedAndTheTableStillReads()
+        {
+            Export(Books, "1|علم الفرائض|Ahmad Ali|1990");
+            Export(Chapters, "10|1|a");
+            File.WriteAllText(Path.Combine(dir, "schema.xml"), Schema().Replace("arabic=\"True\"", "arabic=\"True\" ma=\"True\""));
+            MyTable books = new TablesManager("schema.xml", dir).GetTable(Books);
+            Assert.Throws<Exception>(() => books.SearchIn("Title", books.EncrypteData("علم"), SearchLikeOption.Exact, false, MyDataTableType.Virtual));
+            Assert.Equal("Ahmad Ali", books.GetAllData().Rows[0]["Author"]);
+        }
+
+        [Fact]
         public void EncrypteData_PadsWithStarsAndEncryptsWithTheZeroKey()
         {
             MyTable books = Open().GetTable(Books);
