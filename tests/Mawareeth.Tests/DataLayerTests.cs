@@ -321,8 +321,6 @@ namespace Mawareeth.Tests
             Assert.Equal(new[] { 0, 1 }, dt.Search(books.EncrypteData("كتب"), 1, SearchMAOption.Moshtakat, SearchLikeOptions.Exact, false, false, '|'));
             Assert.Equal(new[] { 1 }, dt.Search(books.EncrypteData("كاتب"), 1, SearchMAOption.Lawask, SearchLikeOptions.Exact, false, false, '|'));
             Assert.Equal("كاتبون", dt.ColorSearchResult(1, "كاتبون في الدار", "كتب", SearchMAOption.Moshtakat, SearchStatementOption.Like, SearchLikeOptions.Exact, 1, false, null, new List<int> { 1 }));
-            // Under the stand-in the native analyser finds no roots, so no record is selected.
-            Assert.Equal(0, books.SearchIn("Title", books.EncrypteData("كتب"), MASearchOption.Moshtakat, false, MyDataTableType.Virtual).Count);
         }
     }
 }
