@@ -56,6 +56,25 @@ namespace Mawareeth.Tests
             }
         }
 
+        [Fact]
+        public void AnEntryWithoutTitleOrTextShowsAnEmptyPage()
+        {
+            using (Form form = new Form())
+            {
+                TREEuc uc = new TREEuc();
+                // ToDataTable stores an empty field as DBNull.
+                uc.TreeTable = new DsMwareth.tabTreeDataTable();
+                uc.TreeTable.Rows.Add(1, 1, 0, null, null);
+                form.Controls.Add(uc);
+                form.Show();
+                uc.LoadingControl(1);
+                TreeView tree = Find<TreeView>(uc, "treeView1");
+                Assert.Equal(new[] { "" }, Titles(tree.Nodes));
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Equal("", Body(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library", "Page.htm"))));
+            }
+        }
+
         [Theory]
         [InlineData("$نعنوان%ن\nنص", "<span class='header1' id='header1'><center>عنوان</center></span>نص")]
         [InlineData("$ج1أ%ج1 $ج2ب%ج2 $جج%ج", "<span class='header3' id='header3'>أ</span> <span class='header1' id='header3'>ب</span> <span class='header2' id='header2'>ج</span>")]
