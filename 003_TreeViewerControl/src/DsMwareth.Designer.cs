@@ -22,49 +22,6 @@ namespace TreeViewerControl {
     [global::System.Xml.Serialization.XmlRootAttribute("DsMwareth")]
     public partial class DsMwareth : global::System.Data.DataSet {
         
-        private tabTreeDataTable tabletabTree;
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public DsMwareth() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public tabTreeDataTable tabTree {
-            get {
-                return this.tabletabTree;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public override global::System.Data.DataSet Clone() {
-            DsMwareth cln = ((DsMwareth)(base.Clone()));
-            cln.InitVars();
-            return cln;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal void InitVars() {
-            this.tabletabTree = ((tabTreeDataTable)(base.Tables["tabTree"]));
-            if ((this.tabletabTree != null)) {
-                this.tabletabTree.InitVars();
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitClass() {
-            this.DataSetName = "DsMwareth";
-            this.Prefix = "";
-            this.Namespace = "http://tempuri.org/DsMwareth.xsd";
-            this.EnforceConstraints = true;
-            this.tabletabTree = new tabTreeDataTable();
-            base.Tables.Add(this.tabletabTree);
-        }
-        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -76,10 +33,6 @@ namespace TreeViewerControl {
             private global::System.Data.DataColumn columnSectionID;
             
             private global::System.Data.DataColumn columnParentID;
-            
-            private global::System.Data.DataColumn columnTitle;
-            
-            private global::System.Data.DataColumn columnContent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tabTreeDataTable() {
@@ -111,81 +64,6 @@ namespace TreeViewerControl {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TitleColumn {
-                get {
-                    return this.columnTitle;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ContentColumn {
-                get {
-                    return this.columnContent;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tabTreeRow this[int index] {
-                get {
-                    return ((tabTreeRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddtabTreeRow(tabTreeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tabTreeRow AddtabTreeRow(int ID, int SectionID, int ParentID, string Title, string Content) {
-                tabTreeRow rowtabTreeRow = ((tabTreeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        ID,
-                        SectionID,
-                        ParentID,
-                        Title,
-                        Content};
-                rowtabTreeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtabTreeRow);
-                return rowtabTreeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tabTreeRow FindByID(int ID) {
-                return ((tabTreeRow)(this.Rows.Find(new object[] {
-                            ID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                tabTreeDataTable cln = ((tabTreeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new tabTreeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnSectionID = base.Columns["SectionID"];
-                this.columnParentID = base.Columns["ParentID"];
-                this.columnTitle = base.Columns["Title"];
-                this.columnContent = base.Columns["Content"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
@@ -193,10 +71,8 @@ namespace TreeViewerControl {
                 base.Columns.Add(this.columnSectionID);
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnParentID);
-                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitle);
-                this.columnContent = new global::System.Data.DataColumn("Content", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnContent);
+                base.Columns.Add(new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Content", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -204,23 +80,8 @@ namespace TreeViewerControl {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tabTreeRow NewtabTreeRow() {
-                return ((tabTreeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tabTreeRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(tabTreeRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovetabTreeRow(tabTreeRow row) {
-                this.Rows.Remove(row);
             }
         }
         
@@ -242,9 +103,6 @@ namespace TreeViewerControl {
                 get {
                     return ((int)(this[this.tabletabTree.IDColumn]));
                 }
-                set {
-                    this[this.tabletabTree.IDColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -257,9 +115,6 @@ namespace TreeViewerControl {
                         throw new global::System.Data.StrongTypingException("The value for column \'SectionID\' in table \'tabTree\' is DBNull.", e);
                     }
                 }
-                set {
-                    this[this.tabletabTree.SectionIDColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -271,39 +126,6 @@ namespace TreeViewerControl {
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ParentID\' in table \'tabTree\' is DBNull.", e);
                     }
-                }
-                set {
-                    this[this.tabletabTree.ParentIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Title {
-                get {
-                    try {
-                        return ((string)(this[this.tabletabTree.TitleColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'tabTree\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tabletabTree.TitleColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Content {
-                get {
-                    try {
-                        return ((string)(this[this.tabletabTree.ContentColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Content\' in table \'tabTree\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tabletabTree.ContentColumn] = value;
                 }
             }
         }
