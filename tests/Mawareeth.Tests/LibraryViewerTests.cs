@@ -39,19 +39,19 @@ namespace Mawareeth.Tests
                 form.Show();
                 TreeView tree = Find<TreeView>(tv, "treeView1");
                 // Shown: TV_Load reads the shipped tabTree and loads section 1, a parent and its children.
-                Assert.Equal(new[] { "آيات المواريث", "آية الأولاد", "آية الكلالة" }, Titles(tree.Nodes));
+                Assert.Equal(new[] { "Section 1, entry 1", "Section 1, entry 2", "Section 1, entry 3" }, Titles(tree.Nodes));
                 Assert.Single(tree.Nodes);
 
                 Find<StateButton.StateButton>(tv, "stateButton_P6").PerformClick();
-                Assert.Equal(new[] { "فتوى في الجد" }, Titles(tree.Nodes));
+                Assert.Equal(new[] { "Section 24, entry 1" }, Titles(tree.Nodes));
                 Find<StateButton.StateButton>(tv, "stateButton_P6_2").PerformClick();
-                Assert.Equal(new[] { "فتوى في الرد" }, Titles(tree.Nodes));
+                Assert.Equal(new[] { "Section 23, entry 1" }, Titles(tree.Nodes));
 
                 string library = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library");
                 File.Delete(Path.Combine(library, "Page.htm"));
                 tree.SelectedNode = tree.Nodes[0];
                 string page = File.ReadAllText(Path.Combine(library, "Page.htm"));
-                Assert.Equal("[ <span class='nas' id='nas'>يرد الباقي على أصحاب الفروض عدا الزوجين</span> ]", Body(page));
+                Assert.Equal("[ <span class='nas' id='nas'>line 1.</span> ]", Body(page));
                 Assert.True(File.Exists(Path.Combine(library, "Stylesheet1.css")));
             }
         }
