@@ -819,9 +819,8 @@ namespace DatastructureUpperLayer.Units
 
         internal void BuildField(int index, MyColumn c, bool overideString)
         {
-            // An analyser column is refused before the stream closes, so the table still reads.
-            if (c.Ma && (overideString || c.Type == typeof(String))) throw new Exception("Cant Build MA Data... ");
-            fs.Close();
+            // An analyser column is refused below; its stream stays open, so the table still reads.
+            if (!c.Ma || (!overideString && c.Type != typeof(String))) fs.Close();
             if (extraIdField) index++;
             if (overideString)
             {
