@@ -209,6 +209,33 @@ namespace Mawareeth.Tests
         }
 
         [Fact]
+        public void Sort_AfterFilterRangeOrMerge_UsesItsOwnColumnAndDirection()
+        {
+            MyTable books = Open().GetTable(Books);
+            int[] Years(MyDatatable t) => Enumerable.Range(0, t.Count).Select(i => (int)t.Rows[i]["Year"]).ToArray();
+            MyDatatable r = books.GetAllData();
+            r.FilterRange("Year", 2000, 2010);
+            r.Sort("Year", SortType.Decending);
+            Assert.Equal(new[] { 2010, 2005 }, Years(r));
+
+            MyDatatable m = books.SearchIn("Title", books.EncrypteData("علم"), SearchLikeOption.Exact, false, MyDataTableType.Virtual);
+            m.MergeWith(books.GetAllData());
+            m.Sort("Year", SortType.Decending);
+            Assert.Equal(new[] { 2010, 2005, 1990, 1990, 1990 }, Years(m));
+        }
+
+        [Fact]
+        public void WordSearch_OnAnAnalyserColumn_IsRefusedAndTheTableStillReads()
+        {
+            Export(Books, "1|علم الفرائض|Ahmad Ali|1990");
+            Export(Chapters, "10|1|a");
+            File.WriteAllText(Path.Combine(dir, "schema.xml"), Schema().Replace("arabic=\"True\"", "arabic=\"True\" ma=\"True\""));
+            MyTable books = new TablesManager("schema.xml", dir).GetTable(Books);
+            Assert.Throws<Exception>(() => books.SearchIn("Title", books.EncrypteData("علم"), SearchLikeOption.Exact, false, MyDataTableType.Virtual));
+            Assert.Equal("Ahmad Ali", books.GetAllData().Rows[0]["Author"]);
+        }
+
+        [Fact]
         public void EncrypteData_PadsWithStarsAndEncryptsWithTheZeroKey()
         {
             MyTable books = Open().GetTable(Books);
@@ -294,8 +321,6 @@ namespace Mawareeth.Tests
             Assert.Equal(new[] { 0, 1 }, dt.Search(books.EncrypteData("كتب"), 1, SearchMAOption.Moshtakat, SearchLikeOptions.Exact, false, false, '|'));
             Assert.Equal(new[] { 1 }, dt.Search(books.EncrypteData("كاتب"), 1, SearchMAOption.Lawask, SearchLikeOptions.Exact, false, false, '|'));
             Assert.Equal("كاتبون", dt.ColorSearchResult(1, "كاتبون في الدار", "كتب", SearchMAOption.Moshtakat, SearchStatementOption.Like, SearchLikeOptions.Exact, 1, false, null, new List<int> { 1 }));
-            // Under the stand-in the native analyser finds no roots, so no record is selected.
-            Assert.Equal(0, books.SearchIn("Title", books.EncrypteData("كتب"), MASearchOption.Moshtakat, false, MyDataTableType.Virtual).Count);
         }
     }
 }

@@ -819,7 +819,8 @@ namespace DatastructureUpperLayer.Units
 
         internal void BuildField(int index, MyColumn c, bool overideString)
         {
-            fs.Close();
+            // An analyser column is refused below; its stream stays open, so the table still reads.
+            if (!c.Ma || (!overideString && c.Type != typeof(String))) fs.Close();
             if (extraIdField) index++;
             if (overideString)
             {
