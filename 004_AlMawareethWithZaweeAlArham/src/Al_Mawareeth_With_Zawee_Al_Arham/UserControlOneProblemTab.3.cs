@@ -686,15 +686,13 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         public bool LoadProblemAndSetParameters()
         {
-            return ProblemRules.SetFormParametersAccordingToFileData(BrowseProblemFile(viewer), ref problemName, countTextBox, madhabComboBox, hanafySubComboBox);
+            return SetFormParametersAccordingToFileData(BrowseProblemFile(viewer));
         }
-        internal static partial class ProblemRules
-        {
         /// <summary>
         /// Expects at least four entries: name, count, madhab index and Hanafi sub-index. Stops at
         /// the first bad field, so fields set before it stay changed.
         /// </summary>
-        internal static bool SetFormParametersAccordingToFileData(string[] arr, ref string problemName, System.Windows.Forms.TextBox countTextBox, System.Windows.Forms.ComboBox madhabComboBox, System.Windows.Forms.ComboBox hanafySubComboBox)
+        private bool SetFormParametersAccordingToFileData(string[] arr)
         {
             double result;
             bool validNum;
@@ -726,7 +724,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
             // Reached only when every parsed field was valid and in range.
             return true;
-        }
         }
 
         /// <summary>

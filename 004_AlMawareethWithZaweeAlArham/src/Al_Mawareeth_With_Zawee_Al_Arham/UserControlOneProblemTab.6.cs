@@ -237,10 +237,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 System.IO.Stream s = new FileStream(path, FileMode.Open, FileAccess.Read);
                 doc.Load(s);
 
-                string[] parameters = ProblemRules.ReadProblemParameters(doc);
-                customMortaf = parameters[0];
-                PreviousMortaf = parameters[1];
-                remaining = parameters[2];
+                XmlNodeList _EPmortafNode = doc.GetElementsByTagName("_EPmortaf");
+
+                customMortaf = _EPmortafNode[0].Attributes["mortaf"].Value;
+                PreviousMortaf = _EPmortafNode[0].Attributes["PreviousMortaf"].Value;
+                remaining = _EPmortafNode[0].Attributes["remaining"].Value;
 
                 XmlNodeList tree = doc.GetElementsByTagName("aflaki");
                 if (tree.Count == 0)
@@ -266,23 +267,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
 
             return new string[] { customMortaf, PreviousMortaf, remaining };
-        }
-
-        internal static partial class ProblemRules
-        {
-        /// <summary>
-        /// Reads mortaf, PreviousMortaf and remaining from the first _EPmortaf element; a missing
-        /// element or attribute throws.
-        /// </summary>
-        internal static string[] ReadProblemParameters(XmlDocument doc)
-        {
-            XmlNodeList _EPmortafNode = doc.GetElementsByTagName("_EPmortaf");
-
-            return new string[] {
-                _EPmortafNode[0].Attributes["mortaf"].Value,
-                _EPmortafNode[0].Attributes["PreviousMortaf"].Value,
-                _EPmortafNode[0].Attributes["remaining"].Value };
-        }
         }
 
         /// <summary>
@@ -334,7 +318,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 // If a non-root title appears at the top, parent is null and reading Title throws,
                 // which also ends loading.
-                if (ProblemRules.IsMazhabAllowed(hertage, parent.Title))
+                if (IsMazhabAllowed(hertage, parent.Title))
                 {
                     if (isDead)
                     {

@@ -20,13 +20,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
     public partial class UserControlOneProblemTab : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// The pieces of the tab that name no WPF type. They stand in a nested class because a
-        /// type with WPF-typed fields cannot be loaded where WPF does not exist (Mono), not even
-        /// for a static call, while its nested types can.
-        /// </summary>
-        internal static partial class ProblemRules
-        {
-        /// <summary>
         /// Looks up each id in order and returns true at the first exact, case-sensitive match, so
         /// later ids are not looked up. An empty id list returns false.
         /// </summary>
@@ -44,7 +37,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// answer from its own fixed list of bName titles. If aName is in no group, the result is
         /// always false.
         /// </summary>
-        internal static bool IsMazhabAllowed(string aName, string bName)
+        private bool IsMazhabAllowed(string aName, string bName)
         {
             // Titles that may only be placed directly under the root nodes
             if (MatchesAnyTitle(aName, 38368, 38378, 38606, 38624, 38646, 38662, 38572, 38588))
@@ -70,20 +63,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
 
             return false;
-        }
-
-        /// <summary>
-        /// Writes the element that LoadProblemXml reads the three problem values from: the count
-        /// text as mortaf, the madhab index as PreviousMortaf and the sub-index as remaining.
-        /// </summary>
-        internal static void WriteProblemParameters(XmlWriter xml, string inTitle, int nAge, int nMawareeth)
-        {
-            xml.WriteStartElement("_EPmortaf");
-            xml.WriteAttributeString("mortaf", inTitle);
-            xml.WriteAttributeString("PreviousMortaf", nAge.ToString());
-            xml.WriteAttributeString("remaining", nMawareeth.ToString());
-            xml.WriteEndElement();
-        }
         }
 
         /// <summary>
@@ -119,10 +98,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             System.IO.Stream s = new FileStream(filename, System.IO.FileMode.Create,System.IO.FileAccess.Write);
             XmlTextWriter xml = new XmlTextWriter(s, Encoding.Default);
             xml.WriteStartDocument();
-            // The root element is named by looked-up title 136920 and holds the element with the
-            // three problem values, then the whole heir tree.
+            // The root element is named by looked-up title 136920 and holds the _EPmortaf element
+            // that LoadProblemXml reads the three problem values from, then the whole heir tree.
             xml.WriteStartElement(StringTable.Lookup(136920));
-            ProblemRules.WriteProblemParameters(xml, inTitle, nAge, nMawareeth);
+            xml.WriteStartElement("_EPmortaf");
+            xml.WriteAttributeString("mortaf", inTitle);
+            xml.WriteAttributeString("PreviousMortaf", nAge.ToString());
+            xml.WriteAttributeString("remaining", nMawareeth.ToString());
+            xml.WriteEndElement();
             WriteInheritorNode(v.TheDead, xml);
             xml.WriteEndElement();
             xml.WriteEndDocument();
