@@ -75,7 +75,7 @@ namespace Mawareeth.Tests
             using (var w = new Wizard())
             {
                 Assert.Equal(23, w.Page);
-                w.Click("buttonIntroNext", 0);
+                w.Click("buttonEighteenNext", 0);
                 w.Click("buttonGenderNext", 1);
                 w.Type("textTareka", "1200");
                 w.Click("buttonTarekaNext", 3);
@@ -115,7 +115,7 @@ namespace Mawareeth.Tests
         {
             using (var w = new Wizard())
             {
-                w.Click("buttonIntroNext", 0);
+                w.Click("buttonEighteenNext", 0);
                 w.Check("radioFemale");
                 w.Click("buttonGenderNext", 1);
                 w.Get<ComboBox>("comboMazhab").SelectedIndex = 1;
@@ -124,7 +124,7 @@ namespace Mawareeth.Tests
                 w.Check("radioOneNo");
                 w.Click("buttonOneNext", 4);
                 w.Click("buttonThreeNext", 5);
-                w.Click("buttonFourNext", 6);
+                w.Click("buttonSeventeenNext", 6);
                 w.Click("buttonFiveNext", 7);
                 w.Click("buttonSixNext", 8);
                 w.Click("buttonSevenNext", 9);
@@ -134,22 +134,22 @@ namespace Mawareeth.Tests
                 w.Type("firstValueBox", "1");
                 w.Click("buttonFourteenNext", 15);
                 w.Type("fourthValueBox", "1");
-                w.Click("buttonFifteenNext", 16);
-                w.Click("buttonSixteenNext", 17);
+                w.Click("buttonSixteenNext", 16);
+                w.Click("buttonNineteenNext", 17);
                 w.Click("buttonTwentyOneNext", 18);
                 w.Click("buttonTwentyThreeNext", 19);
                 w.Type("ninthValueBox", "2");
                 w.Pick("comboTwentyFourHeir", "4");
                 w.Click("buttonTwentyFiveNext", 20);
-                w.Click("buttonTwentySixNext", 21);
-                w.Click("buttonTwentySevenNext", 22);
+                w.Click("buttonTwentySevenNext", 21);
+                w.Click("buttonTwentyNineNext", 22);
                 w.Type("textThirtyShare", "1");
                 // The cousin's degree never falls below his uncle's: each combo drags the other.
                 w.Pick("comboThirtyHeir", "6");
                 Assert.Equal("7", w.Item("comboTwentyNineHeir"));
                 w.Pick("comboTwentyNineHeir", "5");
                 Assert.Equal("4", w.Item("comboThirtyHeir"));
-                w.Click("buttonTwentyNineNext", -1);
+                w.Click("buttonThirtyOneNext", -1);
 
                 Assert.Equal(Rows((0, 1), (12, 1), (15, 1), (20, 2), (23, 1)), w.Counts());
                 var a = w.Form.AqarebArray;
@@ -166,7 +166,7 @@ namespace Mawareeth.Tests
         {
             using (var w = new Wizard())
             {
-                w.Click("buttonIntroNext", 0);
+                w.Click("buttonEighteenNext", 0);
                 w.Click("buttonGenderNext", 1);
                 w.Type("textTareka", "abc");
                 w.Click("buttonTarekaNext", 1);
@@ -194,7 +194,7 @@ namespace Mawareeth.Tests
         {
             using (var w = new Wizard())
             {
-                w.Click("buttonIntroNext", 0);
+                w.Click("buttonEighteenNext", 0);
                 w.Check("radioFemale");
                 w.Click("buttonGenderNext", 1);
                 w.Type("textTareka", "100");
@@ -221,13 +221,13 @@ namespace Mawareeth.Tests
         {
             using (var w = new Wizard())
             {
-                w.Click("buttonIntroNext", 0);
+                w.Click("buttonEighteenNext", 0);
                 w.Click("buttonGenderNext", 1);
                 w.Type("textTareka", "100");
                 w.Click("buttonTarekaNext", 3);
                 w.Pick("comboGenderHeir", "2");
                 w.Click("buttonTwoNext", 4);
-                w.Click("buttonExit", -1);
+                w.Click("buttonOneSkip", -1);
                 Assert.Equal(0, w.Form.ProblemAqarebCount);
                 Assert.All(w.Counts(), c => Assert.Equal(0, c));
             }

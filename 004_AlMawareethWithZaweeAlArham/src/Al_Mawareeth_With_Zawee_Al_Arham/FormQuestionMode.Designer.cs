@@ -3,7 +3,8 @@
  * holds the 23 question pages at indexes 0 to 22, which the handlers in FormQuestionMode.cs and
  * FormQuestionMode.2.cs switch between, and the introduction page at index 23, shown first. Each
  * page has its question, the controls its Next handler reads, and Next/Back buttons wired to the
- * handlers; the footer holds the Exit button.
+ * handlers; the school page nests its school row and estate row in panels. The footer holds the
+ * button that leaves the wizard, and four picture boxes draw the borderless form's edges.
  */
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -38,6 +39,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelView = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.MultiPanelView();
             this.panelGender = new System.Windows.Forms.Panel();
             this.panelMazhab = new System.Windows.Forms.Panel();
+            this.panelMazhabHost = new System.Windows.Forms.Panel();
+            this.panelMazhabRow = new System.Windows.Forms.Panel();
+            this.panelMazhabBody = new System.Windows.Forms.Panel();
+            this.panelTareka = new System.Windows.Forms.Panel();
             this.panelAnswerOne = new System.Windows.Forms.Panel();
             this.panelAnswerTwo = new System.Windows.Forms.Panel();
             this.panelAnswerThree = new System.Windows.Forms.Panel();
@@ -58,7 +63,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerEighteen = new System.Windows.Forms.Panel();
             this.panelAnswerNineteen = new System.Windows.Forms.Panel();
             this.panelAnswerTwenty = new System.Windows.Forms.Panel();
-            this.panelAnswerTwentyOne = new System.Windows.Forms.Panel();
+            this.panelResult = new System.Windows.Forms.Panel();
             this.panelIntro = new System.Windows.Forms.Panel();
             this.panelFooter = new System.Windows.Forms.Panel();
             this.labelGenderTitle = new System.Windows.Forms.Label();
@@ -66,7 +71,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.radioFemale = new System.Windows.Forms.RadioButton();
             this.buttonGenderNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelMazhab = new System.Windows.Forms.Label();
-            this.labelMazhabName = new System.Windows.Forms.Label();
             this.comboMazhab = new System.Windows.Forms.ComboBox();
             this.labelTareka = new System.Windows.Forms.Label();
             this.textTareka = new System.Windows.Forms.TextBox();
@@ -79,7 +83,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.buttonOneNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonTarekaBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelQuestionTwo = new System.Windows.Forms.Label();
-            this.labelWivesCount = new System.Windows.Forms.Label();
             this.comboGenderHeir = new System.Windows.Forms.ComboBox();
             this.buttonTwoNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonOneBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
@@ -91,19 +94,17 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.buttonThreeNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonThreeBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelFourTitle = new System.Windows.Forms.Label();
-            this.labelFourShare = new System.Windows.Forms.Label();
+            this.labelFourHint = new System.Windows.Forms.Label();
             this.textFourShare = new System.Windows.Forms.TextBox();
             this.labelFourHeir = new System.Windows.Forms.Label();
             this.comboFourHeir = new System.Windows.Forms.ComboBox();
-            this.labelFourHint = new System.Windows.Forms.Label();
-            this.buttonFourNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.buttonFourBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonSeventeenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonTwoBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelFiveTitle = new System.Windows.Forms.Label();
             this.labelFiveShare = new System.Windows.Forms.Label();
             this.textFiveShare = new System.Windows.Forms.TextBox();
-            this.labelFiveHeir = new System.Windows.Forms.Label();
-            this.comboFiveHeir = new System.Windows.Forms.ComboBox();
             this.labelFiveHint = new System.Windows.Forms.Label();
+            this.comboFiveHeir = new System.Windows.Forms.ComboBox();
             this.buttonFiveNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonFiveBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelSixTitle = new System.Windows.Forms.Label();
@@ -116,36 +117,32 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.radioSevenNo = new System.Windows.Forms.RadioButton();
             this.buttonSevenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonSevenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.labelEightTitle = new System.Windows.Forms.Label();
+            this.labelEightHint = new System.Windows.Forms.Label();
             this.firstYesRadio = new System.Windows.Forms.RadioButton();
             this.firstNoRadio = new System.Windows.Forms.RadioButton();
             this.firstCountLabel = new System.Windows.Forms.Label();
             this.comboEightHeir = new System.Windows.Forms.ComboBox();
-            this.labelEightHint = new System.Windows.Forms.Label();
             this.buttonEightNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonEightBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.labelNineQuestion = new System.Windows.Forms.Label();
+            this.labelNineHint = new System.Windows.Forms.Label();
             this.radioNineYes = new System.Windows.Forms.RadioButton();
             this.radioNineNo = new System.Windows.Forms.RadioButton();
             this.labelNineTitle = new System.Windows.Forms.Label();
             this.comboNineHeir = new System.Windows.Forms.ComboBox();
-            this.labelNineHint = new System.Windows.Forms.Label();
             this.buttonNineNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonNineBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.labelTenQuestion = new System.Windows.Forms.Label();
+            this.labelTenHint = new System.Windows.Forms.Label();
             this.radioTenYes = new System.Windows.Forms.RadioButton();
             this.radioTenNo = new System.Windows.Forms.RadioButton();
             this.labelTenTitle = new System.Windows.Forms.Label();
             this.comboTenHeir = new System.Windows.Forms.ComboBox();
-            this.labelTenHint = new System.Windows.Forms.Label();
             this.buttonTenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonTenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.labelElevenTitle = new System.Windows.Forms.Label();
+            this.labelElevenHint = new System.Windows.Forms.Label();
             this.fourthYesRadio = new System.Windows.Forms.RadioButton();
             this.fourthNoRadio = new System.Windows.Forms.RadioButton();
             this.fourthCountLabel = new System.Windows.Forms.Label();
             this.comboElevenHeir = new System.Windows.Forms.ComboBox();
-            this.labelElevenHint = new System.Windows.Forms.Label();
             this.buttonElevenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonElevenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwelveTitle = new System.Windows.Forms.Label();
@@ -155,7 +152,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwelveHeir = new System.Windows.Forms.ComboBox();
             this.fifthSecondLabel = new System.Windows.Forms.Label();
             this.comboThirteenHeir = new System.Windows.Forms.ComboBox();
-            this.labelTwelveHint = new System.Windows.Forms.Label();
             this.buttonTwelveNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonTwelveBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelFourteenTitle = new System.Windows.Forms.Label();
@@ -168,49 +164,45 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelFifteenTitle = new System.Windows.Forms.Label();
             this.labelFifteenHint = new System.Windows.Forms.Label();
             this.textFifteenShare = new System.Windows.Forms.TextBox();
-            this.labelFifteenShare = new System.Windows.Forms.Label();
-            this.fourthValueBox = new System.Windows.Forms.TextBox();
-            this.buttonFifteenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.buttonFifteenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelSixteenTitle = new System.Windows.Forms.Label();
-            this.labelSeventeenTitle = new System.Windows.Forms.Label();
-            this.fifthValueBox = new System.Windows.Forms.TextBox();
-            this.labelEighteenTitle = new System.Windows.Forms.Label();
-            this.sixthValueBox = new System.Windows.Forms.TextBox();
+            this.fourthValueBox = new System.Windows.Forms.TextBox();
             this.buttonSixteenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonSixteenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.labelSeventeenTitle = new System.Windows.Forms.Label();
+            this.labelEighteenTitle = new System.Windows.Forms.Label();
+            this.fifthValueBox = new System.Windows.Forms.TextBox();
+            this.labelNineteenTitle = new System.Windows.Forms.Label();
+            this.sixthValueBox = new System.Windows.Forms.TextBox();
+            this.buttonNineteenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonNineteenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwentyTitle = new System.Windows.Forms.Label();
             this.labelTwentyOneTitle = new System.Windows.Forms.Label();
             this.seventhValueBox = new System.Windows.Forms.TextBox();
-            this.labelTwentyOneHeir = new System.Windows.Forms.Label();
-            this.comboTwentyHeir = new System.Windows.Forms.ComboBox();
             this.labelTwentyHint = new System.Windows.Forms.Label();
+            this.comboTwentyHeir = new System.Windows.Forms.ComboBox();
             this.buttonTwentyOneNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonTwentyOneBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwentyTwoTitle = new System.Windows.Forms.Label();
             this.labelTwentyThreeTitle = new System.Windows.Forms.Label();
             this.eighthValueBox = new System.Windows.Forms.TextBox();
-            this.labelTwentyThreeHeir = new System.Windows.Forms.Label();
-            this.comboTwentyTwoHeir = new System.Windows.Forms.ComboBox();
             this.labelTwentyTwoHint = new System.Windows.Forms.Label();
+            this.comboTwentyTwoHeir = new System.Windows.Forms.ComboBox();
             this.buttonTwentyThreeNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonTwentyThreeBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwentyFourTitle = new System.Windows.Forms.Label();
             this.labelTwentyFiveTitle = new System.Windows.Forms.Label();
             this.ninthValueBox = new System.Windows.Forms.TextBox();
-            this.labelTwentyFiveHeir = new System.Windows.Forms.Label();
-            this.comboTwentyFourHeir = new System.Windows.Forms.ComboBox();
             this.labelTwentyFourHint = new System.Windows.Forms.Label();
+            this.comboTwentyFourHeir = new System.Windows.Forms.ComboBox();
             this.buttonTwentyFiveNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.buttonTwentyFiveBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwentySixTitle = new System.Windows.Forms.Label();
-            this.labelTwentySixShare = new System.Windows.Forms.Label();
-            this.tenthValueBox = new System.Windows.Forms.TextBox();
-            this.labelTwentySixHeir = new System.Windows.Forms.Label();
-            this.comboTwentySixHeir = new System.Windows.Forms.ComboBox();
             this.labelTwentySixHint = new System.Windows.Forms.Label();
-            this.buttonTwentySixNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.buttonTwentySixBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.tenthValueBox = new System.Windows.Forms.TextBox();
+            this.labelThirtyOneTitle = new System.Windows.Forms.Label();
+            this.comboTwentySixHeir = new System.Windows.Forms.ComboBox();
+            this.buttonTwentySevenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonTwentySevenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwentySevenTitle = new System.Windows.Forms.Label();
             this.labelTwentyEightTitle = new System.Windows.Forms.Label();
             this.eleventhValueBox = new System.Windows.Forms.TextBox();
@@ -218,9 +210,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentySevenHeir = new System.Windows.Forms.ComboBox();
             this.labelTwentyEightHint = new System.Windows.Forms.Label();
             this.comboTwentyEightHeir = new System.Windows.Forms.ComboBox();
-            this.labelTwentyEightNote = new System.Windows.Forms.Label();
-            this.buttonTwentySevenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.buttonTwentySevenBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonTwentyNineNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonTwentyNineBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelTwentyNineTitle = new System.Windows.Forms.Label();
             this.labelThirtyTitle = new System.Windows.Forms.Label();
             this.textThirtyShare = new System.Windows.Forms.TextBox();
@@ -228,16 +219,23 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentyNineHeir = new System.Windows.Forms.ComboBox();
             this.labelThirtyHint = new System.Windows.Forms.Label();
             this.comboThirtyHeir = new System.Windows.Forms.ComboBox();
-            this.labelThirtyOneTitle = new System.Windows.Forms.Label();
-            this.buttonTwentyNineNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.buttonTwentyNineBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonThirtyOneNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonThirtyOneBack = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
             this.labelIntroTitle = new System.Windows.Forms.Label();
-            this.labelIntroText = new System.Windows.Forms.Label();
-            this.buttonIntroNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
-            this.buttonExit = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.buttonEighteenNext = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.labelFooterTitle = new System.Windows.Forms.Label();
+            this.buttonOneSkip = new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomButton();
+            this.pictureBoxOne = new System.Windows.Forms.PictureBox();
+            this.pictureBoxTwo = new System.Windows.Forms.PictureBox();
+            this.pictureBoxThree = new System.Windows.Forms.PictureBox();
+            this.pictureBoxFour = new System.Windows.Forms.PictureBox();
             this.panelView.SuspendLayout();
             this.panelGender.SuspendLayout();
             this.panelMazhab.SuspendLayout();
+            this.panelMazhabHost.SuspendLayout();
+            this.panelMazhabRow.SuspendLayout();
+            this.panelMazhabBody.SuspendLayout();
+            this.panelTareka.SuspendLayout();
             this.panelAnswerOne.SuspendLayout();
             this.panelAnswerTwo.SuspendLayout();
             this.panelAnswerThree.SuspendLayout();
@@ -258,9 +256,13 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerEighteen.SuspendLayout();
             this.panelAnswerNineteen.SuspendLayout();
             this.panelAnswerTwenty.SuspendLayout();
-            this.panelAnswerTwentyOne.SuspendLayout();
+            this.panelResult.SuspendLayout();
             this.panelIntro.SuspendLayout();
             this.panelFooter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxOne)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTwo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxThree)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxFour)).BeginInit();
             this.SuspendLayout();
             // 
             // titleLabel
@@ -269,10 +271,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.titleLabel.Dock = System.Windows.Forms.DockStyle.Top;
             this.titleLabel.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.titleLabel.ForeColor = System.Drawing.Color.White;
-            this.titleLabel.Location = new System.Drawing.Point(0, 0);
+            this.titleLabel.Location = new System.Drawing.Point(2, 2);
             this.titleLabel.Name = "titleLabel";
             this.titleLabel.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
-            this.titleLabel.Size = new System.Drawing.Size(600, 45);
+            this.titleLabel.Size = new System.Drawing.Size(596, 45);
             this.titleLabel.TabIndex = 2;
             this.titleLabel.Text = "حل مسألة بالأسئلة";
             this.titleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -281,9 +283,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // 
             this.panelView.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.panelView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelView.Location = new System.Drawing.Point(0, 45);
+            this.panelView.Location = new System.Drawing.Point(2, 47);
             this.panelView.Name = "panelView";
-            this.panelView.Size = new System.Drawing.Size(600, 365);
+            this.panelView.Size = new System.Drawing.Size(596, 361);
             this.panelView.TabIndex = 0;
             this.panelView.Views = new System.Windows.Forms.Panel[] {
             this.panelGender,
@@ -308,7 +310,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerEighteen,
             this.panelAnswerNineteen,
             this.panelAnswerTwenty,
-            this.panelAnswerTwentyOne,
+            this.panelResult,
             this.panelIntro
             };
             // 
@@ -372,37 +374,42 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // 
             // panelMazhab
             // 
-            this.panelMazhab.Controls.Add(this.labelMazhab);
-            this.panelMazhab.Controls.Add(this.labelMazhabName);
-            this.panelMazhab.Controls.Add(this.comboMazhab);
-            this.panelMazhab.Controls.Add(this.labelTareka);
-            this.panelMazhab.Controls.Add(this.textTareka);
-            this.panelMazhab.Controls.Add(this.labelTarekaUnit);
+            this.panelMazhab.Controls.Add(this.panelMazhabHost);
             this.panelMazhab.Controls.Add(this.buttonTarekaNext);
             this.panelMazhab.Controls.Add(this.buttonGenderBack);
             this.panelMazhab.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelMazhab.Name = "panelMazhab";
             this.panelMazhab.TabIndex = 1;
             // 
+            // panelMazhabHost
+            // 
+            this.panelMazhabHost.Controls.Add(this.panelMazhabBody);
+            this.panelMazhabHost.Controls.Add(this.panelMazhabRow);
+            this.panelMazhabHost.Location = new System.Drawing.Point(20, 15);
+            this.panelMazhabHost.Name = "panelMazhabHost";
+            this.panelMazhabHost.Size = new System.Drawing.Size(560, 280);
+            this.panelMazhabHost.TabIndex = 0;
+            // 
+            // panelMazhabRow
+            // 
+            this.panelMazhabRow.Controls.Add(this.labelMazhab);
+            this.panelMazhabRow.Controls.Add(this.comboMazhab);
+            this.panelMazhabRow.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelMazhabRow.Location = new System.Drawing.Point(0, 0);
+            this.panelMazhabRow.Name = "panelMazhabRow";
+            this.panelMazhabRow.Size = new System.Drawing.Size(560, 115);
+            this.panelMazhabRow.TabIndex = 0;
+            // 
             // labelMazhab
             // 
             this.labelMazhab.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.labelMazhab.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.labelMazhab.Location = new System.Drawing.Point(20, 15);
+            this.labelMazhab.Location = new System.Drawing.Point(0, 0);
             this.labelMazhab.Name = "labelMazhab";
             this.labelMazhab.Size = new System.Drawing.Size(560, 60);
             this.labelMazhab.TabIndex = 0;
-            this.labelMazhab.Text = "على أي مذهب تريد أن تُحل المسألة؟";
+            this.labelMazhab.Text = "على أي مذهب تُحل المسألة؟";
             this.labelMazhab.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
-            // labelMazhabName
-            // 
-            this.labelMazhabName.Location = new System.Drawing.Point(400, 95);
-            this.labelMazhabName.Name = "labelMazhabName";
-            this.labelMazhabName.Size = new System.Drawing.Size(180, 28);
-            this.labelMazhabName.TabIndex = 1;
-            this.labelMazhabName.Text = "المذهب";
-            this.labelMazhabName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboMazhab
             // 
@@ -413,36 +420,56 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             "المالكي",
             "الشافعي",
             "الحنبلي"});
-            this.comboMazhab.Location = new System.Drawing.Point(270, 95);
+            this.comboMazhab.Location = new System.Drawing.Point(250, 80);
             this.comboMazhab.Name = "comboMazhab";
             this.comboMazhab.Size = new System.Drawing.Size(120, 28);
-            this.comboMazhab.TabIndex = 2;
+            this.comboMazhab.TabIndex = 1;
+            // 
+            // panelMazhabBody
+            // 
+            this.panelMazhabBody.Controls.Add(this.panelTareka);
+            this.panelMazhabBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMazhabBody.Location = new System.Drawing.Point(0, 115);
+            this.panelMazhabBody.Name = "panelMazhabBody";
+            this.panelMazhabBody.Size = new System.Drawing.Size(560, 165);
+            this.panelMazhabBody.TabIndex = 1;
+            // 
+            // panelTareka
+            // 
+            this.panelTareka.Controls.Add(this.labelTareka);
+            this.panelTareka.Controls.Add(this.textTareka);
+            this.panelTareka.Controls.Add(this.labelTarekaUnit);
+            this.panelTareka.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTareka.Location = new System.Drawing.Point(0, 0);
+            this.panelTareka.Name = "panelTareka";
+            this.panelTareka.Size = new System.Drawing.Size(560, 40);
+            this.panelTareka.TabIndex = 0;
             // 
             // labelTareka
             // 
-            this.labelTareka.Location = new System.Drawing.Point(400, 140);
+            this.labelTareka.Location = new System.Drawing.Point(380, 5);
             this.labelTareka.Name = "labelTareka";
             this.labelTareka.Size = new System.Drawing.Size(180, 28);
-            this.labelTareka.TabIndex = 3;
+            this.labelTareka.TabIndex = 0;
             this.labelTareka.Text = "مقدار التركة";
             this.labelTareka.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // textTareka
             // 
-            this.textTareka.Location = new System.Drawing.Point(270, 140);
+            this.textTareka.Location = new System.Drawing.Point(250, 5);
             this.textTareka.MaxLength = 15;
             this.textTareka.Name = "textTareka";
             this.textTareka.Size = new System.Drawing.Size(120, 28);
-            this.textTareka.TabIndex = 4;
+            this.textTareka.TabIndex = 1;
             // 
             // labelTarekaUnit
             // 
-            this.labelTarekaUnit.Location = new System.Drawing.Point(20, 185);
+            this.labelTarekaUnit.Location = new System.Drawing.Point(130, 5);
             this.labelTarekaUnit.Name = "labelTarekaUnit";
-            this.labelTarekaUnit.Size = new System.Drawing.Size(560, 50);
-            this.labelTarekaUnit.TabIndex = 5;
-            this.labelTarekaUnit.Text = "عدد موجب بين ١ و ٩٩٩٩٩٩٩٩٩٩٩٩ بأي عملة.";
-            this.labelTarekaUnit.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.labelTarekaUnit.Size = new System.Drawing.Size(110, 28);
+            this.labelTarekaUnit.TabIndex = 2;
+            this.labelTarekaUnit.Text = "بأي عملة";
+            this.labelTarekaUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // buttonTarekaNext
             // 
@@ -453,7 +480,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.buttonTarekaNext.Name = "buttonTarekaNext";
             this.buttonTarekaNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
             this.buttonTarekaNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonTarekaNext.TabIndex = 6;
+            this.buttonTarekaNext.TabIndex = 1;
             this.buttonTarekaNext.Text = "التالي";
             this.buttonTarekaNext.TextDownColor = System.Drawing.Color.White;
             this.buttonTarekaNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
@@ -470,7 +497,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.buttonGenderBack.Name = "buttonGenderBack";
             this.buttonGenderBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
             this.buttonGenderBack.Size = new System.Drawing.Size(100, 35);
-            this.buttonGenderBack.TabIndex = 7;
+            this.buttonGenderBack.TabIndex = 2;
             this.buttonGenderBack.Text = "السابق";
             this.buttonGenderBack.TextDownColor = System.Drawing.Color.White;
             this.buttonGenderBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
@@ -497,7 +524,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelQuestionOne.Name = "labelQuestionOne";
             this.labelQuestionOne.Size = new System.Drawing.Size(560, 60);
             this.labelQuestionOne.TabIndex = 0;
-            this.labelQuestionOne.Text = "هل ماتت المتوفاة غير متزوجة، أي ليس لها زوج حي عند وفاتها؟";
+            this.labelQuestionOne.Text = "هل ماتت المتوفاة غير متزوجة؟";
             this.labelQuestionOne.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // radioOneYes
@@ -557,7 +584,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // panelAnswerTwo
             // 
             this.panelAnswerTwo.Controls.Add(this.labelQuestionTwo);
-            this.panelAnswerTwo.Controls.Add(this.labelWivesCount);
             this.panelAnswerTwo.Controls.Add(this.comboGenderHeir);
             this.panelAnswerTwo.Controls.Add(this.buttonTwoNext);
             this.panelAnswerTwo.Controls.Add(this.buttonOneBack);
@@ -575,15 +601,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelQuestionTwo.TabIndex = 0;
             this.labelQuestionTwo.Text = "كم عدد زوجات المتوفى الأحياء عند وفاته؟";
             this.labelQuestionTwo.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
-            // labelWivesCount
-            // 
-            this.labelWivesCount.Location = new System.Drawing.Point(400, 95);
-            this.labelWivesCount.Name = "labelWivesCount";
-            this.labelWivesCount.Size = new System.Drawing.Size(180, 28);
-            this.labelWivesCount.TabIndex = 1;
-            this.labelWivesCount.Text = "عدد الزوجات";
-            this.labelWivesCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboGenderHeir
             // 
@@ -731,13 +748,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // panelAnswerFour
             // 
             this.panelAnswerFour.Controls.Add(this.labelFourTitle);
-            this.panelAnswerFour.Controls.Add(this.labelFourShare);
+            this.panelAnswerFour.Controls.Add(this.labelFourHint);
             this.panelAnswerFour.Controls.Add(this.textFourShare);
             this.panelAnswerFour.Controls.Add(this.labelFourHeir);
             this.panelAnswerFour.Controls.Add(this.comboFourHeir);
-            this.panelAnswerFour.Controls.Add(this.labelFourHint);
-            this.panelAnswerFour.Controls.Add(this.buttonFourNext);
-            this.panelAnswerFour.Controls.Add(this.buttonFourBack);
+            this.panelAnswerFour.Controls.Add(this.buttonSeventeenNext);
+            this.panelAnswerFour.Controls.Add(this.buttonTwoBack);
             this.panelAnswerFour.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerFour.Name = "panelAnswerFour";
             this.panelAnswerFour.TabIndex = 5;
@@ -750,17 +766,17 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelFourTitle.Name = "labelFourTitle";
             this.labelFourTitle.Size = new System.Drawing.Size(560, 60);
             this.labelFourTitle.TabIndex = 0;
-            this.labelFourTitle.Text = "كم عدد أبناء أبناء المتوفى الأحياء (ابن الابن وإن نزل)؟";
+            this.labelFourTitle.Text = "كم عدد أبناء أبناء المتوفى الأحياء؟";
             this.labelFourTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
-            // labelFourShare
+            // labelFourHint
             // 
-            this.labelFourShare.Location = new System.Drawing.Point(400, 95);
-            this.labelFourShare.Name = "labelFourShare";
-            this.labelFourShare.Size = new System.Drawing.Size(180, 28);
-            this.labelFourShare.TabIndex = 1;
-            this.labelFourShare.Text = "العدد";
-            this.labelFourShare.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelFourHint.Location = new System.Drawing.Point(400, 95);
+            this.labelFourHint.Name = "labelFourHint";
+            this.labelFourHint.Size = new System.Drawing.Size(180, 28);
+            this.labelFourHint.TabIndex = 1;
+            this.labelFourHint.Text = "العدد";
+            this.labelFourHint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // textFourShare
             // 
@@ -795,57 +811,47 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboFourHeir.Size = new System.Drawing.Size(120, 28);
             this.comboFourHeir.TabIndex = 4;
             // 
-            // labelFourHint
+            // buttonSeventeenNext
             // 
-            this.labelFourHint.Location = new System.Drawing.Point(20, 185);
-            this.labelFourHint.Name = "labelFourHint";
-            this.labelFourHint.Size = new System.Drawing.Size(560, 50);
-            this.labelFourHint.TabIndex = 5;
-            this.labelFourHint.Text = "الدرجة ٢ لابن الابن، و٣ لابن ابن الابن، وهكذا. اختر درجة أقربهم.";
-            this.labelFourHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.buttonSeventeenNext.DrawText = true;
+            this.buttonSeventeenNext.Location = new System.Drawing.Point(20, 305);
+            this.buttonSeventeenNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
+            this.buttonSeventeenNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
+            this.buttonSeventeenNext.Name = "buttonSeventeenNext";
+            this.buttonSeventeenNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
+            this.buttonSeventeenNext.Size = new System.Drawing.Size(100, 35);
+            this.buttonSeventeenNext.TabIndex = 6;
+            this.buttonSeventeenNext.Text = "التالي";
+            this.buttonSeventeenNext.TextDownColor = System.Drawing.Color.White;
+            this.buttonSeventeenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonSeventeenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonSeventeenNext.UseVisualStyleBackColor = true;
+            this.buttonSeventeenNext.Click += new System.EventHandler(this.OnFourNextClick);
             // 
-            // buttonFourNext
+            // buttonTwoBack
             // 
-            this.buttonFourNext.DrawText = true;
-            this.buttonFourNext.Location = new System.Drawing.Point(20, 305);
-            this.buttonFourNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
-            this.buttonFourNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
-            this.buttonFourNext.Name = "buttonFourNext";
-            this.buttonFourNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
-            this.buttonFourNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonFourNext.TabIndex = 6;
-            this.buttonFourNext.Text = "التالي";
-            this.buttonFourNext.TextDownColor = System.Drawing.Color.White;
-            this.buttonFourNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFourNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFourNext.UseVisualStyleBackColor = true;
-            this.buttonFourNext.Click += new System.EventHandler(this.OnFourNextClick);
-            // 
-            // buttonFourBack
-            // 
-            this.buttonFourBack.DrawText = true;
-            this.buttonFourBack.Location = new System.Drawing.Point(130, 305);
-            this.buttonFourBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
-            this.buttonFourBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
-            this.buttonFourBack.Name = "buttonFourBack";
-            this.buttonFourBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
-            this.buttonFourBack.Size = new System.Drawing.Size(100, 35);
-            this.buttonFourBack.TabIndex = 7;
-            this.buttonFourBack.Text = "السابق";
-            this.buttonFourBack.TextDownColor = System.Drawing.Color.White;
-            this.buttonFourBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFourBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFourBack.UseVisualStyleBackColor = true;
-            this.buttonFourBack.Click += new System.EventHandler(this.OnFourBackClick);
+            this.buttonTwoBack.DrawText = true;
+            this.buttonTwoBack.Location = new System.Drawing.Point(130, 305);
+            this.buttonTwoBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
+            this.buttonTwoBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
+            this.buttonTwoBack.Name = "buttonTwoBack";
+            this.buttonTwoBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
+            this.buttonTwoBack.Size = new System.Drawing.Size(100, 35);
+            this.buttonTwoBack.TabIndex = 7;
+            this.buttonTwoBack.Text = "السابق";
+            this.buttonTwoBack.TextDownColor = System.Drawing.Color.White;
+            this.buttonTwoBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwoBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwoBack.UseVisualStyleBackColor = true;
+            this.buttonTwoBack.Click += new System.EventHandler(this.OnFourBackClick);
             // 
             // panelAnswerFive
             // 
             this.panelAnswerFive.Controls.Add(this.labelFiveTitle);
             this.panelAnswerFive.Controls.Add(this.labelFiveShare);
             this.panelAnswerFive.Controls.Add(this.textFiveShare);
-            this.panelAnswerFive.Controls.Add(this.labelFiveHeir);
-            this.panelAnswerFive.Controls.Add(this.comboFiveHeir);
             this.panelAnswerFive.Controls.Add(this.labelFiveHint);
+            this.panelAnswerFive.Controls.Add(this.comboFiveHeir);
             this.panelAnswerFive.Controls.Add(this.buttonFiveNext);
             this.panelAnswerFive.Controls.Add(this.buttonFiveBack);
             this.panelAnswerFive.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -860,7 +866,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelFiveTitle.Name = "labelFiveTitle";
             this.labelFiveTitle.Size = new System.Drawing.Size(560, 60);
             this.labelFiveTitle.TabIndex = 0;
-            this.labelFiveTitle.Text = "كم عدد بنات أبناء المتوفى الأحياء (بنت الابن وإن نزل أبوها)؟";
+            this.labelFiveTitle.Text = "كم عدد بنات أبناء المتوفى الأحياء؟";
             this.labelFiveTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelFiveShare
@@ -881,14 +887,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.textFiveShare.TabIndex = 2;
             this.textFiveShare.Text = "0";
             // 
-            // labelFiveHeir
+            // labelFiveHint
             // 
-            this.labelFiveHeir.Location = new System.Drawing.Point(400, 140);
-            this.labelFiveHeir.Name = "labelFiveHeir";
-            this.labelFiveHeir.Size = new System.Drawing.Size(180, 28);
-            this.labelFiveHeir.TabIndex = 3;
-            this.labelFiveHeir.Text = "درجتهن";
-            this.labelFiveHeir.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelFiveHint.Location = new System.Drawing.Point(400, 140);
+            this.labelFiveHint.Name = "labelFiveHint";
+            this.labelFiveHint.Size = new System.Drawing.Size(180, 28);
+            this.labelFiveHint.TabIndex = 3;
+            this.labelFiveHint.Text = "درجتهن";
+            this.labelFiveHint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboFiveHeir
             // 
@@ -904,15 +910,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboFiveHeir.Name = "comboFiveHeir";
             this.comboFiveHeir.Size = new System.Drawing.Size(120, 28);
             this.comboFiveHeir.TabIndex = 4;
-            // 
-            // labelFiveHint
-            // 
-            this.labelFiveHint.Location = new System.Drawing.Point(20, 185);
-            this.labelFiveHint.Name = "labelFiveHint";
-            this.labelFiveHint.Size = new System.Drawing.Size(560, 50);
-            this.labelFiveHint.TabIndex = 5;
-            this.labelFiveHint.Text = "الدرجة ٢ لبنت الابن، و٣ لبنت ابن الابن، وهكذا. اختر درجة أقربهن.";
-            this.labelFiveHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // buttonFiveNext
             // 
@@ -1102,28 +1099,27 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // 
             // panelAnswerEight
             // 
-            this.panelAnswerEight.Controls.Add(this.labelEightTitle);
+            this.panelAnswerEight.Controls.Add(this.labelEightHint);
             this.panelAnswerEight.Controls.Add(this.firstYesRadio);
             this.panelAnswerEight.Controls.Add(this.firstNoRadio);
             this.panelAnswerEight.Controls.Add(this.firstCountLabel);
             this.panelAnswerEight.Controls.Add(this.comboEightHeir);
-            this.panelAnswerEight.Controls.Add(this.labelEightHint);
             this.panelAnswerEight.Controls.Add(this.buttonEightNext);
             this.panelAnswerEight.Controls.Add(this.buttonEightBack);
             this.panelAnswerEight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerEight.Name = "panelAnswerEight";
             this.panelAnswerEight.TabIndex = 9;
             // 
-            // labelEightTitle
+            // labelEightHint
             // 
-            this.labelEightTitle.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.labelEightTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.labelEightTitle.Location = new System.Drawing.Point(20, 15);
-            this.labelEightTitle.Name = "labelEightTitle";
-            this.labelEightTitle.Size = new System.Drawing.Size(560, 60);
-            this.labelEightTitle.TabIndex = 0;
-            this.labelEightTitle.Text = "هل للمتوفى جد حي من جهة أبيه (أبو الأب وإن علا)؟";
-            this.labelEightTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.labelEightHint.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelEightHint.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.labelEightHint.Location = new System.Drawing.Point(20, 15);
+            this.labelEightHint.Name = "labelEightHint";
+            this.labelEightHint.Size = new System.Drawing.Size(560, 60);
+            this.labelEightHint.TabIndex = 0;
+            this.labelEightHint.Text = "هل للمتوفى جد حي من جهة أبيه؟";
+            this.labelEightHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // firstYesRadio
             // 
@@ -1173,15 +1169,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboEightHeir.TabIndex = 4;
             this.comboEightHeir.Visible = false;
             // 
-            // labelEightHint
-            // 
-            this.labelEightHint.Location = new System.Drawing.Point(20, 185);
-            this.labelEightHint.Name = "labelEightHint";
-            this.labelEightHint.Size = new System.Drawing.Size(560, 50);
-            this.labelEightHint.TabIndex = 5;
-            this.labelEightHint.Text = "الدرجة ٢ لأبي الأب، و٣ لأبي أبي الأب، وهكذا.";
-            this.labelEightHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
             // buttonEightNext
             // 
             this.buttonEightNext.DrawText = true;
@@ -1218,28 +1205,27 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // 
             // panelAnswerNine
             // 
-            this.panelAnswerNine.Controls.Add(this.labelNineQuestion);
+            this.panelAnswerNine.Controls.Add(this.labelNineHint);
             this.panelAnswerNine.Controls.Add(this.radioNineYes);
             this.panelAnswerNine.Controls.Add(this.radioNineNo);
             this.panelAnswerNine.Controls.Add(this.labelNineTitle);
             this.panelAnswerNine.Controls.Add(this.comboNineHeir);
-            this.panelAnswerNine.Controls.Add(this.labelNineHint);
             this.panelAnswerNine.Controls.Add(this.buttonNineNext);
             this.panelAnswerNine.Controls.Add(this.buttonNineBack);
             this.panelAnswerNine.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerNine.Name = "panelAnswerNine";
             this.panelAnswerNine.TabIndex = 10;
             // 
-            // labelNineQuestion
+            // labelNineHint
             // 
-            this.labelNineQuestion.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.labelNineQuestion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.labelNineQuestion.Location = new System.Drawing.Point(20, 15);
-            this.labelNineQuestion.Name = "labelNineQuestion";
-            this.labelNineQuestion.Size = new System.Drawing.Size(560, 60);
-            this.labelNineQuestion.TabIndex = 0;
-            this.labelNineQuestion.Text = "هل توفيت جدات المتوفى من جهة أمه (أم الأم وإن علت) قبله؟";
-            this.labelNineQuestion.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.labelNineHint.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelNineHint.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.labelNineHint.Location = new System.Drawing.Point(20, 15);
+            this.labelNineHint.Name = "labelNineHint";
+            this.labelNineHint.Size = new System.Drawing.Size(560, 60);
+            this.labelNineHint.TabIndex = 0;
+            this.labelNineHint.Text = "هل توفيت جدات المتوفى من جهة أمه قبله؟";
+            this.labelNineHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // radioNineYes
             // 
@@ -1289,15 +1275,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboNineHeir.TabIndex = 4;
             this.comboNineHeir.Visible = false;
             // 
-            // labelNineHint
-            // 
-            this.labelNineHint.Location = new System.Drawing.Point(20, 185);
-            this.labelNineHint.Name = "labelNineHint";
-            this.labelNineHint.Size = new System.Drawing.Size(560, 50);
-            this.labelNineHint.TabIndex = 5;
-            this.labelNineHint.Text = "الدرجة ٢ لأم الأم، و٣ لأم أم الأم، وهكذا.";
-            this.labelNineHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
             // buttonNineNext
             // 
             this.buttonNineNext.DrawText = true;
@@ -1334,28 +1311,27 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // 
             // panelAnswerTen
             // 
-            this.panelAnswerTen.Controls.Add(this.labelTenQuestion);
+            this.panelAnswerTen.Controls.Add(this.labelTenHint);
             this.panelAnswerTen.Controls.Add(this.radioTenYes);
             this.panelAnswerTen.Controls.Add(this.radioTenNo);
             this.panelAnswerTen.Controls.Add(this.labelTenTitle);
             this.panelAnswerTen.Controls.Add(this.comboTenHeir);
-            this.panelAnswerTen.Controls.Add(this.labelTenHint);
             this.panelAnswerTen.Controls.Add(this.buttonTenNext);
             this.panelAnswerTen.Controls.Add(this.buttonTenBack);
             this.panelAnswerTen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerTen.Name = "panelAnswerTen";
             this.panelAnswerTen.TabIndex = 11;
             // 
-            // labelTenQuestion
+            // labelTenHint
             // 
-            this.labelTenQuestion.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.labelTenQuestion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.labelTenQuestion.Location = new System.Drawing.Point(20, 15);
-            this.labelTenQuestion.Name = "labelTenQuestion";
-            this.labelTenQuestion.Size = new System.Drawing.Size(560, 60);
-            this.labelTenQuestion.TabIndex = 0;
-            this.labelTenQuestion.Text = "هل توفيت جدات المتوفى من جهة أبيه (أم الأب وإن علت بالأمهات) قبله؟";
-            this.labelTenQuestion.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.labelTenHint.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelTenHint.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.labelTenHint.Location = new System.Drawing.Point(20, 15);
+            this.labelTenHint.Name = "labelTenHint";
+            this.labelTenHint.Size = new System.Drawing.Size(560, 60);
+            this.labelTenHint.TabIndex = 0;
+            this.labelTenHint.Text = "هل توفيت جدات المتوفى من جهة أبيه قبله؟";
+            this.labelTenHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // radioTenYes
             // 
@@ -1405,15 +1381,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTenHeir.TabIndex = 4;
             this.comboTenHeir.Visible = false;
             // 
-            // labelTenHint
-            // 
-            this.labelTenHint.Location = new System.Drawing.Point(20, 185);
-            this.labelTenHint.Name = "labelTenHint";
-            this.labelTenHint.Size = new System.Drawing.Size(560, 50);
-            this.labelTenHint.TabIndex = 5;
-            this.labelTenHint.Text = "الدرجة ٢ لأم الأب، و٣ لأم أم الأب، وهكذا.";
-            this.labelTenHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
             // buttonTenNext
             // 
             this.buttonTenNext.DrawText = true;
@@ -1450,28 +1417,27 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // 
             // panelAnswerEleven
             // 
-            this.panelAnswerEleven.Controls.Add(this.labelElevenTitle);
+            this.panelAnswerEleven.Controls.Add(this.labelElevenHint);
             this.panelAnswerEleven.Controls.Add(this.fourthYesRadio);
             this.panelAnswerEleven.Controls.Add(this.fourthNoRadio);
             this.panelAnswerEleven.Controls.Add(this.fourthCountLabel);
             this.panelAnswerEleven.Controls.Add(this.comboElevenHeir);
-            this.panelAnswerEleven.Controls.Add(this.labelElevenHint);
             this.panelAnswerEleven.Controls.Add(this.buttonElevenNext);
             this.panelAnswerEleven.Controls.Add(this.buttonElevenBack);
             this.panelAnswerEleven.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerEleven.Name = "panelAnswerEleven";
             this.panelAnswerEleven.TabIndex = 12;
             // 
-            // labelElevenTitle
+            // labelElevenHint
             // 
-            this.labelElevenTitle.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.labelElevenTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.labelElevenTitle.Location = new System.Drawing.Point(20, 15);
-            this.labelElevenTitle.Name = "labelElevenTitle";
-            this.labelElevenTitle.Size = new System.Drawing.Size(560, 60);
-            this.labelElevenTitle.TabIndex = 0;
-            this.labelElevenTitle.Text = "هل للمتوفى جدة حية هي أم أحد أجداده لأبيه (أم أبي الأب وإن علا)؟";
-            this.labelElevenTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.labelElevenHint.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelElevenHint.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.labelElevenHint.Location = new System.Drawing.Point(20, 15);
+            this.labelElevenHint.Name = "labelElevenHint";
+            this.labelElevenHint.Size = new System.Drawing.Size(560, 60);
+            this.labelElevenHint.TabIndex = 0;
+            this.labelElevenHint.Text = "هل للمتوفى جدة حية هي أم أحد أجداده لأبيه؟";
+            this.labelElevenHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // fourthYesRadio
             // 
@@ -1520,15 +1486,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboElevenHeir.TabIndex = 4;
             this.comboElevenHeir.Visible = false;
             // 
-            // labelElevenHint
-            // 
-            this.labelElevenHint.Location = new System.Drawing.Point(20, 185);
-            this.labelElevenHint.Name = "labelElevenHint";
-            this.labelElevenHint.Size = new System.Drawing.Size(560, 50);
-            this.labelElevenHint.TabIndex = 5;
-            this.labelElevenHint.Text = "الدرجة ٣ لأم أبي الأب، و٤ لأم أبي أبي الأب، وهكذا.";
-            this.labelElevenHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
             // buttonElevenNext
             // 
             this.buttonElevenNext.DrawText = true;
@@ -1572,7 +1529,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerTwelve.Controls.Add(this.comboTwelveHeir);
             this.panelAnswerTwelve.Controls.Add(this.fifthSecondLabel);
             this.panelAnswerTwelve.Controls.Add(this.comboThirteenHeir);
-            this.panelAnswerTwelve.Controls.Add(this.labelTwelveHint);
             this.panelAnswerTwelve.Controls.Add(this.buttonTwelveNext);
             this.panelAnswerTwelve.Controls.Add(this.buttonTwelveBack);
             this.panelAnswerTwelve.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1587,7 +1543,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwelveTitle.Name = "labelTwelveTitle";
             this.labelTwelveTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwelveTitle.TabIndex = 0;
-            this.labelTwelveTitle.Text = "هل للمتوفى جدة حية أخرى تدلي إليه بآباء ثم بأمهات (مثل أم أم أبي الأب)؟";
+            this.labelTwelveTitle.Text = "هل للمتوفى جدة حية أخرى تدلي إليه بآباء ثم بأمهات؟";
             this.labelTwelveTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // fifthYesRadio
@@ -1663,15 +1619,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboThirteenHeir.TabIndex = 6;
             this.comboThirteenHeir.Visible = false;
             this.comboThirteenHeir.SelectedIndexChanged += new System.EventHandler(this.OnFifthMaxChanged);
-            // 
-            // labelTwelveHint
-            // 
-            this.labelTwelveHint.Location = new System.Drawing.Point(20, 230);
-            this.labelTwelveHint.Name = "labelTwelveHint";
-            this.labelTwelveHint.Size = new System.Drawing.Size(560, 50);
-            this.labelTwelveHint.TabIndex = 7;
-            this.labelTwelveHint.Text = "مثال: أم أم أبي الأب في نسبها أبوان ودرجتها ٤.";
-            this.labelTwelveHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // buttonTwelveNext
             // 
@@ -1806,10 +1753,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerFourteen.Controls.Add(this.labelFifteenTitle);
             this.panelAnswerFourteen.Controls.Add(this.labelFifteenHint);
             this.panelAnswerFourteen.Controls.Add(this.textFifteenShare);
-            this.panelAnswerFourteen.Controls.Add(this.labelFifteenShare);
+            this.panelAnswerFourteen.Controls.Add(this.labelSixteenTitle);
             this.panelAnswerFourteen.Controls.Add(this.fourthValueBox);
-            this.panelAnswerFourteen.Controls.Add(this.buttonFifteenNext);
-            this.panelAnswerFourteen.Controls.Add(this.buttonFifteenBack);
+            this.panelAnswerFourteen.Controls.Add(this.buttonSixteenNext);
+            this.panelAnswerFourteen.Controls.Add(this.buttonSixteenBack);
             this.panelAnswerFourteen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerFourteen.Name = "panelAnswerFourteen";
             this.panelAnswerFourteen.TabIndex = 15;
@@ -1843,14 +1790,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.textFifteenShare.TabIndex = 2;
             this.textFifteenShare.Text = "0";
             // 
-            // labelFifteenShare
+            // labelSixteenTitle
             // 
-            this.labelFifteenShare.Location = new System.Drawing.Point(400, 140);
-            this.labelFifteenShare.Name = "labelFifteenShare";
-            this.labelFifteenShare.Size = new System.Drawing.Size(180, 28);
-            this.labelFifteenShare.TabIndex = 3;
-            this.labelFifteenShare.Text = "عدد الأخوات الشقيقات";
-            this.labelFifteenShare.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelSixteenTitle.Location = new System.Drawing.Point(400, 140);
+            this.labelSixteenTitle.Name = "labelSixteenTitle";
+            this.labelSixteenTitle.Size = new System.Drawing.Size(180, 28);
+            this.labelSixteenTitle.TabIndex = 3;
+            this.labelSixteenTitle.Text = "عدد الأخوات الشقيقات";
+            this.labelSixteenTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // fourthValueBox
             // 
@@ -1860,100 +1807,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.fourthValueBox.Size = new System.Drawing.Size(120, 28);
             this.fourthValueBox.TabIndex = 4;
             this.fourthValueBox.Text = "0";
-            // 
-            // buttonFifteenNext
-            // 
-            this.buttonFifteenNext.DrawText = true;
-            this.buttonFifteenNext.Location = new System.Drawing.Point(20, 305);
-            this.buttonFifteenNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
-            this.buttonFifteenNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
-            this.buttonFifteenNext.Name = "buttonFifteenNext";
-            this.buttonFifteenNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
-            this.buttonFifteenNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonFifteenNext.TabIndex = 5;
-            this.buttonFifteenNext.Text = "التالي";
-            this.buttonFifteenNext.TextDownColor = System.Drawing.Color.White;
-            this.buttonFifteenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFifteenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFifteenNext.UseVisualStyleBackColor = true;
-            this.buttonFifteenNext.Click += new System.EventHandler(this.OnSeventhNextClicked);
-            // 
-            // buttonFifteenBack
-            // 
-            this.buttonFifteenBack.DrawText = true;
-            this.buttonFifteenBack.Location = new System.Drawing.Point(130, 305);
-            this.buttonFifteenBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
-            this.buttonFifteenBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
-            this.buttonFifteenBack.Name = "buttonFifteenBack";
-            this.buttonFifteenBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
-            this.buttonFifteenBack.Size = new System.Drawing.Size(100, 35);
-            this.buttonFifteenBack.TabIndex = 6;
-            this.buttonFifteenBack.Text = "السابق";
-            this.buttonFifteenBack.TextDownColor = System.Drawing.Color.White;
-            this.buttonFifteenBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFifteenBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonFifteenBack.UseVisualStyleBackColor = true;
-            this.buttonFifteenBack.Click += new System.EventHandler(this.OnSeventhBackClicked);
-            // 
-            // panelAnswerFifteen
-            // 
-            this.panelAnswerFifteen.Controls.Add(this.labelSixteenTitle);
-            this.panelAnswerFifteen.Controls.Add(this.labelSeventeenTitle);
-            this.panelAnswerFifteen.Controls.Add(this.fifthValueBox);
-            this.panelAnswerFifteen.Controls.Add(this.labelEighteenTitle);
-            this.panelAnswerFifteen.Controls.Add(this.sixthValueBox);
-            this.panelAnswerFifteen.Controls.Add(this.buttonSixteenNext);
-            this.panelAnswerFifteen.Controls.Add(this.buttonSixteenBack);
-            this.panelAnswerFifteen.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelAnswerFifteen.Name = "panelAnswerFifteen";
-            this.panelAnswerFifteen.TabIndex = 16;
-            // 
-            // labelSixteenTitle
-            // 
-            this.labelSixteenTitle.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.labelSixteenTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.labelSixteenTitle.Location = new System.Drawing.Point(20, 15);
-            this.labelSixteenTitle.Name = "labelSixteenTitle";
-            this.labelSixteenTitle.Size = new System.Drawing.Size(560, 60);
-            this.labelSixteenTitle.TabIndex = 0;
-            this.labelSixteenTitle.Text = "كم عدد إخوة المتوفى وأخواته لأبيه الأحياء؟";
-            this.labelSixteenTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
-            // labelSeventeenTitle
-            // 
-            this.labelSeventeenTitle.Location = new System.Drawing.Point(400, 95);
-            this.labelSeventeenTitle.Name = "labelSeventeenTitle";
-            this.labelSeventeenTitle.Size = new System.Drawing.Size(180, 28);
-            this.labelSeventeenTitle.TabIndex = 1;
-            this.labelSeventeenTitle.Text = "عدد الإخوة لأب";
-            this.labelSeventeenTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // fifthValueBox
-            // 
-            this.fifthValueBox.Location = new System.Drawing.Point(270, 95);
-            this.fifthValueBox.MaxLength = 3;
-            this.fifthValueBox.Name = "fifthValueBox";
-            this.fifthValueBox.Size = new System.Drawing.Size(120, 28);
-            this.fifthValueBox.TabIndex = 2;
-            this.fifthValueBox.Text = "0";
-            // 
-            // labelEighteenTitle
-            // 
-            this.labelEighteenTitle.Location = new System.Drawing.Point(400, 140);
-            this.labelEighteenTitle.Name = "labelEighteenTitle";
-            this.labelEighteenTitle.Size = new System.Drawing.Size(180, 28);
-            this.labelEighteenTitle.TabIndex = 3;
-            this.labelEighteenTitle.Text = "عدد الأخوات لأب";
-            this.labelEighteenTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // sixthValueBox
-            // 
-            this.sixthValueBox.Location = new System.Drawing.Point(270, 140);
-            this.sixthValueBox.MaxLength = 3;
-            this.sixthValueBox.Name = "sixthValueBox";
-            this.sixthValueBox.Size = new System.Drawing.Size(120, 28);
-            this.sixthValueBox.TabIndex = 4;
-            this.sixthValueBox.Text = "0";
             // 
             // buttonSixteenNext
             // 
@@ -1970,7 +1823,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.buttonSixteenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
             this.buttonSixteenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
             this.buttonSixteenNext.UseVisualStyleBackColor = true;
-            this.buttonSixteenNext.Click += new System.EventHandler(this.OnEighthNextClicked);
+            this.buttonSixteenNext.Click += new System.EventHandler(this.OnSeventhNextClicked);
             // 
             // buttonSixteenBack
             // 
@@ -1987,16 +1840,109 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.buttonSixteenBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
             this.buttonSixteenBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
             this.buttonSixteenBack.UseVisualStyleBackColor = true;
-            this.buttonSixteenBack.Click += new System.EventHandler(this.OnEighthBackClicked);
+            this.buttonSixteenBack.Click += new System.EventHandler(this.OnSeventhBackClicked);
+            // 
+            // panelAnswerFifteen
+            // 
+            this.panelAnswerFifteen.Controls.Add(this.labelSeventeenTitle);
+            this.panelAnswerFifteen.Controls.Add(this.labelEighteenTitle);
+            this.panelAnswerFifteen.Controls.Add(this.fifthValueBox);
+            this.panelAnswerFifteen.Controls.Add(this.labelNineteenTitle);
+            this.panelAnswerFifteen.Controls.Add(this.sixthValueBox);
+            this.panelAnswerFifteen.Controls.Add(this.buttonNineteenNext);
+            this.panelAnswerFifteen.Controls.Add(this.buttonNineteenBack);
+            this.panelAnswerFifteen.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelAnswerFifteen.Name = "panelAnswerFifteen";
+            this.panelAnswerFifteen.TabIndex = 16;
+            // 
+            // labelSeventeenTitle
+            // 
+            this.labelSeventeenTitle.Font = new System.Drawing.Font("B Nazanin", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelSeventeenTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.labelSeventeenTitle.Location = new System.Drawing.Point(20, 15);
+            this.labelSeventeenTitle.Name = "labelSeventeenTitle";
+            this.labelSeventeenTitle.Size = new System.Drawing.Size(560, 60);
+            this.labelSeventeenTitle.TabIndex = 0;
+            this.labelSeventeenTitle.Text = "كم عدد إخوة المتوفى وأخواته لأبيه الأحياء؟";
+            this.labelSeventeenTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // labelEighteenTitle
+            // 
+            this.labelEighteenTitle.Location = new System.Drawing.Point(400, 95);
+            this.labelEighteenTitle.Name = "labelEighteenTitle";
+            this.labelEighteenTitle.Size = new System.Drawing.Size(180, 28);
+            this.labelEighteenTitle.TabIndex = 1;
+            this.labelEighteenTitle.Text = "عدد الإخوة لأب";
+            this.labelEighteenTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fifthValueBox
+            // 
+            this.fifthValueBox.Location = new System.Drawing.Point(270, 95);
+            this.fifthValueBox.MaxLength = 3;
+            this.fifthValueBox.Name = "fifthValueBox";
+            this.fifthValueBox.Size = new System.Drawing.Size(120, 28);
+            this.fifthValueBox.TabIndex = 2;
+            this.fifthValueBox.Text = "0";
+            // 
+            // labelNineteenTitle
+            // 
+            this.labelNineteenTitle.Location = new System.Drawing.Point(400, 140);
+            this.labelNineteenTitle.Name = "labelNineteenTitle";
+            this.labelNineteenTitle.Size = new System.Drawing.Size(180, 28);
+            this.labelNineteenTitle.TabIndex = 3;
+            this.labelNineteenTitle.Text = "عدد الأخوات لأب";
+            this.labelNineteenTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // sixthValueBox
+            // 
+            this.sixthValueBox.Location = new System.Drawing.Point(270, 140);
+            this.sixthValueBox.MaxLength = 3;
+            this.sixthValueBox.Name = "sixthValueBox";
+            this.sixthValueBox.Size = new System.Drawing.Size(120, 28);
+            this.sixthValueBox.TabIndex = 4;
+            this.sixthValueBox.Text = "0";
+            // 
+            // buttonNineteenNext
+            // 
+            this.buttonNineteenNext.DrawText = true;
+            this.buttonNineteenNext.Location = new System.Drawing.Point(20, 305);
+            this.buttonNineteenNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
+            this.buttonNineteenNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
+            this.buttonNineteenNext.Name = "buttonNineteenNext";
+            this.buttonNineteenNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
+            this.buttonNineteenNext.Size = new System.Drawing.Size(100, 35);
+            this.buttonNineteenNext.TabIndex = 5;
+            this.buttonNineteenNext.Text = "التالي";
+            this.buttonNineteenNext.TextDownColor = System.Drawing.Color.White;
+            this.buttonNineteenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonNineteenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonNineteenNext.UseVisualStyleBackColor = true;
+            this.buttonNineteenNext.Click += new System.EventHandler(this.OnEighthNextClicked);
+            // 
+            // buttonNineteenBack
+            // 
+            this.buttonNineteenBack.DrawText = true;
+            this.buttonNineteenBack.Location = new System.Drawing.Point(130, 305);
+            this.buttonNineteenBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
+            this.buttonNineteenBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
+            this.buttonNineteenBack.Name = "buttonNineteenBack";
+            this.buttonNineteenBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
+            this.buttonNineteenBack.Size = new System.Drawing.Size(100, 35);
+            this.buttonNineteenBack.TabIndex = 6;
+            this.buttonNineteenBack.Text = "السابق";
+            this.buttonNineteenBack.TextDownColor = System.Drawing.Color.White;
+            this.buttonNineteenBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonNineteenBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonNineteenBack.UseVisualStyleBackColor = true;
+            this.buttonNineteenBack.Click += new System.EventHandler(this.OnEighthBackClicked);
             // 
             // panelAnswerSixteen
             // 
             this.panelAnswerSixteen.Controls.Add(this.labelTwentyTitle);
             this.panelAnswerSixteen.Controls.Add(this.labelTwentyOneTitle);
             this.panelAnswerSixteen.Controls.Add(this.seventhValueBox);
-            this.panelAnswerSixteen.Controls.Add(this.labelTwentyOneHeir);
-            this.panelAnswerSixteen.Controls.Add(this.comboTwentyHeir);
             this.panelAnswerSixteen.Controls.Add(this.labelTwentyHint);
+            this.panelAnswerSixteen.Controls.Add(this.comboTwentyHeir);
             this.panelAnswerSixteen.Controls.Add(this.buttonTwentyOneNext);
             this.panelAnswerSixteen.Controls.Add(this.buttonTwentyOneBack);
             this.panelAnswerSixteen.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2011,7 +1957,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwentyTitle.Name = "labelTwentyTitle";
             this.labelTwentyTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwentyTitle.TabIndex = 0;
-            this.labelTwentyTitle.Text = "كم عدد أبناء إخوة المتوفى الأشقاء الأحياء (ابن الأخ الشقيق وإن نزل)؟";
+            this.labelTwentyTitle.Text = "كم عدد أبناء إخوة المتوفى الأشقاء الأحياء؟";
             this.labelTwentyTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelTwentyOneTitle
@@ -2032,14 +1978,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.seventhValueBox.TabIndex = 2;
             this.seventhValueBox.Text = "0";
             // 
-            // labelTwentyOneHeir
+            // labelTwentyHint
             // 
-            this.labelTwentyOneHeir.Location = new System.Drawing.Point(400, 140);
-            this.labelTwentyOneHeir.Name = "labelTwentyOneHeir";
-            this.labelTwentyOneHeir.Size = new System.Drawing.Size(180, 28);
-            this.labelTwentyOneHeir.TabIndex = 3;
-            this.labelTwentyOneHeir.Text = "درجتهم";
-            this.labelTwentyOneHeir.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelTwentyHint.Location = new System.Drawing.Point(400, 140);
+            this.labelTwentyHint.Name = "labelTwentyHint";
+            this.labelTwentyHint.Size = new System.Drawing.Size(180, 28);
+            this.labelTwentyHint.TabIndex = 3;
+            this.labelTwentyHint.Text = "درجتهم";
+            this.labelTwentyHint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboTwentyHeir
             // 
@@ -2054,15 +2000,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentyHeir.Name = "comboTwentyHeir";
             this.comboTwentyHeir.Size = new System.Drawing.Size(120, 28);
             this.comboTwentyHeir.TabIndex = 4;
-            // 
-            // labelTwentyHint
-            // 
-            this.labelTwentyHint.Location = new System.Drawing.Point(20, 185);
-            this.labelTwentyHint.Name = "labelTwentyHint";
-            this.labelTwentyHint.Size = new System.Drawing.Size(560, 50);
-            this.labelTwentyHint.TabIndex = 5;
-            this.labelTwentyHint.Text = "الدرجة ٣ لابن الأخ الشقيق، و٤ لابن ابن الأخ الشقيق، وهكذا.";
-            this.labelTwentyHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // buttonTwentyOneNext
             // 
@@ -2103,9 +2040,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerSeventeen.Controls.Add(this.labelTwentyTwoTitle);
             this.panelAnswerSeventeen.Controls.Add(this.labelTwentyThreeTitle);
             this.panelAnswerSeventeen.Controls.Add(this.eighthValueBox);
-            this.panelAnswerSeventeen.Controls.Add(this.labelTwentyThreeHeir);
-            this.panelAnswerSeventeen.Controls.Add(this.comboTwentyTwoHeir);
             this.panelAnswerSeventeen.Controls.Add(this.labelTwentyTwoHint);
+            this.panelAnswerSeventeen.Controls.Add(this.comboTwentyTwoHeir);
             this.panelAnswerSeventeen.Controls.Add(this.buttonTwentyThreeNext);
             this.panelAnswerSeventeen.Controls.Add(this.buttonTwentyThreeBack);
             this.panelAnswerSeventeen.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2120,7 +2056,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwentyTwoTitle.Name = "labelTwentyTwoTitle";
             this.labelTwentyTwoTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwentyTwoTitle.TabIndex = 0;
-            this.labelTwentyTwoTitle.Text = "كم عدد أبناء إخوة المتوفى لأبيه الأحياء (ابن الأخ لأب وإن نزل)؟";
+            this.labelTwentyTwoTitle.Text = "كم عدد أبناء إخوة المتوفى لأبيه الأحياء؟";
             this.labelTwentyTwoTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelTwentyThreeTitle
@@ -2141,14 +2077,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.eighthValueBox.TabIndex = 2;
             this.eighthValueBox.Text = "0";
             // 
-            // labelTwentyThreeHeir
+            // labelTwentyTwoHint
             // 
-            this.labelTwentyThreeHeir.Location = new System.Drawing.Point(400, 140);
-            this.labelTwentyThreeHeir.Name = "labelTwentyThreeHeir";
-            this.labelTwentyThreeHeir.Size = new System.Drawing.Size(180, 28);
-            this.labelTwentyThreeHeir.TabIndex = 3;
-            this.labelTwentyThreeHeir.Text = "درجتهم";
-            this.labelTwentyThreeHeir.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelTwentyTwoHint.Location = new System.Drawing.Point(400, 140);
+            this.labelTwentyTwoHint.Name = "labelTwentyTwoHint";
+            this.labelTwentyTwoHint.Size = new System.Drawing.Size(180, 28);
+            this.labelTwentyTwoHint.TabIndex = 3;
+            this.labelTwentyTwoHint.Text = "درجتهم";
+            this.labelTwentyTwoHint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboTwentyTwoHeir
             // 
@@ -2163,15 +2099,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentyTwoHeir.Name = "comboTwentyTwoHeir";
             this.comboTwentyTwoHeir.Size = new System.Drawing.Size(120, 28);
             this.comboTwentyTwoHeir.TabIndex = 4;
-            // 
-            // labelTwentyTwoHint
-            // 
-            this.labelTwentyTwoHint.Location = new System.Drawing.Point(20, 185);
-            this.labelTwentyTwoHint.Name = "labelTwentyTwoHint";
-            this.labelTwentyTwoHint.Size = new System.Drawing.Size(560, 50);
-            this.labelTwentyTwoHint.TabIndex = 5;
-            this.labelTwentyTwoHint.Text = "الدرجة ٣ لابن الأخ لأب، و٤ لابن ابن الأخ لأب، وهكذا.";
-            this.labelTwentyTwoHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // buttonTwentyThreeNext
             // 
@@ -2212,9 +2139,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerEighteen.Controls.Add(this.labelTwentyFourTitle);
             this.panelAnswerEighteen.Controls.Add(this.labelTwentyFiveTitle);
             this.panelAnswerEighteen.Controls.Add(this.ninthValueBox);
-            this.panelAnswerEighteen.Controls.Add(this.labelTwentyFiveHeir);
-            this.panelAnswerEighteen.Controls.Add(this.comboTwentyFourHeir);
             this.panelAnswerEighteen.Controls.Add(this.labelTwentyFourHint);
+            this.panelAnswerEighteen.Controls.Add(this.comboTwentyFourHeir);
             this.panelAnswerEighteen.Controls.Add(this.buttonTwentyFiveNext);
             this.panelAnswerEighteen.Controls.Add(this.buttonTwentyFiveBack);
             this.panelAnswerEighteen.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2229,7 +2155,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwentyFourTitle.Name = "labelTwentyFourTitle";
             this.labelTwentyFourTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwentyFourTitle.TabIndex = 0;
-            this.labelTwentyFourTitle.Text = "كم عدد أعمام المتوفى الأشقاء الأحياء (عمه أو عم أبيه وإن علا)؟";
+            this.labelTwentyFourTitle.Text = "كم عدد أعمام المتوفى الأشقاء الأحياء؟";
             this.labelTwentyFourTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelTwentyFiveTitle
@@ -2250,14 +2176,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.ninthValueBox.TabIndex = 2;
             this.ninthValueBox.Text = "0";
             // 
-            // labelTwentyFiveHeir
+            // labelTwentyFourHint
             // 
-            this.labelTwentyFiveHeir.Location = new System.Drawing.Point(400, 140);
-            this.labelTwentyFiveHeir.Name = "labelTwentyFiveHeir";
-            this.labelTwentyFiveHeir.Size = new System.Drawing.Size(180, 28);
-            this.labelTwentyFiveHeir.TabIndex = 3;
-            this.labelTwentyFiveHeir.Text = "درجتهم";
-            this.labelTwentyFiveHeir.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelTwentyFourHint.Location = new System.Drawing.Point(400, 140);
+            this.labelTwentyFourHint.Name = "labelTwentyFourHint";
+            this.labelTwentyFourHint.Size = new System.Drawing.Size(180, 28);
+            this.labelTwentyFourHint.TabIndex = 3;
+            this.labelTwentyFourHint.Text = "درجتهم";
+            this.labelTwentyFourHint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboTwentyFourHeir
             // 
@@ -2272,15 +2198,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentyFourHeir.Name = "comboTwentyFourHeir";
             this.comboTwentyFourHeir.Size = new System.Drawing.Size(120, 28);
             this.comboTwentyFourHeir.TabIndex = 4;
-            // 
-            // labelTwentyFourHint
-            // 
-            this.labelTwentyFourHint.Location = new System.Drawing.Point(20, 185);
-            this.labelTwentyFourHint.Name = "labelTwentyFourHint";
-            this.labelTwentyFourHint.Size = new System.Drawing.Size(560, 50);
-            this.labelTwentyFourHint.TabIndex = 5;
-            this.labelTwentyFourHint.Text = "الدرجة ٣ لعم المتوفى، و٤ لعم أبيه، و٥ لعم جده، وهكذا.";
-            this.labelTwentyFourHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // buttonTwentyFiveNext
             // 
@@ -2319,13 +2236,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // panelAnswerNineteen
             // 
             this.panelAnswerNineteen.Controls.Add(this.labelTwentySixTitle);
-            this.panelAnswerNineteen.Controls.Add(this.labelTwentySixShare);
-            this.panelAnswerNineteen.Controls.Add(this.tenthValueBox);
-            this.panelAnswerNineteen.Controls.Add(this.labelTwentySixHeir);
-            this.panelAnswerNineteen.Controls.Add(this.comboTwentySixHeir);
             this.panelAnswerNineteen.Controls.Add(this.labelTwentySixHint);
-            this.panelAnswerNineteen.Controls.Add(this.buttonTwentySixNext);
-            this.panelAnswerNineteen.Controls.Add(this.buttonTwentySixBack);
+            this.panelAnswerNineteen.Controls.Add(this.tenthValueBox);
+            this.panelAnswerNineteen.Controls.Add(this.labelThirtyOneTitle);
+            this.panelAnswerNineteen.Controls.Add(this.comboTwentySixHeir);
+            this.panelAnswerNineteen.Controls.Add(this.buttonTwentySevenNext);
+            this.panelAnswerNineteen.Controls.Add(this.buttonTwentySevenBack);
             this.panelAnswerNineteen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerNineteen.Name = "panelAnswerNineteen";
             this.panelAnswerNineteen.TabIndex = 20;
@@ -2338,17 +2254,17 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwentySixTitle.Name = "labelTwentySixTitle";
             this.labelTwentySixTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwentySixTitle.TabIndex = 0;
-            this.labelTwentySixTitle.Text = "كم عدد أعمام المتوفى لأب الأحياء (عمه لأب أو عم أبيه لأب وإن علا)؟";
+            this.labelTwentySixTitle.Text = "كم عدد أعمام المتوفى لأب الأحياء؟";
             this.labelTwentySixTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
-            // labelTwentySixShare
+            // labelTwentySixHint
             // 
-            this.labelTwentySixShare.Location = new System.Drawing.Point(400, 95);
-            this.labelTwentySixShare.Name = "labelTwentySixShare";
-            this.labelTwentySixShare.Size = new System.Drawing.Size(180, 28);
-            this.labelTwentySixShare.TabIndex = 1;
-            this.labelTwentySixShare.Text = "العدد";
-            this.labelTwentySixShare.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelTwentySixHint.Location = new System.Drawing.Point(400, 95);
+            this.labelTwentySixHint.Name = "labelTwentySixHint";
+            this.labelTwentySixHint.Size = new System.Drawing.Size(180, 28);
+            this.labelTwentySixHint.TabIndex = 1;
+            this.labelTwentySixHint.Text = "العدد";
+            this.labelTwentySixHint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tenthValueBox
             // 
@@ -2359,14 +2275,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.tenthValueBox.TabIndex = 2;
             this.tenthValueBox.Text = "0";
             // 
-            // labelTwentySixHeir
+            // labelThirtyOneTitle
             // 
-            this.labelTwentySixHeir.Location = new System.Drawing.Point(400, 140);
-            this.labelTwentySixHeir.Name = "labelTwentySixHeir";
-            this.labelTwentySixHeir.Size = new System.Drawing.Size(180, 28);
-            this.labelTwentySixHeir.TabIndex = 3;
-            this.labelTwentySixHeir.Text = "درجتهم";
-            this.labelTwentySixHeir.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelThirtyOneTitle.Location = new System.Drawing.Point(400, 140);
+            this.labelThirtyOneTitle.Name = "labelThirtyOneTitle";
+            this.labelThirtyOneTitle.Size = new System.Drawing.Size(180, 28);
+            this.labelThirtyOneTitle.TabIndex = 3;
+            this.labelThirtyOneTitle.Text = "درجتهم";
+            this.labelThirtyOneTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // comboTwentySixHeir
             // 
@@ -2382,48 +2298,39 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentySixHeir.Size = new System.Drawing.Size(120, 28);
             this.comboTwentySixHeir.TabIndex = 4;
             // 
-            // labelTwentySixHint
+            // buttonTwentySevenNext
             // 
-            this.labelTwentySixHint.Location = new System.Drawing.Point(20, 185);
-            this.labelTwentySixHint.Name = "labelTwentySixHint";
-            this.labelTwentySixHint.Size = new System.Drawing.Size(560, 50);
-            this.labelTwentySixHint.TabIndex = 5;
-            this.labelTwentySixHint.Text = "الدرجة ٣ لعم المتوفى لأب، و٤ لعم أبيه لأب، وهكذا.";
-            this.labelTwentySixHint.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.buttonTwentySevenNext.DrawText = true;
+            this.buttonTwentySevenNext.Location = new System.Drawing.Point(20, 305);
+            this.buttonTwentySevenNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
+            this.buttonTwentySevenNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
+            this.buttonTwentySevenNext.Name = "buttonTwentySevenNext";
+            this.buttonTwentySevenNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
+            this.buttonTwentySevenNext.Size = new System.Drawing.Size(100, 35);
+            this.buttonTwentySevenNext.TabIndex = 6;
+            this.buttonTwentySevenNext.Text = "التالي";
+            this.buttonTwentySevenNext.TextDownColor = System.Drawing.Color.White;
+            this.buttonTwentySevenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentySevenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentySevenNext.UseVisualStyleBackColor = true;
+            this.buttonTwentySevenNext.Click += new System.EventHandler(this.OnTwelfthNextClicked);
             // 
-            // buttonTwentySixNext
+            // buttonTwentySevenBack
             // 
-            this.buttonTwentySixNext.DrawText = true;
-            this.buttonTwentySixNext.Location = new System.Drawing.Point(20, 305);
-            this.buttonTwentySixNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
-            this.buttonTwentySixNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
-            this.buttonTwentySixNext.Name = "buttonTwentySixNext";
-            this.buttonTwentySixNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
-            this.buttonTwentySixNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonTwentySixNext.TabIndex = 6;
-            this.buttonTwentySixNext.Text = "التالي";
-            this.buttonTwentySixNext.TextDownColor = System.Drawing.Color.White;
-            this.buttonTwentySixNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySixNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySixNext.UseVisualStyleBackColor = true;
-            this.buttonTwentySixNext.Click += new System.EventHandler(this.OnTwelfthNextClicked);
-            // 
-            // buttonTwentySixBack
-            // 
-            this.buttonTwentySixBack.DrawText = true;
-            this.buttonTwentySixBack.Location = new System.Drawing.Point(130, 305);
-            this.buttonTwentySixBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
-            this.buttonTwentySixBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
-            this.buttonTwentySixBack.Name = "buttonTwentySixBack";
-            this.buttonTwentySixBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
-            this.buttonTwentySixBack.Size = new System.Drawing.Size(100, 35);
-            this.buttonTwentySixBack.TabIndex = 7;
-            this.buttonTwentySixBack.Text = "السابق";
-            this.buttonTwentySixBack.TextDownColor = System.Drawing.Color.White;
-            this.buttonTwentySixBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySixBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySixBack.UseVisualStyleBackColor = true;
-            this.buttonTwentySixBack.Click += new System.EventHandler(this.OnTwelfthBackClicked);
+            this.buttonTwentySevenBack.DrawText = true;
+            this.buttonTwentySevenBack.Location = new System.Drawing.Point(130, 305);
+            this.buttonTwentySevenBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
+            this.buttonTwentySevenBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
+            this.buttonTwentySevenBack.Name = "buttonTwentySevenBack";
+            this.buttonTwentySevenBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
+            this.buttonTwentySevenBack.Size = new System.Drawing.Size(100, 35);
+            this.buttonTwentySevenBack.TabIndex = 7;
+            this.buttonTwentySevenBack.Text = "السابق";
+            this.buttonTwentySevenBack.TextDownColor = System.Drawing.Color.White;
+            this.buttonTwentySevenBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentySevenBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentySevenBack.UseVisualStyleBackColor = true;
+            this.buttonTwentySevenBack.Click += new System.EventHandler(this.OnTwelfthBackClicked);
             // 
             // panelAnswerTwenty
             // 
@@ -2434,9 +2341,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerTwenty.Controls.Add(this.comboTwentySevenHeir);
             this.panelAnswerTwenty.Controls.Add(this.labelTwentyEightHint);
             this.panelAnswerTwenty.Controls.Add(this.comboTwentyEightHeir);
-            this.panelAnswerTwenty.Controls.Add(this.labelTwentyEightNote);
-            this.panelAnswerTwenty.Controls.Add(this.buttonTwentySevenNext);
-            this.panelAnswerTwenty.Controls.Add(this.buttonTwentySevenBack);
+            this.panelAnswerTwenty.Controls.Add(this.buttonTwentyNineNext);
+            this.panelAnswerTwenty.Controls.Add(this.buttonTwentyNineBack);
             this.panelAnswerTwenty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelAnswerTwenty.Name = "panelAnswerTwenty";
             this.panelAnswerTwenty.TabIndex = 21;
@@ -2449,7 +2355,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwentySevenTitle.Name = "labelTwentySevenTitle";
             this.labelTwentySevenTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwentySevenTitle.TabIndex = 0;
-            this.labelTwentySevenTitle.Text = "كم عدد أبناء الأعمام الأشقاء الأحياء (ابن العم الشقيق وإن نزل)؟";
+            this.labelTwentySevenTitle.Text = "كم عدد أبناء الأعمام الأشقاء الأحياء؟";
             this.labelTwentySevenTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelTwentyEightTitle
@@ -2518,64 +2424,54 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboTwentyEightHeir.TabIndex = 6;
             this.comboTwentyEightHeir.SelectedIndexChanged += new System.EventHandler(this.OnTenthMinChanged);
             // 
-            // labelTwentyEightNote
+            // buttonTwentyNineNext
             // 
-            this.labelTwentyEightNote.Location = new System.Drawing.Point(20, 230);
-            this.labelTwentyEightNote.Name = "labelTwentyEightNote";
-            this.labelTwentyEightNote.Size = new System.Drawing.Size(560, 50);
-            this.labelTwentyEightNote.TabIndex = 7;
-            this.labelTwentyEightNote.Text = "مثال: ابن عم المتوفى الشقيق درجته ٤ ودرجة العم ٣، وابن عم أبيه درجته ٥ ودرجة العم ٤.";
-            this.labelTwentyEightNote.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.buttonTwentyNineNext.DrawText = true;
+            this.buttonTwentyNineNext.Location = new System.Drawing.Point(20, 305);
+            this.buttonTwentyNineNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
+            this.buttonTwentyNineNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
+            this.buttonTwentyNineNext.Name = "buttonTwentyNineNext";
+            this.buttonTwentyNineNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
+            this.buttonTwentyNineNext.Size = new System.Drawing.Size(100, 35);
+            this.buttonTwentyNineNext.TabIndex = 8;
+            this.buttonTwentyNineNext.Text = "التالي";
+            this.buttonTwentyNineNext.TextDownColor = System.Drawing.Color.White;
+            this.buttonTwentyNineNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentyNineNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentyNineNext.UseVisualStyleBackColor = true;
+            this.buttonTwentyNineNext.Click += new System.EventHandler(this.OnThirteenthNextClicked);
             // 
-            // buttonTwentySevenNext
+            // buttonTwentyNineBack
             // 
-            this.buttonTwentySevenNext.DrawText = true;
-            this.buttonTwentySevenNext.Location = new System.Drawing.Point(20, 305);
-            this.buttonTwentySevenNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
-            this.buttonTwentySevenNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
-            this.buttonTwentySevenNext.Name = "buttonTwentySevenNext";
-            this.buttonTwentySevenNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
-            this.buttonTwentySevenNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonTwentySevenNext.TabIndex = 8;
-            this.buttonTwentySevenNext.Text = "التالي";
-            this.buttonTwentySevenNext.TextDownColor = System.Drawing.Color.White;
-            this.buttonTwentySevenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySevenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySevenNext.UseVisualStyleBackColor = true;
-            this.buttonTwentySevenNext.Click += new System.EventHandler(this.OnThirteenthNextClicked);
+            this.buttonTwentyNineBack.DrawText = true;
+            this.buttonTwentyNineBack.Location = new System.Drawing.Point(130, 305);
+            this.buttonTwentyNineBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
+            this.buttonTwentyNineBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
+            this.buttonTwentyNineBack.Name = "buttonTwentyNineBack";
+            this.buttonTwentyNineBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
+            this.buttonTwentyNineBack.Size = new System.Drawing.Size(100, 35);
+            this.buttonTwentyNineBack.TabIndex = 9;
+            this.buttonTwentyNineBack.Text = "السابق";
+            this.buttonTwentyNineBack.TextDownColor = System.Drawing.Color.White;
+            this.buttonTwentyNineBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentyNineBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonTwentyNineBack.UseVisualStyleBackColor = true;
+            this.buttonTwentyNineBack.Click += new System.EventHandler(this.OnThirteenthBackClicked);
             // 
-            // buttonTwentySevenBack
+            // panelResult
             // 
-            this.buttonTwentySevenBack.DrawText = true;
-            this.buttonTwentySevenBack.Location = new System.Drawing.Point(130, 305);
-            this.buttonTwentySevenBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
-            this.buttonTwentySevenBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
-            this.buttonTwentySevenBack.Name = "buttonTwentySevenBack";
-            this.buttonTwentySevenBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
-            this.buttonTwentySevenBack.Size = new System.Drawing.Size(100, 35);
-            this.buttonTwentySevenBack.TabIndex = 9;
-            this.buttonTwentySevenBack.Text = "السابق";
-            this.buttonTwentySevenBack.TextDownColor = System.Drawing.Color.White;
-            this.buttonTwentySevenBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySevenBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentySevenBack.UseVisualStyleBackColor = true;
-            this.buttonTwentySevenBack.Click += new System.EventHandler(this.OnThirteenthBackClicked);
-            // 
-            // panelAnswerTwentyOne
-            // 
-            this.panelAnswerTwentyOne.Controls.Add(this.labelTwentyNineTitle);
-            this.panelAnswerTwentyOne.Controls.Add(this.labelThirtyTitle);
-            this.panelAnswerTwentyOne.Controls.Add(this.textThirtyShare);
-            this.panelAnswerTwentyOne.Controls.Add(this.labelTwentyNineHint);
-            this.panelAnswerTwentyOne.Controls.Add(this.comboTwentyNineHeir);
-            this.panelAnswerTwentyOne.Controls.Add(this.labelThirtyHint);
-            this.panelAnswerTwentyOne.Controls.Add(this.comboThirtyHeir);
-            this.panelAnswerTwentyOne.Controls.Add(this.labelThirtyOneTitle);
-            this.panelAnswerTwentyOne.Controls.Add(this.buttonTwentyNineNext);
-            this.panelAnswerTwentyOne.Controls.Add(this.buttonTwentyNineBack);
-            this.panelAnswerTwentyOne.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelAnswerTwentyOne.Name = "panelAnswerTwentyOne";
-            this.panelAnswerTwentyOne.TabIndex = 22;
+            this.panelResult.Controls.Add(this.labelTwentyNineTitle);
+            this.panelResult.Controls.Add(this.labelThirtyTitle);
+            this.panelResult.Controls.Add(this.textThirtyShare);
+            this.panelResult.Controls.Add(this.labelTwentyNineHint);
+            this.panelResult.Controls.Add(this.comboTwentyNineHeir);
+            this.panelResult.Controls.Add(this.labelThirtyHint);
+            this.panelResult.Controls.Add(this.comboThirtyHeir);
+            this.panelResult.Controls.Add(this.buttonThirtyOneNext);
+            this.panelResult.Controls.Add(this.buttonThirtyOneBack);
+            this.panelResult.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelResult.Name = "panelResult";
+            this.panelResult.TabIndex = 22;
             // 
             // labelTwentyNineTitle
             // 
@@ -2585,7 +2481,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelTwentyNineTitle.Name = "labelTwentyNineTitle";
             this.labelTwentyNineTitle.Size = new System.Drawing.Size(560, 60);
             this.labelTwentyNineTitle.TabIndex = 0;
-            this.labelTwentyNineTitle.Text = "كم عدد أبناء الأعمام لأب الأحياء (ابن العم لأب وإن نزل)؟";
+            this.labelTwentyNineTitle.Text = "كم عدد أبناء الأعمام لأب الأحياء؟";
             this.labelTwentyNineTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelThirtyTitle
@@ -2654,54 +2550,44 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.comboThirtyHeir.TabIndex = 6;
             this.comboThirtyHeir.SelectedIndexChanged += new System.EventHandler(this.OnThirteenthMinChanged);
             // 
-            // labelThirtyOneTitle
+            // buttonThirtyOneNext
             // 
-            this.labelThirtyOneTitle.Location = new System.Drawing.Point(20, 230);
-            this.labelThirtyOneTitle.Name = "labelThirtyOneTitle";
-            this.labelThirtyOneTitle.Size = new System.Drawing.Size(560, 50);
-            this.labelThirtyOneTitle.TabIndex = 7;
-            this.labelThirtyOneTitle.Text = "مثال: ابن عم المتوفى لأب درجته ٤ ودرجة العم ٣، وابن عم أبيه لأب درجته ٥ ودرجة العم ٤.";
-            this.labelThirtyOneTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.buttonThirtyOneNext.DrawText = true;
+            this.buttonThirtyOneNext.Location = new System.Drawing.Point(20, 305);
+            this.buttonThirtyOneNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
+            this.buttonThirtyOneNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
+            this.buttonThirtyOneNext.Name = "buttonThirtyOneNext";
+            this.buttonThirtyOneNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
+            this.buttonThirtyOneNext.Size = new System.Drawing.Size(100, 35);
+            this.buttonThirtyOneNext.TabIndex = 8;
+            this.buttonThirtyOneNext.Text = "التالي";
+            this.buttonThirtyOneNext.TextDownColor = System.Drawing.Color.White;
+            this.buttonThirtyOneNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonThirtyOneNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonThirtyOneNext.UseVisualStyleBackColor = true;
+            this.buttonThirtyOneNext.Click += new System.EventHandler(this.OnFourteenthNextClicked);
             // 
-            // buttonTwentyNineNext
+            // buttonThirtyOneBack
             // 
-            this.buttonTwentyNineNext.DrawText = true;
-            this.buttonTwentyNineNext.Location = new System.Drawing.Point(20, 305);
-            this.buttonTwentyNineNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
-            this.buttonTwentyNineNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
-            this.buttonTwentyNineNext.Name = "buttonTwentyNineNext";
-            this.buttonTwentyNineNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
-            this.buttonTwentyNineNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonTwentyNineNext.TabIndex = 8;
-            this.buttonTwentyNineNext.Text = "التالي";
-            this.buttonTwentyNineNext.TextDownColor = System.Drawing.Color.White;
-            this.buttonTwentyNineNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentyNineNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentyNineNext.UseVisualStyleBackColor = true;
-            this.buttonTwentyNineNext.Click += new System.EventHandler(this.OnFourteenthNextClicked);
-            // 
-            // buttonTwentyNineBack
-            // 
-            this.buttonTwentyNineBack.DrawText = true;
-            this.buttonTwentyNineBack.Location = new System.Drawing.Point(130, 305);
-            this.buttonTwentyNineBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
-            this.buttonTwentyNineBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
-            this.buttonTwentyNineBack.Name = "buttonTwentyNineBack";
-            this.buttonTwentyNineBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
-            this.buttonTwentyNineBack.Size = new System.Drawing.Size(100, 35);
-            this.buttonTwentyNineBack.TabIndex = 9;
-            this.buttonTwentyNineBack.Text = "السابق";
-            this.buttonTwentyNineBack.TextDownColor = System.Drawing.Color.White;
-            this.buttonTwentyNineBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentyNineBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonTwentyNineBack.UseVisualStyleBackColor = true;
-            this.buttonTwentyNineBack.Click += new System.EventHandler(this.OnFourteenthBackClicked);
+            this.buttonThirtyOneBack.DrawText = true;
+            this.buttonThirtyOneBack.Location = new System.Drawing.Point(130, 305);
+            this.buttonThirtyOneBack.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_press;
+            this.buttonThirtyOneBack.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse_over;
+            this.buttonThirtyOneBack.Name = "buttonThirtyOneBack";
+            this.buttonThirtyOneBack.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.previouse;
+            this.buttonThirtyOneBack.Size = new System.Drawing.Size(100, 35);
+            this.buttonThirtyOneBack.TabIndex = 9;
+            this.buttonThirtyOneBack.Text = "السابق";
+            this.buttonThirtyOneBack.TextDownColor = System.Drawing.Color.White;
+            this.buttonThirtyOneBack.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonThirtyOneBack.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonThirtyOneBack.UseVisualStyleBackColor = true;
+            this.buttonThirtyOneBack.Click += new System.EventHandler(this.OnFourteenthBackClicked);
             // 
             // panelIntro
             // 
             this.panelIntro.Controls.Add(this.labelIntroTitle);
-            this.panelIntro.Controls.Add(this.labelIntroText);
-            this.panelIntro.Controls.Add(this.buttonIntroNext);
+            this.panelIntro.Controls.Add(this.buttonEighteenNext);
             this.panelIntro.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelIntro.Name = "panelIntro";
             this.panelIntro.TabIndex = 23;
@@ -2714,71 +2600,117 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.labelIntroTitle.Name = "labelIntroTitle";
             this.labelIntroTitle.Size = new System.Drawing.Size(560, 60);
             this.labelIntroTitle.TabIndex = 0;
-            this.labelIntroTitle.Text = "حل مسألة بالأسئلة";
+            this.labelIntroTitle.Text = "أجب عن أسئلة الصفحات التالية عن المتوفى وأقاربه.";
             this.labelIntroTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
-            // labelIntroText
+            // buttonEighteenNext
             // 
-            this.labelIntroText.Location = new System.Drawing.Point(20, 85);
-            this.labelIntroText.Name = "labelIntroText";
-            this.labelIntroText.Size = new System.Drawing.Size(560, 200);
-            this.labelIntroText.TabIndex = 1;
-            this.labelIntroText.Text = "يسألك البرنامج في الصفحات التالية عن المتوفى وعن أقاربه الأحياء عند وفاته، سؤالا بعد سؤال. أجب عن كل سؤال ثم اضغط «التالي»، ولك أن ترجع إلى السؤال السابق بـ«السابق». ولا يسألك البرنامج إلا عمن يمكن أن يرث بحسب إجاباتك السابقة، وبعد آخر سؤال تنشأ من إجاباتك مسألة جديدة. ويلغي «خروج» الأسئلة دون إنشاء مسألة.";
-            this.labelIntroText.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            // 
-            // buttonIntroNext
-            // 
-            this.buttonIntroNext.DrawText = true;
-            this.buttonIntroNext.Location = new System.Drawing.Point(20, 305);
-            this.buttonIntroNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
-            this.buttonIntroNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
-            this.buttonIntroNext.Name = "buttonIntroNext";
-            this.buttonIntroNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
-            this.buttonIntroNext.Size = new System.Drawing.Size(100, 35);
-            this.buttonIntroNext.TabIndex = 2;
-            this.buttonIntroNext.Text = "التالي";
-            this.buttonIntroNext.TextDownColor = System.Drawing.Color.White;
-            this.buttonIntroNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonIntroNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonIntroNext.UseVisualStyleBackColor = true;
-            this.buttonIntroNext.Click += new System.EventHandler(this.OnIntroNextClick);
+            this.buttonEighteenNext.DrawText = true;
+            this.buttonEighteenNext.Location = new System.Drawing.Point(20, 305);
+            this.buttonEighteenNext.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_press;
+            this.buttonEighteenNext.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next_over;
+            this.buttonEighteenNext.Name = "buttonEighteenNext";
+            this.buttonEighteenNext.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.next;
+            this.buttonEighteenNext.Size = new System.Drawing.Size(100, 35);
+            this.buttonEighteenNext.TabIndex = 1;
+            this.buttonEighteenNext.Text = "التالي";
+            this.buttonEighteenNext.TextDownColor = System.Drawing.Color.White;
+            this.buttonEighteenNext.TextNormalColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonEighteenNext.TextOverColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonEighteenNext.UseVisualStyleBackColor = true;
+            this.buttonEighteenNext.Click += new System.EventHandler(this.OnIntroNextClick);
             // 
             // panelFooter
             // 
             this.panelFooter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(108)))), ((int)(((byte)(102)))), ((int)(((byte)(86)))));
-            this.panelFooter.Controls.Add(this.buttonExit);
+            this.panelFooter.Controls.Add(this.labelFooterTitle);
+            this.panelFooter.Controls.Add(this.buttonOneSkip);
             this.panelFooter.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelFooter.Location = new System.Drawing.Point(0, 410);
+            this.panelFooter.Location = new System.Drawing.Point(2, 408);
             this.panelFooter.Name = "panelFooter";
-            this.panelFooter.Size = new System.Drawing.Size(600, 50);
+            this.panelFooter.Size = new System.Drawing.Size(596, 50);
             this.panelFooter.TabIndex = 1;
             // 
-            // buttonExit
+            // labelFooterTitle
             // 
-            this.buttonExit.DrawText = true;
-            this.buttonExit.Location = new System.Drawing.Point(480, 8);
-            this.buttonExit.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.cancel_press;
-            this.buttonExit.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.cancel_over;
-            this.buttonExit.Name = "buttonExit";
-            this.buttonExit.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.cancel;
-            this.buttonExit.Size = new System.Drawing.Size(100, 35);
-            this.buttonExit.TabIndex = 0;
-            this.buttonExit.Text = "خروج";
-            this.buttonExit.TextDownColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
-            this.buttonExit.TextNormalColor = System.Drawing.Color.White;
-            this.buttonExit.TextOverColor = System.Drawing.Color.White;
-            this.buttonExit.UseVisualStyleBackColor = true;
-            this.buttonExit.Click += new System.EventHandler(this.OnExitClicked);
+            this.labelFooterTitle.ForeColor = System.Drawing.Color.White;
+            this.labelFooterTitle.Location = new System.Drawing.Point(20, 8);
+            this.labelFooterTitle.Name = "labelFooterTitle";
+            this.labelFooterTitle.Size = new System.Drawing.Size(440, 35);
+            this.labelFooterTitle.TabIndex = 1;
+            this.labelFooterTitle.Text = "تنشأ من الإجابات مسألة جديدة";
+            this.labelFooterTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // buttonOneSkip
+            // 
+            this.buttonOneSkip.DrawText = true;
+            this.buttonOneSkip.Location = new System.Drawing.Point(480, 8);
+            this.buttonOneSkip.MouseDownImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.cancel_press;
+            this.buttonOneSkip.MouseOverImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.cancel_over;
+            this.buttonOneSkip.Name = "buttonOneSkip";
+            this.buttonOneSkip.NormalImage = global::Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.cancel;
+            this.buttonOneSkip.Size = new System.Drawing.Size(100, 35);
+            this.buttonOneSkip.TabIndex = 0;
+            this.buttonOneSkip.Text = "خروج";
+            this.buttonOneSkip.TextDownColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(58)))), ((int)(((byte)(49)))));
+            this.buttonOneSkip.TextNormalColor = System.Drawing.Color.White;
+            this.buttonOneSkip.TextOverColor = System.Drawing.Color.White;
+            this.buttonOneSkip.UseVisualStyleBackColor = true;
+            this.buttonOneSkip.Click += new System.EventHandler(this.OnExitClicked);
+            // 
+            // pictureBoxOne
+            // 
+            this.pictureBoxOne.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(108)))), ((int)(((byte)(102)))), ((int)(((byte)(86)))));
+            this.pictureBoxOne.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pictureBoxOne.Location = new System.Drawing.Point(0, 2);
+            this.pictureBoxOne.Name = "pictureBoxOne";
+            this.pictureBoxOne.Size = new System.Drawing.Size(2, 456);
+            this.pictureBoxOne.TabIndex = 3;
+            this.pictureBoxOne.TabStop = false;
+            // 
+            // pictureBoxTwo
+            // 
+            this.pictureBoxTwo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(108)))), ((int)(((byte)(102)))), ((int)(((byte)(86)))));
+            this.pictureBoxTwo.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pictureBoxTwo.Location = new System.Drawing.Point(598, 2);
+            this.pictureBoxTwo.Name = "pictureBoxTwo";
+            this.pictureBoxTwo.Size = new System.Drawing.Size(2, 456);
+            this.pictureBoxTwo.TabIndex = 4;
+            this.pictureBoxTwo.TabStop = false;
+            // 
+            // pictureBoxThree
+            // 
+            this.pictureBoxThree.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(108)))), ((int)(((byte)(102)))), ((int)(((byte)(86)))));
+            this.pictureBoxThree.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pictureBoxThree.Location = new System.Drawing.Point(0, 0);
+            this.pictureBoxThree.Name = "pictureBoxThree";
+            this.pictureBoxThree.Size = new System.Drawing.Size(600, 2);
+            this.pictureBoxThree.TabIndex = 5;
+            this.pictureBoxThree.TabStop = false;
+            // 
+            // pictureBoxFour
+            // 
+            this.pictureBoxFour.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(108)))), ((int)(((byte)(102)))), ((int)(((byte)(86)))));
+            this.pictureBoxFour.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pictureBoxFour.Location = new System.Drawing.Point(0, 458);
+            this.pictureBoxFour.Name = "pictureBoxFour";
+            this.pictureBoxFour.Size = new System.Drawing.Size(600, 2);
+            this.pictureBoxFour.TabIndex = 6;
+            this.pictureBoxFour.TabStop = false;
             // 
             // FormQuestionMode
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(231)))), ((int)(((byte)(211)))));
-            this.CancelButton = this.buttonExit;
+            this.CancelButton = this.buttonOneSkip;
             this.ClientSize = new System.Drawing.Size(600, 460);
             this.Controls.Add(this.panelView);
             this.Controls.Add(this.panelFooter);
             this.Controls.Add(this.titleLabel);
+            this.Controls.Add(this.pictureBoxOne);
+            this.Controls.Add(this.pictureBoxTwo);
+            this.Controls.Add(this.pictureBoxThree);
+            this.Controls.Add(this.pictureBoxFour);
             this.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
@@ -2794,7 +2726,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelGender.ResumeLayout(false);
             this.panelGender.PerformLayout();
             this.panelMazhab.ResumeLayout(false);
-            this.panelMazhab.PerformLayout();
+            this.panelMazhabHost.ResumeLayout(false);
+            this.panelMazhabRow.ResumeLayout(false);
+            this.panelMazhabBody.ResumeLayout(false);
+            this.panelTareka.ResumeLayout(false);
+            this.panelTareka.PerformLayout();
             this.panelAnswerOne.ResumeLayout(false);
             this.panelAnswerOne.PerformLayout();
             this.panelAnswerTwo.ResumeLayout(false);
@@ -2835,11 +2771,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.panelAnswerNineteen.PerformLayout();
             this.panelAnswerTwenty.ResumeLayout(false);
             this.panelAnswerTwenty.PerformLayout();
-            this.panelAnswerTwentyOne.ResumeLayout(false);
-            this.panelAnswerTwentyOne.PerformLayout();
+            this.panelResult.ResumeLayout(false);
+            this.panelResult.PerformLayout();
             this.panelIntro.ResumeLayout(false);
             this.panelIntro.PerformLayout();
             this.panelFooter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxOne)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTwo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxThree)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxFour)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -2852,33 +2792,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private Panel panelAnswerEighteen;
         private Panel panelAnswerNineteen;
         private Panel panelAnswerTwenty;
-        private Panel panelAnswerTwentyOne;
         private Label labelGenderTitle;
-        private Label labelMazhabName;
-        private Label labelWivesCount;
-        private Label labelFourShare;
-        private CustomButton buttonFourNext;
-        private CustomButton buttonFourBack;
-        private Label labelFiveHeir;
-        private Label labelEightTitle;
-        private Label labelNineQuestion;
-        private Label labelTenQuestion;
-        private Label labelElevenTitle;
-        private Label labelTwelveHint;
-        private Label labelFifteenShare;
-        private CustomButton buttonFifteenNext;
-        private CustomButton buttonFifteenBack;
-        private Label labelTwentyOneHeir;
-        private Label labelTwentyThreeHeir;
-        private Label labelTwentyFiveHeir;
-        private Label labelTwentySixShare;
-        private Label labelTwentySixHeir;
-        private CustomButton buttonTwentySixNext;
-        private CustomButton buttonTwentySixBack;
-        private Label labelTwentyEightNote;
+        private CustomButton buttonThirtyOneBack;
         private Label labelIntroTitle;
-        private Label labelIntroText;
-        private CustomButton buttonIntroNext;
-        private CustomButton buttonExit;
     }
 }
