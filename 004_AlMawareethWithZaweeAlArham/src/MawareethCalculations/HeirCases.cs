@@ -8,7 +8,6 @@
  * son's daughter who shares the residue with the sons' line.
  */
 using MawareethCalculations;
-using T = MawareethCalculations.WarathahTable;
 
 namespace GrandMotherCase
 {
@@ -17,7 +16,7 @@ namespace GrandMotherCase
     {
         public GrandMotherProblem(string[,] warathahTable)
         {
-            T.Put(warathahTable, T.Husband, 1, T.HasDescendants(warathahTable) ? 4 : 2);
+            WarathahTable.Put(warathahTable, WarathahTable.Husband, 1, WarathahTable.HasDescendants(warathahTable) ? 4 : 2);
         }
     }
 }
@@ -29,7 +28,7 @@ namespace PaternalGrandMotherCase
     {
         public PaternalGrandMotherProblem(string[,] warathahTable)
         {
-            T.Put(warathahTable, T.Wives, 1, T.HasDescendants(warathahTable) ? 8 : 4);
+            WarathahTable.Put(warathahTable, WarathahTable.Wives, 1, WarathahTable.HasDescendants(warathahTable) ? 8 : 4);
         }
     }
 }
@@ -41,8 +40,8 @@ namespace FullBrotherCase
     {
         public FullBrotherProblem(string[,] warathahTable, System.Collections.ArrayList entitledPeople)
         {
-            T.Residue(warathahTable, T.Sons, 2 * T.Count(warathahTable, T.Sons), T.SonsUnits(warathahTable));
-            T.AddJoiningFemales(warathahTable, entitledPeople, T.Daughters);
+            WarathahTable.Residue(warathahTable, WarathahTable.Sons, 2 * WarathahTable.Count(warathahTable, WarathahTable.Sons), WarathahTable.SonsUnits(warathahTable));
+            WarathahTable.AddJoiningFemales(warathahTable, entitledPeople, WarathahTable.Daughters);
         }
     }
 }
@@ -54,10 +53,10 @@ namespace DaughterCase
     {
         public DaughterProblem(string[,] warathahTable)
         {
-            if (T.JoinsSons(warathahTable, T.Daughters))
-                T.Exclude(warathahTable, T.Daughters);
+            if (WarathahTable.JoinsSons(warathahTable, WarathahTable.Daughters))
+                WarathahTable.Exclude(warathahTable, WarathahTable.Daughters);
             else
-                T.PutHalfOrTwoThirds(warathahTable, T.Daughters);
+                WarathahTable.PutHalfOrTwoThirds(warathahTable, WarathahTable.Daughters);
         }
     }
 }
@@ -69,14 +68,14 @@ namespace PaternalBrotherCase
     {
         public PaternalBrotherProblem(string[,] warathahTable, System.Collections.ArrayList entitledPeople)
         {
-            if (T.JoinsSons(warathahTable, T.SonsDaughters))
-                T.AddJoiningFemales(warathahTable, entitledPeople, T.SonsDaughters);
-            else if (T.SonsDaughtersExcluded(warathahTable))
-                T.Exclude(warathahTable, T.SonsDaughters);
-            else if (T.Count(warathahTable, T.Daughters) == 1)
-                T.Put(warathahTable, T.SonsDaughters, 1, 6);
+            if (WarathahTable.JoinsSons(warathahTable, WarathahTable.SonsDaughters))
+                WarathahTable.AddJoiningFemales(warathahTable, entitledPeople, WarathahTable.SonsDaughters);
+            else if (WarathahTable.SonsDaughtersExcluded(warathahTable))
+                WarathahTable.Exclude(warathahTable, WarathahTable.SonsDaughters);
+            else if (WarathahTable.Count(warathahTable, WarathahTable.Daughters) == 1)
+                WarathahTable.Put(warathahTable, WarathahTable.SonsDaughters, 1, 6);
             else
-                T.PutHalfOrTwoThirds(warathahTable, T.SonsDaughters);
+                WarathahTable.PutHalfOrTwoThirds(warathahTable, WarathahTable.SonsDaughters);
         }
     }
 }
@@ -88,7 +87,7 @@ namespace SonDaughterCase
     {
         public SonDaughterProblem(string[,] warathahTable)
         {
-            T.PutFatherLike(warathahTable, T.Father);
+            WarathahTable.PutFatherLike(warathahTable, WarathahTable.Father);
         }
     }
 }
@@ -100,10 +99,10 @@ namespace PaternalUncleCase
     {
         public PaternalUncleProblem(string[,] warathahTable, int mazhabIndex)
         {
-            if (T.Count(warathahTable, T.Father) > 0)
-                T.Exclude(warathahTable, T.GrandFather);
+            if (WarathahTable.Count(warathahTable, WarathahTable.Father) > 0)
+                WarathahTable.Exclude(warathahTable, WarathahTable.GrandFather);
             else
-                T.PutFatherLike(warathahTable, T.GrandFather);
+                WarathahTable.PutFatherLike(warathahTable, WarathahTable.GrandFather);
         }
     }
 }
@@ -115,14 +114,14 @@ namespace BrotherDaughterCase
     {
         public BrotherDaughterProblem(string[,] warathahTable)
         {
-            if (T.HasDescendants(warathahTable) || T.Sum(warathahTable, T.UterineBrothers, T.UterineSisters, T.FullBrothers, T.FullSisters, T.PaternalBrothers, T.PaternalSisters) >= 2)
-                T.Put(warathahTable, T.Mother, 1, 6);
-            else if (T.Count(warathahTable, T.Father) > 0 && T.Count(warathahTable, T.Husband) > 0)
-                T.Put(warathahTable, T.Mother, 1, 6);
-            else if (T.Count(warathahTable, T.Father) > 0 && T.Count(warathahTable, T.Wives) > 0)
-                T.Put(warathahTable, T.Mother, 1, 4);
+            if (WarathahTable.HasDescendants(warathahTable) || WarathahTable.Sum(warathahTable, WarathahTable.UterineBrothers, WarathahTable.UterineSisters, WarathahTable.FullBrothers, WarathahTable.FullSisters, WarathahTable.PaternalBrothers, WarathahTable.PaternalSisters) >= 2)
+                WarathahTable.Put(warathahTable, WarathahTable.Mother, 1, 6);
+            else if (WarathahTable.Count(warathahTable, WarathahTable.Father) > 0 && WarathahTable.Count(warathahTable, WarathahTable.Husband) > 0)
+                WarathahTable.Put(warathahTable, WarathahTable.Mother, 1, 6);
+            else if (WarathahTable.Count(warathahTable, WarathahTable.Father) > 0 && WarathahTable.Count(warathahTable, WarathahTable.Wives) > 0)
+                WarathahTable.Put(warathahTable, WarathahTable.Mother, 1, 4);
             else
-                T.Put(warathahTable, T.Mother, 1, 3);
+                WarathahTable.Put(warathahTable, WarathahTable.Mother, 1, 3);
         }
     }
 }
@@ -134,7 +133,7 @@ namespace MotherSisterCase
     {
         public MotherSisterProblem(string[,] warathahTable, int mazhabIndex)
         {
-            T.PutGrandMother(warathahTable, T.MaternalGrandMothers, mazhabIndex);
+            WarathahTable.PutGrandMother(warathahTable, WarathahTable.MaternalGrandMothers, mazhabIndex);
         }
     }
 }
@@ -146,8 +145,8 @@ namespace MotherBrotherCase
     {
         public MotherBrotherProblem(string[,] warathahTable, int mazhabIndex)
         {
-            for (int row = T.FathersMothers; row <= T.GrandFathersGrandMothers; row++)
-                T.PutGrandMother(warathahTable, row, mazhabIndex);
+            for (int row = WarathahTable.FathersMothers; row <= WarathahTable.GrandFathersGrandMothers; row++)
+                WarathahTable.PutGrandMother(warathahTable, row, mazhabIndex);
         }
     }
 }
@@ -159,7 +158,7 @@ namespace FullSisterCase
     {
         public FullSisterProblem(string[,] warathahTable, int mazhabIndex)
         {
-            T.PutUterine(warathahTable, T.UterineBrothers, mazhabIndex);
+            WarathahTable.PutUterine(warathahTable, WarathahTable.UterineBrothers, mazhabIndex);
         }
     }
 }
@@ -171,7 +170,7 @@ namespace PaternalSisterCase
     {
         public PaternalSisterProblem(string[,] warathahTable, int mazhabIndex)
         {
-            T.PutUterine(warathahTable, T.UterineSisters, mazhabIndex);
+            WarathahTable.PutUterine(warathahTable, WarathahTable.UterineSisters, mazhabIndex);
         }
     }
 }
@@ -183,7 +182,7 @@ namespace AsabahHeirCase
     {
         public AsabahHeirProblem(string[,] warathahTable, int mazhabIndex)
         {
-            T.PutFullSiblings(warathahTable, T.FullBrothers, mazhabIndex);
+            WarathahTable.PutFullSiblings(warathahTable, WarathahTable.FullBrothers, mazhabIndex);
         }
     }
 }
@@ -195,12 +194,12 @@ namespace AsabahHeir2Case
     {
         public AsabahHeir2Problem(string[,] warathahTable, int mazhabIndex)
         {
-            if (T.Count(warathahTable, T.FullBrothers) > 0 || T.BlockedByMalesAbove(warathahTable))
-                T.PutFullSiblings(warathahTable, T.FullSisters, mazhabIndex);
-            else if (T.HasFemaleDescendantsOnly(warathahTable))
-                T.Residue(warathahTable, T.FullSisters, 1, 1);
+            if (WarathahTable.Count(warathahTable, WarathahTable.FullBrothers) > 0 || WarathahTable.BlockedByMalesAbove(warathahTable))
+                WarathahTable.PutFullSiblings(warathahTable, WarathahTable.FullSisters, mazhabIndex);
+            else if (WarathahTable.HasFemaleDescendantsOnly(warathahTable))
+                WarathahTable.Residue(warathahTable, WarathahTable.FullSisters, 1, 1);
             else
-                T.PutHalfOrTwoThirds(warathahTable, T.FullSisters);
+                WarathahTable.PutHalfOrTwoThirds(warathahTable, WarathahTable.FullSisters);
         }
     }
 }
@@ -212,11 +211,11 @@ namespace NephewCase
     {
         public NephewProblem(string[,] warathahTable, int mazhabIndex)
         {
-            int brothers = T.Count(warathahTable, T.PaternalBrothers);
-            if (T.PaternalExcluded(warathahTable))
-                T.Exclude(warathahTable, T.PaternalBrothers);
+            int brothers = WarathahTable.Count(warathahTable, WarathahTable.PaternalBrothers);
+            if (WarathahTable.PaternalExcluded(warathahTable))
+                WarathahTable.Exclude(warathahTable, WarathahTable.PaternalBrothers);
             else
-                T.Residue(warathahTable, T.PaternalBrothers, 2 * brothers, 2 * brothers + T.Count(warathahTable, T.PaternalSisters));
+                WarathahTable.Residue(warathahTable, WarathahTable.PaternalBrothers, 2 * brothers, 2 * brothers + WarathahTable.Count(warathahTable, WarathahTable.PaternalSisters));
         }
     }
 }
@@ -229,17 +228,17 @@ namespace FatherBrotherCase
         public FatherBrotherProblem(string[,] warathahTable, int mazhabIndex)
         {
             string[,] t = warathahTable;
-            int fullSisters = T.Count(t, T.FullSisters);
-            if (T.PaternalExcluded(t) || (fullSisters >= 2 && T.Count(t, T.PaternalBrothers) == 0))
-                T.Exclude(t, T.PaternalSisters);
-            else if (T.Count(t, T.PaternalBrothers) > 0)
-                T.Residue(t, T.PaternalSisters, T.Count(t, T.PaternalSisters), 2 * T.Count(t, T.PaternalBrothers) + T.Count(t, T.PaternalSisters));
-            else if (T.HasFemaleDescendantsOnly(t))
-                T.Residue(t, T.PaternalSisters, 1, 1);
+            int fullSisters = WarathahTable.Count(t, WarathahTable.FullSisters);
+            if (WarathahTable.PaternalExcluded(t) || (fullSisters >= 2 && WarathahTable.Count(t, WarathahTable.PaternalBrothers) == 0))
+                WarathahTable.Exclude(t, WarathahTable.PaternalSisters);
+            else if (WarathahTable.Count(t, WarathahTable.PaternalBrothers) > 0)
+                WarathahTable.Residue(t, WarathahTable.PaternalSisters, WarathahTable.Count(t, WarathahTable.PaternalSisters), 2 * WarathahTable.Count(t, WarathahTable.PaternalBrothers) + WarathahTable.Count(t, WarathahTable.PaternalSisters));
+            else if (WarathahTable.HasFemaleDescendantsOnly(t))
+                WarathahTable.Residue(t, WarathahTable.PaternalSisters, 1, 1);
             else if (fullSisters == 1)
-                T.Put(t, T.PaternalSisters, 1, 6);
+                WarathahTable.Put(t, WarathahTable.PaternalSisters, 1, 6);
             else
-                T.PutHalfOrTwoThirds(t, T.PaternalSisters);
+                WarathahTable.PutHalfOrTwoThirds(t, WarathahTable.PaternalSisters);
         }
     }
 }
@@ -251,7 +250,7 @@ namespace PaternalUnclesSonCase
     {
         public PaternalUnclesSonProblem(string[,] warathahTable)
         {
-            T.PutAgnate(warathahTable, T.FullNephews);
+            WarathahTable.PutAgnate(warathahTable, WarathahTable.FullNephews);
         }
     }
 }
@@ -263,7 +262,7 @@ namespace PaternalUnclesSon2Case
     {
         public PaternalUnclesSon2Problem(string[,] warathahTable)
         {
-            T.PutAgnate(warathahTable, T.PaternalNephews);
+            WarathahTable.PutAgnate(warathahTable, WarathahTable.PaternalNephews);
         }
     }
 }
@@ -275,7 +274,7 @@ namespace PaternalCousinCase
     {
         public PaternalCousinProblem(string[,] warathahTable)
         {
-            T.PutAgnate(warathahTable, T.FullUncles);
+            WarathahTable.PutAgnate(warathahTable, WarathahTable.FullUncles);
         }
     }
 }
@@ -287,7 +286,7 @@ namespace PaternalCousin2Case
     {
         public PaternalCousin2Problem(string[,] warathahTable)
         {
-            T.PutAgnate(warathahTable, T.PaternalUncles);
+            WarathahTable.PutAgnate(warathahTable, WarathahTable.PaternalUncles);
         }
     }
 }
@@ -299,7 +298,7 @@ namespace RemainingCases
     {
         public RemainingCasesProblem(string[,] warathahTable)
         {
-            T.PutAgnate(warathahTable, T.FullCousins);
+            WarathahTable.PutAgnate(warathahTable, WarathahTable.FullCousins);
         }
     }
 }
@@ -311,7 +310,7 @@ namespace ReplyCase
     {
         public ReplyProblem(string[,] warathahTable)
         {
-            T.PutAgnate(warathahTable, T.PaternalCousins);
+            WarathahTable.PutAgnate(warathahTable, WarathahTable.PaternalCousins);
         }
     }
 }

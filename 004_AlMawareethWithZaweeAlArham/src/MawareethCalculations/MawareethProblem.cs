@@ -12,7 +12,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using T = MawareethCalculations.WarathahTable;
 
 namespace MawareethCalculations
 {
@@ -57,10 +56,10 @@ namespace MawareethCalculations
                 q.Daleel = "";
             }
             bool ordinary = false, spouse = false;
-            for (int r = 0; r < T.Rows; r++)
+            for (int r = 0; r < WarathahTable.Rows; r++)
             {
-                ordinary |= r > T.Wives && rowMembers[r].Count > 0;
-                spouse |= r <= T.Wives && rowMembers[r].Count > 0;
+                ordinary |= r > WarathahTable.Wives && rowMembers[r].Count > 0;
+                spouse |= r <= WarathahTable.Wives && rowMembers[r].Count > 0;
             }
             if (ordinary || (spouse && zaweeArham.Count == 0))
             {
@@ -86,8 +85,8 @@ namespace MawareethCalculations
         internal string[,] BuildTable()
         {
             aliveAqareb = aqareeb.Where(q => q != motawaffa && q.ModlaBeh != null && q.IsAlive).ToList();
-            rowMembers = new List<Relative>[T.Rows];
-            for (int r = 0; r < T.Rows; r++)
+            rowMembers = new List<Relative>[WarathahTable.Rows];
+            for (int r = 0; r < WarathahTable.Rows; r++)
                 rowMembers[r] = new List<Relative>();
             zaweeArham = new List<Relative>();
             foreach (Relative q in aliveAqareb)
@@ -103,8 +102,8 @@ namespace MawareethCalculations
                     rowMembers[row].Add(q);
                 }
             }
-            string[,] table = T.Create();
-            for (int r = 0; r < T.Rows; r++)
+            string[,] table = WarathahTable.Create();
+            for (int r = 0; r < WarathahTable.Rows; r++)
             {
                 List<Relative> members = rowMembers[r].OrderBy(q => Chain(q).Count).ToList();
                 if (members.Count == 0)
@@ -113,8 +112,8 @@ namespace MawareethCalculations
                 foreach (Relative far in members.Where(q => Chain(q).Count > depth))
                     far.AddHajib(members[0]);
                 rowMembers[r] = members.Where(q => Chain(q).Count == depth).ToList();
-                table[r, 1] = T.CountText(rowMembers[r].Count);
-                if (r == T.Sons || r == T.SonsDaughters)
+                table[r, 1] = WarathahTable.CountText(rowMembers[r].Count);
+                if (r == WarathahTable.Sons || r == WarathahTable.SonsDaughters)
                     table[r, 2] = depth.ToString();
             }
             return table;
@@ -137,21 +136,21 @@ namespace MawareethCalculations
             if (n == 1)
                 return new Dictionary<Relation, int>
                 {
-                    { Relation.zawj, T.Husband }, { Relation.zawja, T.Wives }, { Relation.ebn, T.Sons }, { Relation.bent, T.Daughters },
-                    { Relation.abb, T.Father }, { Relation.omm, T.Mother }, { Relation.akhLeOmm, T.UterineBrothers }, { Relation.okhtLeOmm, T.UterineSisters },
-                    { Relation.akhShaqeeq, T.FullBrothers }, { Relation.okhtShaqeeqa, T.FullSisters }, { Relation.akhLeAbb, T.PaternalBrothers }, { Relation.okhtLeAbb, T.PaternalSisters }
+                    { Relation.zawj, WarathahTable.Husband }, { Relation.zawja, WarathahTable.Wives }, { Relation.ebn, WarathahTable.Sons }, { Relation.bent, WarathahTable.Daughters },
+                    { Relation.abb, WarathahTable.Father }, { Relation.omm, WarathahTable.Mother }, { Relation.akhLeOmm, WarathahTable.UterineBrothers }, { Relation.okhtLeOmm, WarathahTable.UterineSisters },
+                    { Relation.akhShaqeeq, WarathahTable.FullBrothers }, { Relation.okhtShaqeeqa, WarathahTable.FullSisters }, { Relation.akhLeAbb, WarathahTable.PaternalBrothers }, { Relation.okhtLeAbb, WarathahTable.PaternalSisters }
                 }[c[0]];
             if (c.Take(n - 1).All(r => r == Relation.ebn))
-                return c[n - 1] == Relation.ebn ? T.Sons : c[n - 1] == Relation.bent ? T.SonsDaughters : -1;
+                return c[n - 1] == Relation.ebn ? WarathahTable.Sons : c[n - 1] == Relation.bent ? WarathahTable.SonsDaughters : -1;
             int fathers = c.TakeWhile(r => r == Relation.abb).Count();
             if (fathers == n)
-                return T.GrandFather;
+                return WarathahTable.GrandFather;
             if (c.Skip(fathers).All(r => r == Relation.omm))
-                return fathers == 0 ? T.MaternalGrandMothers : fathers == 1 ? T.FathersMothers : n - fathers == 1 ? T.GrandFathersMothers : T.GrandFathersGrandMothers;
+                return fathers == 0 ? WarathahTable.MaternalGrandMothers : fathers == 1 ? WarathahTable.FathersMothers : n - fathers == 1 ? WarathahTable.GrandFathersMothers : WarathahTable.GrandFathersGrandMothers;
             if ((c[0] == Relation.akhShaqeeq || c[0] == Relation.akhLeAbb) && c.Skip(1).All(r => r == Relation.ebn))
-                return c[0] == Relation.akhShaqeeq ? T.FullNephews : T.PaternalNephews;
+                return c[0] == Relation.akhShaqeeq ? WarathahTable.FullNephews : WarathahTable.PaternalNephews;
             if (c[0] == Relation.abb && (c[1] == Relation.akhShaqeeq || c[1] == Relation.akhLeAbb) && c.Skip(2).All(r => r == Relation.ebn))
-                return (c[1] == Relation.akhShaqeeq ? T.FullUncles : T.PaternalUncles) + (n > 2 ? 2 : 0);
+                return (c[1] == Relation.akhShaqeeq ? WarathahTable.FullUncles : WarathahTable.PaternalUncles) + (n > 2 ? 2 : 0);
             return -1;
         }
 
@@ -172,20 +171,20 @@ namespace MawareethCalculations
             uslBeforeAwll = problem.GetUslBeforeAwll();
 
             FractionNumber tareka = new FractionNumber(tarekaText);
-            var shares = new List<KeyValuePair<Relative, FractionNumber[]>>();
+            List<KeyValuePair<Relative, FractionNumber[]>> shares = new List<KeyValuePair<Relative, FractionNumber[]>>();
             long multiplier = 1;
-            for (int r = 0; r < T.Rows; r++)
+            for (int r = 0; r < WarathahTable.Rows; r++)
             {
                 List<string[]> own = entitledPeople.Cast<string[]>().Where(p => p[1] == r.ToString()).ToList();
                 for (int i = 0; i < rowMembers[r].Count; i++)
                 {
                     Relative q = rowMembers[r][i];
                     int count = rowMembers[r].Count;
-                    FractionNumber amount = own.Count > 0 ? T.Value(own[i][5]) : T.Value(table[r, 6]) / count;
-                    FractionNumber parts = own.Count > 0 ? T.Value(own[i][6]) : T.Value(table[r, 7]) / count;
-                    q.Fard = own.Count > 0 ? T.Value(own[i][2]) : T.Value(table[r, 3]) / count;
-                    q.Taseeb = own.Count > 0 ? T.Value(own[i][3]) : T.Value(table[r, 4]) / count;
-                    q.Radd = T.Value(table[r, 5]) / count;
+                    FractionNumber amount = own.Count > 0 ? WarathahTable.Value(own[i][5]) : WarathahTable.Value(table[r, 6]) / count;
+                    FractionNumber parts = own.Count > 0 ? WarathahTable.Value(own[i][6]) : WarathahTable.Value(table[r, 7]) / count;
+                    q.Fard = own.Count > 0 ? WarathahTable.Value(own[i][2]) : WarathahTable.Value(table[r, 3]) / count;
+                    q.Taseeb = own.Count > 0 ? WarathahTable.Value(own[i][3]) : WarathahTable.Value(table[r, 4]) / count;
+                    q.Radd = WarathahTable.Value(table[r, 5]) / count;
                     q.IsMahjoob = amount.Numerator == 0;
                     q.Analysis = "Fard " + q.Fard + ", Taseeb " + q.Taseeb;
                     multiplier = FractionNumber.CalculateLCM(multiplier, parts.Denominator);
@@ -194,7 +193,7 @@ namespace MawareethCalculations
             }
             combinedUsl = usl * multiplier;
             combinedUslBeforeAwll = uslBeforeAwll * multiplier;
-            foreach (var share in shares)
+            foreach (KeyValuePair<Relative, FractionNumber[]> share in shares)
                 SetResult(share.Key, share.Value[0], (share.Value[1] * multiplier).Numerator);
         }
 
@@ -205,14 +204,14 @@ namespace MawareethCalculations
         /// </summary>
         private void MarkSpecialProblems(string[,] t)
         {
-            int siblings = T.Sum(t, T.UterineBrothers, T.UterineSisters, T.FullBrothers, T.FullSisters, T.PaternalBrothers, T.PaternalSisters);
-            if (T.Sum(t, T.Husband, T.Wives) > 0 && T.Count(t, T.Father) > 0 && T.Count(t, T.Mother) > 0 && !T.HasDescendants(t) && siblings < 2)
+            int siblings = WarathahTable.Sum(t, WarathahTable.UterineBrothers, WarathahTable.UterineSisters, WarathahTable.FullBrothers, WarathahTable.FullSisters, WarathahTable.PaternalBrothers, WarathahTable.PaternalSisters);
+            if (WarathahTable.Sum(t, WarathahTable.Husband, WarathahTable.Wives) > 0 && WarathahTable.Count(t, WarathahTable.Father) > 0 && WarathahTable.Count(t, WarathahTable.Mother) > 0 && !WarathahTable.HasDescendants(t) && siblings < 2)
                 specialProblemName = "Al Omariyyatan";
-            else if (T.IsMushtaraka(t, (int)Mazhab.Shafey))
+            else if (WarathahTable.IsMushtaraka(t, (int)Mazhab.Shafey))
                 specialProblemName = "Al Moshtaraka";
             isSpecialProblem = specialProblemName != "";
-            isMultiSolutionProblem = mazhab != Mazhab.Hanafy && T.Count(t, T.GrandFather) > 0 && T.Sum(t, T.Father, T.Sons) == 0
-                && T.Sum(t, T.FullBrothers, T.FullSisters, T.PaternalBrothers, T.PaternalSisters) > 0;
+            isMultiSolutionProblem = mazhab != Mazhab.Hanafy && WarathahTable.Count(t, WarathahTable.GrandFather) > 0 && WarathahTable.Sum(t, WarathahTable.Father, WarathahTable.Sons) == 0
+                && WarathahTable.Sum(t, WarathahTable.FullBrothers, WarathahTable.FullSisters, WarathahTable.PaternalBrothers, WarathahTable.PaternalSisters) > 0;
         }
 
         private void SetResult(Relative q, FractionNumber ratio, long sahm)
@@ -231,11 +230,11 @@ namespace MawareethCalculations
         {
             isZaweeArhamProblem = true;
             FractionNumber spouseShare = new FractionNumber(0);
-            var ratios = new Dictionary<Relative, FractionNumber>();
-            foreach (int r in new[] { T.Husband, T.Wives })
+            Dictionary<Relative, FractionNumber> ratios = new Dictionary<Relative, FractionNumber>();
+            foreach (int r in new[] { WarathahTable.Husband, WarathahTable.Wives })
                 foreach (Relative q in rowMembers[r])
                 {
-                    FractionNumber share = T.Frac(1, r == T.Husband ? 2 : 4 * rowMembers[r].Count);
+                    FractionNumber share = WarathahTable.Frac(1, r == WarathahTable.Husband ? 2 : 4 * rowMembers[r].Count);
                     ratios[q] = share;
                     spouseShare = spouseShare + share;
                     q.Daleel = "Fard " + share;
@@ -253,7 +252,7 @@ namespace MawareethCalculations
             foreach (FractionNumber ratio in ratios.Values)
                 usl = FractionNumber.CalculateLCM(usl, ratio.Denominator);
             uslBeforeAwll = combinedUsl = combinedUslBeforeAwll = usl;
-            foreach (var ratio in ratios)
+            foreach (KeyValuePair<Relative, FractionNumber> ratio in ratios)
                 SetResult(ratio.Key, ratio.Value, (ratio.Value * usl).Numerator);
         }
 
@@ -280,12 +279,12 @@ namespace MawareethCalculations
                     pool = heirsChildren;
             }
             analysis = "Sinf " + type + ", daraja " + degree;
-            var shares = new Dictionary<Relative, FractionNumber>();
-            var sides = pool.GroupBy(q => type % 2 == 0 && Chain(q)[0] == Relation.omm).ToList();
-            foreach (var side in sides)
+            Dictionary<Relative, FractionNumber> shares = new Dictionary<Relative, FractionNumber>();
+            List<IGrouping<bool, Relative>> sides = pool.GroupBy(q => type % 2 == 0 && Chain(q)[0] == Relation.omm).ToList();
+            foreach (IGrouping<bool, Relative> side in sides)
             {
                 List<Relative> group = side.ToList();
-                FractionNumber part = sides.Count == 1 ? new FractionNumber(1) : T.Frac(side.Key ? 1 : 2, 3);
+                FractionNumber part = sides.Count == 1 ? new FractionNumber(1) : WarathahTable.Frac(side.Key ? 1 : 2, 3);
                 if (subMazhab == SubHanafyMazhab.AbouYousuf)
                 {
                     int strength = group.Min(q => Strength(q));
@@ -337,16 +336,16 @@ namespace MawareethCalculations
                 bool uterine = node.RelationWithModlaBeh == Relation.akhLeOmm || node.RelationWithModlaBeh == Relation.okhtLeOmm;
                 return equal || uterine || node.Gender == Gender.Female ? 1 : 2;
             };
-            var kinds = group.GroupBy(weight).ToList();
+            List<IGrouping<int, Relative>> kinds = group.GroupBy(weight).ToList();
             if (!last && kinds.Count == 1)
             {
                 Split(group, amount, level + 1, equal, shares);
                 return;
             }
             int total = group.Sum(weight);
-            foreach (var kind in kinds)
+            foreach (IGrouping<int, Relative> kind in kinds)
             {
-                FractionNumber part = amount * T.Frac(kind.Key * kind.Count(), total);
+                FractionNumber part = amount * WarathahTable.Frac(kind.Key * kind.Count(), total);
                 if (last)
                     foreach (Relative q in kind)
                         shares[q] = part / kind.Count();
@@ -363,34 +362,34 @@ namespace MawareethCalculations
         /// </summary>
         private Dictionary<Relative, FractionNumber> TanzilShares()
         {
-            var places = zaweeArham.GroupBy(q => Line(q).Last(p => p != q && RowOf(Chain(p)) >= 0)).ToList();
-            string[,] t = T.Create();
-            foreach (var place in places)
+            List<IGrouping<Relative, Relative>> places = zaweeArham.GroupBy(q => Line(q).Last(p => p != q && RowOf(Chain(p)) >= 0)).ToList();
+            string[,] t = WarathahTable.Create();
+            foreach (IGrouping<Relative, Relative> place in places)
             {
                 int row = RowOf(Chain(place.Key));
-                t[row, 1] = T.CountText(T.Count(t, row) + 1);
+                t[row, 1] = WarathahTable.CountText(WarathahTable.Count(t, row) + 1);
                 t[row, 2] = Chain(place.Key).Count.ToString();
             }
             ArrayList entitledPeople = new ArrayList();
-            for (int r = 0; r < T.Rows; r++)
-                if (T.Count(t, r) > 0)
+            for (int r = 0; r < WarathahTable.Rows; r++)
+                if (WarathahTable.Count(t, r) > 0)
                     RunCase(t, r, entitledPeople, (int)mazhab);
             FractionNumber fixedShares = new FractionNumber(0), residue = new FractionNumber(0);
-            for (int r = 0; r < T.Rows; r++)
+            for (int r = 0; r < WarathahTable.Rows; r++)
             {
-                fixedShares = fixedShares + T.Value(t[r, 3]);
-                residue = residue + T.Value(t[r, 4]);
+                fixedShares = fixedShares + WarathahTable.Value(t[r, 3]);
+                residue = residue + WarathahTable.Value(t[r, 4]);
             }
-            var shares = new Dictionary<Relative, FractionNumber>();
-            foreach (var place in places)
+            Dictionary<Relative, FractionNumber> shares = new Dictionary<Relative, FractionNumber>();
+            foreach (IGrouping<Relative, Relative> place in places)
             {
                 int row = RowOf(Chain(place.Key));
                 FractionNumber share = residue.Numerator == 0 || fixedShares > 1
-                    ? T.Value(t[row, 3]) / fixedShares
-                    : T.Value(t[row, 3]) + T.Value(t[row, 4]) * (1 - fixedShares);
+                    ? WarathahTable.Value(t[row, 3]) / fixedShares
+                    : WarathahTable.Value(t[row, 3]) + WarathahTable.Value(t[row, 4]) * (1 - fixedShares);
                 int nearest = place.Min(q => Line(q).Count);
                 List<Relative> group = place.Where(q => Line(q).Count == nearest).ToList();
-                Split(group, share / T.Count(t, row), int.MaxValue, mazhab == Mazhab.Hanbaly || place.Key.IsLeOmm(), shares);
+                Split(group, share / WarathahTable.Count(t, row), int.MaxValue, mazhab == Mazhab.Hanbaly || place.Key.IsLeOmm(), shares);
                 foreach (Relative q in place)
                     q.Daleel = "Tanzil: " + place.Key.DisplayName;
             }
@@ -402,29 +401,29 @@ namespace MawareethCalculations
         {
             switch (row)
             {
-                case T.Husband: new GrandMotherCase.GrandMotherProblem(t); break;
-                case T.Wives: new PaternalGrandMotherCase.PaternalGrandMotherProblem(t); break;
-                case T.Sons: new FullBrotherCase.FullBrotherProblem(t, entitledPeople); break;
-                case T.Daughters: new DaughterCase.DaughterProblem(t); break;
-                case T.SonsDaughters: new PaternalBrotherCase.PaternalBrotherProblem(t, entitledPeople); break;
-                case T.Father: new SonDaughterCase.SonDaughterProblem(t); break;
-                case T.Mother: new BrotherDaughterCase.BrotherDaughterProblem(t); break;
-                case T.GrandFather: new PaternalUncleCase.PaternalUncleProblem(t, mazhabIndex); break;
-                case T.MaternalGrandMothers: new MotherSisterCase.MotherSisterProblem(t, mazhabIndex); break;
-                case T.FathersMothers:
-                case T.GrandFathersMothers:
-                case T.GrandFathersGrandMothers: new MotherBrotherCase.MotherBrotherProblem(t, mazhabIndex); break;
-                case T.UterineBrothers: new FullSisterCase.FullSisterProblem(t, mazhabIndex); break;
-                case T.UterineSisters: new PaternalSisterCase.PaternalSisterProblem(t, mazhabIndex); break;
-                case T.FullBrothers: new AsabahHeirCase.AsabahHeirProblem(t, mazhabIndex); break;
-                case T.FullSisters: new AsabahHeir2Case.AsabahHeir2Problem(t, mazhabIndex); break;
-                case T.PaternalBrothers: new NephewCase.NephewProblem(t, mazhabIndex); break;
-                case T.PaternalSisters: new FatherBrotherCase.FatherBrotherProblem(t, mazhabIndex); break;
-                case T.FullNephews: new PaternalUnclesSonCase.PaternalUnclesSonProblem(t); break;
-                case T.PaternalNephews: new PaternalUnclesSon2Case.PaternalUnclesSon2Problem(t); break;
-                case T.FullUncles: new PaternalCousinCase.PaternalCousinProblem(t); break;
-                case T.PaternalUncles: new PaternalCousin2Case.PaternalCousin2Problem(t); break;
-                case T.FullCousins: new RemainingCases.RemainingCasesProblem(t); break;
+                case WarathahTable.Husband: new GrandMotherCase.GrandMotherProblem(t); break;
+                case WarathahTable.Wives: new PaternalGrandMotherCase.PaternalGrandMotherProblem(t); break;
+                case WarathahTable.Sons: new FullBrotherCase.FullBrotherProblem(t, entitledPeople); break;
+                case WarathahTable.Daughters: new DaughterCase.DaughterProblem(t); break;
+                case WarathahTable.SonsDaughters: new PaternalBrotherCase.PaternalBrotherProblem(t, entitledPeople); break;
+                case WarathahTable.Father: new SonDaughterCase.SonDaughterProblem(t); break;
+                case WarathahTable.Mother: new BrotherDaughterCase.BrotherDaughterProblem(t); break;
+                case WarathahTable.GrandFather: new PaternalUncleCase.PaternalUncleProblem(t, mazhabIndex); break;
+                case WarathahTable.MaternalGrandMothers: new MotherSisterCase.MotherSisterProblem(t, mazhabIndex); break;
+                case WarathahTable.FathersMothers:
+                case WarathahTable.GrandFathersMothers:
+                case WarathahTable.GrandFathersGrandMothers: new MotherBrotherCase.MotherBrotherProblem(t, mazhabIndex); break;
+                case WarathahTable.UterineBrothers: new FullSisterCase.FullSisterProblem(t, mazhabIndex); break;
+                case WarathahTable.UterineSisters: new PaternalSisterCase.PaternalSisterProblem(t, mazhabIndex); break;
+                case WarathahTable.FullBrothers: new AsabahHeirCase.AsabahHeirProblem(t, mazhabIndex); break;
+                case WarathahTable.FullSisters: new AsabahHeir2Case.AsabahHeir2Problem(t, mazhabIndex); break;
+                case WarathahTable.PaternalBrothers: new NephewCase.NephewProblem(t, mazhabIndex); break;
+                case WarathahTable.PaternalSisters: new FatherBrotherCase.FatherBrotherProblem(t, mazhabIndex); break;
+                case WarathahTable.FullNephews: new PaternalUnclesSonCase.PaternalUnclesSonProblem(t); break;
+                case WarathahTable.PaternalNephews: new PaternalUnclesSon2Case.PaternalUnclesSon2Problem(t); break;
+                case WarathahTable.FullUncles: new PaternalCousinCase.PaternalCousinProblem(t); break;
+                case WarathahTable.PaternalUncles: new PaternalCousin2Case.PaternalCousin2Problem(t); break;
+                case WarathahTable.FullCousins: new RemainingCases.RemainingCasesProblem(t); break;
                 default: new ReplyCase.ReplyProblem(t); break;
             }
         }
