@@ -329,5 +329,16 @@ namespace Mawareeth.Tests
             Assert.Equal(new[] { grandson, granddaughter, niece }, new[] { son, girl, sistersDaughter }.Select(q => q.TotalRatio.ToString()));
             Assert.StartsWith("Tanzil", sistersDaughter.Daleel);
         }
+
+        // Each path ends at a living relative, those above dead; the shares in path order, then the base.
+        [Theory]
+        [InlineData(Mazhab.Shafey, new[] { Relation.bent, Relation.ebn }, new[] { Relation.abb, Relation.okhtShaqeeqa }, new[] { Relation.okhtShaqeeqa, Relation.ebn }, "1/2 1/2 0", 2)]
+        public void OtherSchoolsGiveEachPlaceWhatItsHeirWouldTake(Mazhab mazhab, Relation[] first, Relation[] second, Relation[] third, string shares, long usl)
+        {
+            var root = new Relative("", Gender.Male);
+            List<Relative> relatives = new[] { first, second, third }.Where(p => p != null).Select(p => Kin(root, p)).ToList();
+            Assert.Equal(usl, Solve(root, mazhab).GetUsl());
+            Assert.Equal(shares, string.Join(" ", relatives.Select(q => q.TotalRatio)));
+        }
     }
 }

@@ -250,7 +250,8 @@ namespace MawareethCalculations
             }
             usl = 1;
             foreach (FractionNumber ratio in ratios.Values)
-                usl = FractionNumber.CalculateLCM(usl, ratio.Denominator);
+                if (ratio.Numerator != 0)
+                    usl = FractionNumber.CalculateLCM(usl, ratio.Denominator);
             uslBeforeAwll = combinedUsl = combinedUslBeforeAwll = usl;
             foreach (KeyValuePair<Relative, FractionNumber> ratio in ratios)
                 SetResult(ratio.Key, ratio.Value, (ratio.Value * usl).Numerator);
