@@ -333,6 +333,7 @@ namespace Mawareeth.Tests
         // Each path ends at a living relative, those above dead; the shares in path order, then the base.
         [Theory]
         [InlineData(Mazhab.Shafey, new[] { Relation.bent, Relation.ebn }, new[] { Relation.abb, Relation.okhtShaqeeqa }, new[] { Relation.okhtShaqeeqa, Relation.ebn }, "1/2 1/2 0", 2)]
+        [InlineData(Mazhab.Maleky, new[] { Relation.ebn, Relation.bent, Relation.ebn }, new[] { Relation.ebn, Relation.ebn, Relation.bent, Relation.ebn }, null, "1 0", 1)]
         public void OtherSchoolsGiveEachPlaceWhatItsHeirWouldTake(Mazhab mazhab, Relation[] first, Relation[] second, Relation[] third, string shares, long usl)
         {
             var root = new Relative("", Gender.Male);

@@ -359,15 +359,18 @@ namespace MawareethCalculations
         /// The other schools put each distant relative in the place of the nearest ordinary heir
         /// on his line, solve the problem of those heirs with the case classes (awl and radd
         /// included), and share each heir's part among the nearest relatives in his place: equally
-        /// under the Hanbaly school and on a uterine line, else a male twice a female.
+        /// under the Hanbaly school and on a uterine line, else a male twice a female. As in the heir
+        /// table, a farther place of a row is excluded by the nearer.
         /// </summary>
         private Dictionary<Relative, FractionNumber> TanzilShares()
         {
-            List<IGrouping<Relative, Relative>> places = zaweeArham.GroupBy(q => Line(q).Last(p => p != q && RowOf(Chain(p)) >= 0)).ToList();
+            List<IGrouping<Relative, Relative>> places = zaweeArham.GroupBy(q => Line(q).Last(p => p != q && RowOf(Chain(p)) >= 0)).OrderBy(p => Chain(p.Key).Count).ToList();
             string[,] t = WarathahTable.Create();
             foreach (IGrouping<Relative, Relative> place in places)
             {
                 int row = RowOf(Chain(place.Key));
+                if (WarathahTable.Count(t, row) > 0 && WarathahTable.Depth(t, row) < Chain(place.Key).Count)
+                    continue;
                 t[row, 1] = WarathahTable.CountText(WarathahTable.Count(t, row) + 1);
                 t[row, 2] = Chain(place.Key).Count.ToString();
             }
@@ -388,6 +391,8 @@ namespace MawareethCalculations
                 FractionNumber share = residue.Numerator == 0 || fixedShares > 1
                     ? WarathahTable.Value(t[row, 3]) / fixedShares
                     : WarathahTable.Value(t[row, 3]) + WarathahTable.Value(t[row, 4]) * (1 - fixedShares);
+                if (Chain(place.Key).Count > WarathahTable.Depth(t, row))
+                    share = new FractionNumber(0);
                 int nearest = place.Min(q => Line(q).Count);
                 List<Relative> group = place.Where(q => Line(q).Count == nearest).ToList();
                 Split(group, share / WarathahTable.Count(t, row), int.MaxValue, mazhab == Mazhab.Hanbaly || place.Key.IsLeOmm(), shares);
