@@ -358,7 +358,7 @@ namespace MawareethCalculations
         /// <summary>
         /// The other schools put each distant relative in the place of the nearest ordinary heir
         /// on his line, solve the problem of those heirs with the case classes (awl and radd
-        /// included), and share each heir's part among the nearest relatives in his place: equally
+        /// included) and the grandfather-with-siblings rule, and share each heir's part among the nearest relatives in his place: equally
         /// under the Hanbaly school and on a uterine line, else a male twice a female. As in the heir
         /// table, a farther place of a row is excluded by the nearer.
         /// </summary>
@@ -378,6 +378,7 @@ namespace MawareethCalculations
             for (int r = 0; r < WarathahTable.Rows; r++)
                 if (WarathahTable.Count(t, r) > 0)
                     RunCase(t, r, entitledPeople, (int)mazhab);
+            WarathahTable.PutGrandFatherWithSiblings(t, (int)mazhab);
             FractionNumber fixedShares = new FractionNumber(0), residue = new FractionNumber(0);
             for (int r = 0; r < WarathahTable.Rows; r++)
             {

@@ -259,6 +259,34 @@ namespace MawareethCalculations
                 Residue(t, row, row == FullBrothers ? 2 * brothers : sisters, 2 * brothers + sisters);
         }
 
+        /// <summary>
+        /// The grandfather with brothers and sisters outside the Hanafy school, after the case classes
+        /// (which let him exclude them), by the rule of NonZaweeArhamProblem.applyAwaresRules: with no
+        /// father or son's line male, he takes the best of sharing with the siblings as a brother (the
+        /// paternal ones counted against him), a third of what the fixed shares leave (of the estate when
+        /// there are none) and a sixth of the estate; the full siblings, or with none the paternal ones,
+        /// take the rest of the residue, a male twice a female.
+        /// </summary>
+        public static void PutGrandFatherWithSiblings(string[,] t, int mazhabIndex)
+        {
+            if (mazhabIndex == (int)Mazhab.Hanafy || Count(t, GrandFather) == 0 || Sum(t, Father, Sons) > 0 || Sum(t, FullBrothers, FullSisters, PaternalBrothers, PaternalSisters) == 0)
+                return;
+            bool full = Sum(t, FullBrothers, FullSisters) > 0;
+            int brothers = Count(t, full ? FullBrothers : PaternalBrothers), sisters = Count(t, full ? FullSisters : PaternalSisters);
+            int units = 2 + 2 * Sum(t, FullBrothers, PaternalBrothers) + Sum(t, FullSisters, PaternalSisters);
+            FractionNumber fixedShares = new FractionNumber(0);
+            for (int r = 0; r < Rows; r++)
+                if (r != GrandFather && (r < FullBrothers || r > PaternalSisters))
+                    fixedShares = fixedShares + Value(t[r, 3]);
+            FractionNumber sharing = (1 - fixedShares) * Frac(2, units), third = (1 - fixedShares) * Frac(1, 3);
+            FractionNumber sixth = fixedShares.Numerator == 0 ? third : Frac(1, 6);
+            bool shares = sharing >= third && sharing >= sixth;
+            Put(t, GrandFather, shares ? new FractionNumber(0) : sixth > third ? sixth : third, shares ? Frac(2, units) : new FractionNumber(0));
+            FractionNumber siblingsPart = shares ? Frac(units - 2, units) : new FractionNumber(1);
+            Put(t, full ? FullBrothers : PaternalBrothers, new FractionNumber(0), siblingsPart * Frac(2 * brothers, 2 * brothers + sisters));
+            Put(t, full ? FullSisters : PaternalSisters, new FractionNumber(0), siblingsPart * Frac(sisters, 2 * brothers + sisters));
+        }
+
         /// <summary>The paternal siblings are excluded by the males above, a full brother, or a full sister who is residuary beside daughters.</summary>
         public static bool PaternalExcluded(string[,] t)
         {
