@@ -216,6 +216,22 @@ namespace Mawareeth.Tests
             Assert.DoesNotContain(dead, problem.AliveAqareb);
         }
 
+        [Fact]
+        public void ASonsDaughterBesideASonsLineMaleOfHerDepthSharesHisResidue()
+        {
+            var root = new Relative("", Gender.Male);
+            Kin(root, Relation.ebn, Relation.bent);
+            Relative sonsSon = new Relative(new Relative(root, Relation.ebn, false, ""), Relation.ebn, false, "");
+            Kin(sonsSon, Relation.ebn);
+            Relative sister = Kin(sonsSon, Relation.bent);
+            string[,] t = new MawareethProblem(Family(root), root, Mazhab.Shafey, SubHanafyMazhab.AbouYousuf, "1200").BuildTable();
+            Assert.Empty(sister.Hajiboon);
+            MawareethProblem.RunCase(t, T.Sons, new ArrayList(), 2);
+            MawareethProblem.RunCase(t, T.SonsDaughters, new ArrayList(), 2);
+            Assert.Equal("1/2", T.Value(t[T.SonsDaughters, 3]).ToString());
+            Assert.Equal(3, T.SonsUnits(t));
+        }
+
         [Theory]
         [InlineData(Mazhab.Hanafy, new[] { Relation.zawj, Relation.abb, Relation.omm }, "Al Omariyyatan", false)]
         [InlineData(Mazhab.Maleky, new[] { Relation.zawj, Relation.omm, Relation.akhLeOmm, Relation.okhtLeOmm, Relation.akhShaqeeq }, "Al Moshtaraka", false)]
@@ -235,12 +251,17 @@ namespace Mawareeth.Tests
             Assert.Equal(multi, problem.IsMultiSolutionProblem);
         }
 
-        static MawareethProblem Solve(Relative root, Mazhab mazhab, SubHanafyMazhab sub = SubHanafyMazhab.AbouYousuf)
+        static List<Relative> Family(Relative root)
         {
             var all = new List<Relative> { root };
             for (int i = 0; i < all.Count; i++)
                 all.AddRange(all[i].ModloonBeh);
-            var problem = new MawareethProblem(all, root, mazhab, sub, "1200");
+            return all;
+        }
+
+        static MawareethProblem Solve(Relative root, Mazhab mazhab, SubHanafyMazhab sub = SubHanafyMazhab.AbouYousuf)
+        {
+            var problem = new MawareethProblem(Family(root), root, mazhab, sub, "1200");
             problem.Solve();
             Assert.True(problem.IsSolved && problem.IsZaweeArhamProblem && !problem.IsAwll && !problem.IsRadd);
             return problem;

@@ -35,12 +35,12 @@ namespace PaternalGrandMotherCase
 
 namespace FullBrotherCase
 {
-    /// <summary>The sons (or the nearest son's sons): the residue, a male taking twice a female who joins them.</summary>
+    /// <summary>The sons (or the nearest son's sons) with the son's daughters beside them: the residue, a male taking twice a female who joins them.</summary>
     public class FullBrotherProblem
     {
         public FullBrotherProblem(string[,] warathahTable, System.Collections.ArrayList entitledPeople)
         {
-            WarathahTable.Residue(warathahTable, WarathahTable.Sons, 2 * WarathahTable.Count(warathahTable, WarathahTable.Sons), WarathahTable.SonsUnits(warathahTable));
+            WarathahTable.Residue(warathahTable, WarathahTable.Sons, 2 * WarathahTable.Count(warathahTable, WarathahTable.Sons) + WarathahTable.Count(warathahTable, WarathahTable.Sons, 9), WarathahTable.SonsUnits(warathahTable));
             WarathahTable.AddJoiningFemales(warathahTable, entitledPeople, WarathahTable.Daughters);
         }
     }

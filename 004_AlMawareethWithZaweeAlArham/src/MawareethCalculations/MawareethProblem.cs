@@ -1,7 +1,8 @@
 /*
  * The solver the problem tab builds from its Relative records. Solve sorts the living relatives
  * by the Relation chain that joins each to the deceased: every chain of an ordinary heir names one
- * row of the heir table (WarathahTable); a farther one of the same row is excluded by the nearer;
+ * row of the heir table (WarathahTable); a farther one of the same row is excluded by the nearer,
+ * but a son's daughter beside a son's line male of her depth shares his residue in his row;
  * every other chain is a distant relative (zawee al-arham). With ordinary heirs other than the
  * spouses, the table goes to NonZaweeArhamProblem and its amounts and parts are handed out to
  * each heir. With none but a spouse, the spouse takes the full share and the distant relatives
@@ -81,6 +82,8 @@ namespace MawareethCalculations
         /// <summary>
         /// Sorts the living relatives into the table rows and the distant relatives, and builds the
         /// heir table: the count of each row's nearest members, and their depth for the son's line.
+        /// A farther son's daughter at the depth of the sons' line males joins their row, one unit
+        /// against a male's two.
         /// </summary>
         internal string[,] BuildTable()
         {
@@ -109,9 +112,13 @@ namespace MawareethCalculations
                 if (members.Count == 0)
                     continue;
                 int depth = Chain(members[0]).Count;
-                foreach (Relative far in members.Where(q => Chain(q).Count > depth))
+                List<Relative> beside = members.Where(q => r == WarathahTable.SonsDaughters && Chain(q).Count > depth && Chain(q).Count == WarathahTable.Depth(table, WarathahTable.Sons)).ToList();
+                foreach (Relative far in members.Where(q => Chain(q).Count > depth).Except(beside))
                     far.AddHajib(members[0]);
                 rowMembers[r] = members.Where(q => Chain(q).Count == depth).ToList();
+                rowMembers[WarathahTable.Sons].AddRange(beside);
+                if (beside.Count > 0)
+                    table[WarathahTable.Sons, 9] = WarathahTable.CountText(beside.Count);
                 table[r, 1] = WarathahTable.CountText(rowMembers[r].Count);
                 if (r == WarathahTable.Sons || r == WarathahTable.SonsDaughters)
                     table[r, 2] = depth.ToString();
@@ -179,12 +186,13 @@ namespace MawareethCalculations
                 for (int i = 0; i < rowMembers[r].Count; i++)
                 {
                     Relative q = rowMembers[r][i];
-                    int count = rowMembers[r].Count;
-                    FractionNumber amount = own.Count > 0 ? WarathahTable.Value(own[i][5]) : WarathahTable.Value(table[r, 6]) / count;
-                    FractionNumber parts = own.Count > 0 ? WarathahTable.Value(own[i][6]) : WarathahTable.Value(table[r, 7]) / count;
-                    q.Fard = own.Count > 0 ? WarathahTable.Value(own[i][2]) : WarathahTable.Value(table[r, 3]) / count;
-                    q.Taseeb = own.Count > 0 ? WarathahTable.Value(own[i][3]) : WarathahTable.Value(table[r, 4]) / count;
-                    q.Radd = WarathahTable.Value(table[r, 5]) / count;
+                    FractionNumber each = r != WarathahTable.Sons ? WarathahTable.Frac(1, rowMembers[r].Count)
+                        : WarathahTable.Frac(q.Gender == Gender.Female ? 1 : 2, 2 * WarathahTable.Count(table, r) + WarathahTable.Count(table, r, 9));
+                    FractionNumber amount = own.Count > 0 ? WarathahTable.Value(own[i][5]) : WarathahTable.Value(table[r, 6]) * each;
+                    FractionNumber parts = own.Count > 0 ? WarathahTable.Value(own[i][6]) : WarathahTable.Value(table[r, 7]) * each;
+                    q.Fard = own.Count > 0 ? WarathahTable.Value(own[i][2]) : WarathahTable.Value(table[r, 3]) * each;
+                    q.Taseeb = own.Count > 0 ? WarathahTable.Value(own[i][3]) : WarathahTable.Value(table[r, 4]) * each;
+                    q.Radd = WarathahTable.Value(table[r, 5]) * each;
                     q.IsMahjoob = amount.Numerator == 0;
                     q.Analysis = "Fard " + q.Fard + ", Taseeb " + q.Taseeb;
                     multiplier = FractionNumber.CalculateLCM(multiplier, parts.Denominator);

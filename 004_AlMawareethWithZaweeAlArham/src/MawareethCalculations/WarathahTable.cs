@@ -5,7 +5,8 @@
  * brothers and sisters (the grandfather-with-siblings rule). Column 0 is the row's key (the
  * Lookup(id) that NonZaweeArhamProblem.Solve dispatches on), column 1 the count, column 2 the
  * depth of the row's members below the deceased (son's line rows only), column 3 the fixed share
- * and column 4 the share of the residue; NonZaweeArhamProblem fills columns 5-8.
+ * and column 4 the share of the residue; NonZaweeArhamProblem fills columns 5-8. Column 9 of the sons'
+ * row counts the son's daughters beside them: farther than the nearest son's daughter, at their depth.
  * Counts and shares are written the way the old code compares them: Lookup(38) for none, Lookup(54)
  * for one, and FractionNumber text otherwise.
  */
@@ -19,7 +20,7 @@ namespace MawareethCalculations
             MaternalGrandMothers = 8, FathersMothers = 9, GrandFathersMothers = 10, GrandFathersGrandMothers = 11,
             UterineBrothers = 12, UterineSisters = 13, FullBrothers = 14, FullSisters = 15, PaternalBrothers = 16, PaternalSisters = 17,
             FullNephews = 18, PaternalNephews = 19, FullUncles = 20, PaternalUncles = 21, FullCousins = 22, PaternalCousins = 23;
-        public const int Rows = 24, Columns = 9;
+        public const int Rows = 24, Columns = 10;
 
         /// <summary>The key of each row, as NonZaweeArhamProblem.Solve dispatches on it.</summary>
         public static readonly int[] KeyIds =
@@ -47,9 +48,9 @@ namespace MawareethCalculations
             return count == 0 ? StringTable.Lookup(38) : count == 1 ? StringTable.Lookup(54) : count.ToString();
         }
 
-        public static int Count(string[,] t, int row)
+        public static int Count(string[,] t, int row, int column = 1)
         {
-            string s = t[row, 1];
+            string s = t[row, column];
             return s == StringTable.Lookup(38) ? 0 : s == StringTable.Lookup(54) ? 1 : int.Parse(s);
         }
 
@@ -139,10 +140,10 @@ namespace MawareethCalculations
             return Depth(t, Sons) == Depth(t, SonsDaughters) || (Depth(t, Sons) > Depth(t, SonsDaughters) && Count(t, Daughters) >= 2);
         }
 
-        /// <summary>Residue units of the sons' line: 2 for each male and 1 for each female who joins them.</summary>
+        /// <summary>Residue units of the sons' line: 2 for each male and 1 for each female beside or joining them.</summary>
         public static int SonsUnits(string[,] t)
         {
-            return 2 * Count(t, Sons) + (JoinsSons(t, Daughters) ? Count(t, Daughters) : 0) + (JoinsSons(t, SonsDaughters) ? Count(t, SonsDaughters) : 0);
+            return 2 * Count(t, Sons) + Count(t, Sons, 9) + (JoinsSons(t, Daughters) ? Count(t, Daughters) : 0) + (JoinsSons(t, SonsDaughters) ? Count(t, SonsDaughters) : 0);
         }
 
         /// <summary>Adds one entitledPeople row per female of the given row who shares the residue with the sons' line.</summary>
