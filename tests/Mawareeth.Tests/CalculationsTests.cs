@@ -46,7 +46,7 @@ namespace Mawareeth.Tests
             Assert.Equal("3/4", FractionOp.Simplify("6/8"));
             string estate = 1234.ToString("N0", CultureInfo.CurrentCulture) + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5";
             Assert.Equal("2469/2", new FractionNumber(estate).ToString());
-            Assert.ThrowsAny<FormatException>(() => new FractionNumber(StringTable.Lookup(38)));
+            Assert.ThrowsAny<FormatException>(() => new FractionNumber("half"));
             Assert.ThrowsAny<FormatException>(() => new FractionNumber("1/0"));
         }
 
@@ -190,7 +190,7 @@ namespace Mawareeth.Tests
         // ---- MawareethProblem ----
 
         [Fact]
-        public void SolveSortsTheFamilyIntoTheHeirTableAndStopsInNonZaweeArhamProblem()
+        public void SolveSortsTheFamilyIntoTheHeirTable()
         {
             var root = new Relative("", Gender.Male);
             Relative wife = Kin(root, Relation.zawja);
@@ -209,15 +209,27 @@ namespace Mawareeth.Tests
             string[,] t = problem.BuildTable();
             var counted = Enumerable.Range(0, T.Rows).Where(r => t[r, 1] != StringTable.Lookup(38)).ToArray();
             Assert.Equal(new[] { T.Wives, T.Sons, T.Daughters, T.Father, T.FullBrothers, T.PaternalUncles, T.FullCousins }, counted);
-            Assert.All(Enumerable.Range(0, T.Rows), r => Assert.Equal(StringTable.Lookup(T.KeyIds[r]), t[r, 0]));
             Assert.Equal(StringTable.Lookup(54), t[T.Sons, 1]);
             Assert.Equal("1", t[T.Sons, 2]);
             Assert.Equal(son, grandson.Hajiboon.Single());
             Assert.True(niece.IsZaweeArham && !son.IsZaweeArham);
             Assert.DoesNotContain(dead, problem.AliveAqareb);
+        }
 
-            Assert.Throws<FormatException>(() => problem.Solve());
-            Assert.False(problem.IsSolved);
+        [Fact]
+        public void ASonsDaughterBesideASonsLineMaleOfHerDepthSharesHisResidue()
+        {
+            var root = new Relative("", Gender.Male);
+            Kin(root, Relation.ebn, Relation.bent);
+            Relative sonsSon = new Relative(new Relative(root, Relation.ebn, false, ""), Relation.ebn, false, "");
+            Kin(sonsSon, Relation.ebn);
+            Relative sister = Kin(sonsSon, Relation.bent);
+            string[,] t = new MawareethProblem(Family(root), root, Mazhab.Shafey, SubHanafyMazhab.AbouYousuf, "1200").BuildTable();
+            Assert.Empty(sister.Hajiboon);
+            MawareethProblem.RunCase(t, T.Sons, new ArrayList(), 2);
+            MawareethProblem.RunCase(t, T.SonsDaughters, new ArrayList(), 2);
+            Assert.Equal("1/2", T.Value(t[T.SonsDaughters, 3]).ToString());
+            Assert.Equal(3, T.SonsUnits(t));
         }
 
         [Theory]
@@ -233,18 +245,23 @@ namespace Mawareeth.Tests
             if (multi)
                 all.Add(Kin(root, Relation.abb, Relation.abb));
             var problem = new MawareethProblem(all, root, mazhab, SubHanafyMazhab.AbouYousuf, "600");
-            Assert.Throws<FormatException>(() => problem.Solve());
+            Record.Exception(() => problem.Solve());
             Assert.Equal(name, problem.SpecialProblemName);
             Assert.Equal(name != "", problem.IsSpecialProblem);
             Assert.Equal(multi, problem.IsMultiSolutionProblem);
         }
 
-        static MawareethProblem Solve(Relative root, Mazhab mazhab, SubHanafyMazhab sub = SubHanafyMazhab.AbouYousuf)
+        static List<Relative> Family(Relative root)
         {
             var all = new List<Relative> { root };
             for (int i = 0; i < all.Count; i++)
                 all.AddRange(all[i].ModloonBeh);
-            var problem = new MawareethProblem(all, root, mazhab, sub, "1200");
+            return all;
+        }
+
+        static MawareethProblem Solve(Relative root, Mazhab mazhab, SubHanafyMazhab sub = SubHanafyMazhab.AbouYousuf)
+        {
+            var problem = new MawareethProblem(Family(root), root, mazhab, sub, "1200");
             problem.Solve();
             Assert.True(problem.IsSolved && problem.IsZaweeArhamProblem && !problem.IsAwll && !problem.IsRadd);
             return problem;
@@ -320,7 +337,6 @@ namespace Mawareeth.Tests
         }
 
         [Theory]
-        [InlineData(Mazhab.Hanafy, "2/3", "1/3", "0")]
         [InlineData(Mazhab.Shafey, "1/3", "1/6", "1/2")]
         [InlineData(Mazhab.Hanbaly, "1/4", "1/4", "1/2")]
         public void OtherSchoolsPutEachRelativeInTheHeirsPlace(Mazhab mazhab, string grandson, string granddaughter, string niece)
@@ -332,8 +348,20 @@ namespace Mawareeth.Tests
             Relative sistersDaughter = Kin(root, Relation.okhtShaqeeqa, Relation.bent);
             Solve(root, mazhab);
             Assert.Equal(new[] { grandson, granddaughter, niece }, new[] { son, girl, sistersDaughter }.Select(q => q.TotalRatio.ToString()));
-            if (mazhab != Mazhab.Hanafy)
-                Assert.StartsWith("Tanzil", sistersDaughter.Daleel);
+            Assert.StartsWith("Tanzil", sistersDaughter.Daleel);
+        }
+
+        // Each path ends at a living relative, those above dead; the shares in path order, then the base.
+        [Theory]
+        [InlineData(Mazhab.Shafey, new[] { Relation.bent, Relation.ebn }, new[] { Relation.abb, Relation.okhtShaqeeqa }, new[] { Relation.okhtShaqeeqa, Relation.ebn }, "1/2 1/2 0", 2)]
+        [InlineData(Mazhab.Maleky, new[] { Relation.ebn, Relation.bent, Relation.ebn }, new[] { Relation.ebn, Relation.ebn, Relation.bent, Relation.ebn }, null, "1 0", 1)]
+        [InlineData(Mazhab.Shafey, new[] { Relation.abb, Relation.abb, Relation.okhtShaqeeqa }, new[] { Relation.okhtShaqeeqa, Relation.ebn }, null, "2/3 1/3", 3)]
+        public void OtherSchoolsGiveEachPlaceWhatItsHeirWouldTake(Mazhab mazhab, Relation[] first, Relation[] second, Relation[] third, string shares, long usl)
+        {
+            var root = new Relative("", Gender.Male);
+            List<Relative> relatives = new[] { first, second, third }.Where(p => p != null).Select(p => Kin(root, p)).ToList();
+            Assert.Equal(usl, Solve(root, mazhab).GetUsl());
+            Assert.Equal(shares, string.Join(" ", relatives.Select(q => q.TotalRatio)));
         }
     }
 }

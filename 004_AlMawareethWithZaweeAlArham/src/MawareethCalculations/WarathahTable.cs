@@ -5,7 +5,8 @@
  * brothers and sisters (the grandfather-with-siblings rule). Column 0 is the row's key (the
  * Lookup(id) that NonZaweeArhamProblem.Solve dispatches on), column 1 the count, column 2 the
  * depth of the row's members below the deceased (son's line rows only), column 3 the fixed share
- * and column 4 the share of the residue; NonZaweeArhamProblem fills columns 5-8.
+ * and column 4 the share of the residue; NonZaweeArhamProblem fills columns 5-8. Column 9 of the sons'
+ * row counts the son's daughters beside them: farther than the nearest son's daughter, at their depth.
  * Counts and shares are written the way the old code compares them: Lookup(38) for none, Lookup(54)
  * for one, and FractionNumber text otherwise.
  */
@@ -19,7 +20,7 @@ namespace MawareethCalculations
             MaternalGrandMothers = 8, FathersMothers = 9, GrandFathersMothers = 10, GrandFathersGrandMothers = 11,
             UterineBrothers = 12, UterineSisters = 13, FullBrothers = 14, FullSisters = 15, PaternalBrothers = 16, PaternalSisters = 17,
             FullNephews = 18, PaternalNephews = 19, FullUncles = 20, PaternalUncles = 21, FullCousins = 22, PaternalCousins = 23;
-        public const int Rows = 24, Columns = 9;
+        public const int Rows = 24, Columns = 10;
 
         /// <summary>The key of each row, as NonZaweeArhamProblem.Solve dispatches on it.</summary>
         public static readonly int[] KeyIds =
@@ -47,9 +48,9 @@ namespace MawareethCalculations
             return count == 0 ? StringTable.Lookup(38) : count == 1 ? StringTable.Lookup(54) : count.ToString();
         }
 
-        public static int Count(string[,] t, int row)
+        public static int Count(string[,] t, int row, int column = 1)
         {
-            string s = t[row, 1];
+            string s = t[row, column];
             return s == StringTable.Lookup(38) ? 0 : s == StringTable.Lookup(54) ? 1 : int.Parse(s);
         }
 
@@ -139,10 +140,10 @@ namespace MawareethCalculations
             return Depth(t, Sons) == Depth(t, SonsDaughters) || (Depth(t, Sons) > Depth(t, SonsDaughters) && Count(t, Daughters) >= 2);
         }
 
-        /// <summary>Residue units of the sons' line: 2 for each male and 1 for each female who joins them.</summary>
+        /// <summary>Residue units of the sons' line: 2 for each male and 1 for each female beside or joining them.</summary>
         public static int SonsUnits(string[,] t)
         {
-            return 2 * Count(t, Sons) + (JoinsSons(t, Daughters) ? Count(t, Daughters) : 0) + (JoinsSons(t, SonsDaughters) ? Count(t, SonsDaughters) : 0);
+            return 2 * Count(t, Sons) + Count(t, Sons, 9) + (JoinsSons(t, Daughters) ? Count(t, Daughters) : 0) + (JoinsSons(t, SonsDaughters) ? Count(t, SonsDaughters) : 0);
         }
 
         /// <summary>Adds one entitledPeople row per female of the given row who shares the residue with the sons' line.</summary>
@@ -257,6 +258,34 @@ namespace MawareethCalculations
                 Put(t, row, Count(t, row), 3 * (Sum(t, UterineBrothers, UterineSisters) + brothers + sisters));
             else
                 Residue(t, row, row == FullBrothers ? 2 * brothers : sisters, 2 * brothers + sisters);
+        }
+
+        /// <summary>
+        /// The grandfather with brothers and sisters outside the Hanafy school, after the case classes
+        /// (which let him exclude them), by the rule of NonZaweeArhamProblem.applyAwaresRules: with no
+        /// father or son's line male, he takes the best of sharing with the siblings as a brother (the
+        /// paternal ones counted against him), a third of what the fixed shares leave (of the estate when
+        /// there are none) and a sixth of the estate; the full siblings, or with none the paternal ones,
+        /// take the rest of the residue, a male twice a female.
+        /// </summary>
+        public static void PutGrandFatherWithSiblings(string[,] t, int mazhabIndex)
+        {
+            if (mazhabIndex == (int)Mazhab.Hanafy || Count(t, GrandFather) == 0 || Sum(t, Father, Sons) > 0 || Sum(t, FullBrothers, FullSisters, PaternalBrothers, PaternalSisters) == 0)
+                return;
+            bool full = Sum(t, FullBrothers, FullSisters) > 0;
+            int brothers = Count(t, full ? FullBrothers : PaternalBrothers), sisters = Count(t, full ? FullSisters : PaternalSisters);
+            int units = 2 + 2 * Sum(t, FullBrothers, PaternalBrothers) + Sum(t, FullSisters, PaternalSisters);
+            FractionNumber fixedShares = new FractionNumber(0);
+            for (int r = 0; r < Rows; r++)
+                if (r != GrandFather && (r < FullBrothers || r > PaternalSisters))
+                    fixedShares = fixedShares + Value(t[r, 3]);
+            FractionNumber sharing = (1 - fixedShares) * Frac(2, units), third = (1 - fixedShares) * Frac(1, 3);
+            FractionNumber sixth = fixedShares.Numerator == 0 ? third : Frac(1, 6);
+            bool shares = sharing >= third && sharing >= sixth;
+            Put(t, GrandFather, shares ? new FractionNumber(0) : sixth > third ? sixth : third, shares ? Frac(2, units) : new FractionNumber(0));
+            FractionNumber siblingsPart = shares ? Frac(units - 2, units) : new FractionNumber(1);
+            Put(t, full ? FullBrothers : PaternalBrothers, new FractionNumber(0), siblingsPart * Frac(2 * brothers, 2 * brothers + sisters));
+            Put(t, full ? FullSisters : PaternalSisters, new FractionNumber(0), siblingsPart * Frac(sisters, 2 * brothers + sisters));
         }
 
         /// <summary>The paternal siblings are excluded by the males above, a full brother, or a full sister who is residuary beside daughters.</summary>
