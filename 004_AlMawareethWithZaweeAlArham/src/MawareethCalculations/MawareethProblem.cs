@@ -366,9 +366,10 @@ namespace MawareethCalculations
         /// <summary>
         /// The other schools put each distant relative in the place of the nearest ordinary heir
         /// on his line, solve the problem of those heirs with the case classes (awl and radd
-        /// included) and the grandfather-with-siblings rule, and share each heir's part among the nearest relatives in his place: equally
-        /// under the Hanbaly school and on a uterine line, else a male twice a female. As in the heir
-        /// table, a farther place of a row is excluded by the nearer.
+        /// included) and the grandfather-with-siblings rule, and share each heir's part among the
+        /// nearest relatives in his place: equally under the Hanbaly school and on a uterine line, else
+        /// a male twice a female. As in the heir table, a farther place of a row is excluded by the
+        /// nearer.
         /// </summary>
         private Dictionary<Relative, FractionNumber> TanzilShares()
         {
