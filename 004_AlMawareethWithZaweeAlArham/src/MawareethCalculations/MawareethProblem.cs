@@ -81,9 +81,9 @@ namespace MawareethCalculations
 
         /// <summary>
         /// Sorts the living relatives into the table rows and the distant relatives, and builds the
-        /// heir table: the count of each row's nearest members, and their depth for the son's line.
-        /// A farther son's daughter at the depth of the sons' line males joins their row, one unit
-        /// against a male's two.
+        /// heir table: the count of each row's nearest members, and their depth for the son's line
+        /// and the grandmothers. A farther son's daughter at the depth of the sons' line males joins
+        /// their row, one unit against a male's two.
         /// </summary>
         internal string[,] BuildTable()
         {
@@ -120,7 +120,7 @@ namespace MawareethCalculations
                 if (beside.Count > 0)
                     table[WarathahTable.Sons, 9] = WarathahTable.CountText(beside.Count);
                 table[r, 1] = WarathahTable.CountText(rowMembers[r].Count);
-                if (r == WarathahTable.Sons || r == WarathahTable.SonsDaughters)
+                if (r == WarathahTable.Sons || r == WarathahTable.SonsDaughters || (r >= WarathahTable.MaternalGrandMothers && r <= WarathahTable.GrandFathersGrandMothers))
                     table[r, 2] = depth.ToString();
             }
             return table;
@@ -195,7 +195,7 @@ namespace MawareethCalculations
                     q.Radd = WarathahTable.Value(table[r, 5]) * each;
                     q.IsMahjoob = amount.Numerator == 0;
                     q.Analysis = "Fard " + q.Fard + ", Taseeb " + q.Taseeb;
-                    multiplier = FractionNumber.CalculateLCM(multiplier, parts.Denominator);
+                    multiplier = FractionNumber.CalculateLCM(multiplier, parts.Numerator == 0 ? 1 : parts.Denominator);
                     shares.Add(new KeyValuePair<Relative, FractionNumber[]>(q, new[] { amount / tareka, parts }));
                 }
             }

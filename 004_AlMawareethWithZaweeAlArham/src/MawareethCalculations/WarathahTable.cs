@@ -4,9 +4,10 @@
  * order: rows 0-1 are the spouses (left out of radd), row 7 the grandfather and rows 14-17 the
  * brothers and sisters (the grandfather-with-siblings rule). Column 0 is the row's key (the
  * Lookup(id) that NonZaweeArhamProblem.Solve dispatches on), column 1 the count, column 2 the
- * depth of the row's members below the deceased (son's line rows only), column 3 the fixed share
- * and column 4 the share of the residue; NonZaweeArhamProblem fills columns 5-8. Column 9 of the sons'
- * row counts the son's daughters beside them: farther than the nearest son's daughter, at their depth.
+ * depth of the row's members below the deceased (son's line and grandmother rows only), column 3
+ * the fixed share and column 4 the share of the residue; NonZaweeArhamProblem fills columns 5-8.
+ * Column 9 of the sons' row counts the son's daughters beside them: farther than the nearest son's
+ * daughter, at their depth.
  * Counts and shares are written the way the old code compares them: Lookup(38) for none, Lookup(54)
  * for one, and FractionNumber text otherwise.
  */
@@ -173,8 +174,10 @@ namespace MawareethCalculations
 
         /// <summary>
         /// The grandmothers who inherit under the school: Maleky only the mother's and the father's
-        /// mothers' lines, Hanbaly also the grandfather's mother; none while the mother lives; the
-        /// father's side not beside the father, except his own mother under Hanbaly.
+        /// mothers' lines, Hanbaly also the grandfather's mother; none while the mother lives; none
+        /// below a nearer grandmother who inherits on the mother's side or on her own side (on either
+        /// side under Hanafy and Hanbaly); the father's side not beside the father, except his own
+        /// mother under Hanbaly.
         /// </summary>
         public static bool GrandMotherInherits(string[,] t, int row, int mazhabIndex)
         {
@@ -182,6 +185,10 @@ namespace MawareethCalculations
                 return false;
             if ((mazhabIndex == (int)Mazhab.Maleky && row > FathersMothers) || (mazhabIndex == (int)Mazhab.Hanbaly && row > GrandFathersMothers))
                 return false;
+            for (int r = MaternalGrandMothers; r <= GrandFathersGrandMothers; r++)
+                if (Depth(t, r) < Depth(t, row) && GrandMotherInherits(t, r, mazhabIndex)
+                    && (r == MaternalGrandMothers || row != MaternalGrandMothers || mazhabIndex == (int)Mazhab.Hanafy || mazhabIndex == (int)Mazhab.Hanbaly))
+                    return false;
             if (row == MaternalGrandMothers)
                 return true;
             if (Count(t, Father) > 0 && !(mazhabIndex == (int)Mazhab.Hanbaly && row == FathersMothers))
