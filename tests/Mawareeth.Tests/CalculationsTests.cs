@@ -358,6 +358,7 @@ namespace Mawareeth.Tests
         [InlineData(Mazhab.Shafey, new[] { Relation.abb, Relation.abb, Relation.okhtShaqeeqa }, new[] { Relation.okhtShaqeeqa, Relation.ebn }, null, "2/3 1/3", 3)]
         [InlineData(Mazhab.Shafey, new[] { Relation.omm, Relation.omm, Relation.akhShaqeeq }, new[] { Relation.abb, Relation.abb, Relation.omm, Relation.akhShaqeeq }, null, "1 0", 1)]
         [InlineData(Mazhab.Maleky, new[] { Relation.omm, Relation.omm, Relation.akhShaqeeq }, new[] { Relation.abb, Relation.omm, Relation.omm, Relation.akhShaqeeq }, null, "1 0", 1)]
+        [InlineData(Mazhab.Maleky, new[] { Relation.abb, Relation.abb, Relation.omm, Relation.akhShaqeeq }, new[] { Relation.omm, Relation.akhShaqeeq }, null, "2/3 1/3", 3)]
         public void OtherSchoolsGiveEachPlaceWhatItsHeirWouldTake(Mazhab mazhab, Relation[] first, Relation[] second, Relation[] third, string shares, long usl)
         {
             var root = new Relative("", Gender.Male);

@@ -373,7 +373,7 @@ namespace MawareethCalculations
         /// </summary>
         private Dictionary<Relative, FractionNumber> TanzilShares()
         {
-            List<IGrouping<Relative, Relative>> places = zaweeArham.GroupBy(q => Line(q).Last(p => p != q && RowOf(Chain(p)) >= 0)).OrderBy(p => Chain(p.Key).Count).ToList();
+            List<IGrouping<Relative, Relative>> places = zaweeArham.GroupBy(q => Line(q).Last(p => p != q && RowOf(Chain(p)) >= 0 && !WarathahTable.LeftOutBySchool(RowOf(Chain(p)), (int)mazhab))).OrderBy(p => Chain(p.Key).Count).ToList();
             string[,] t = WarathahTable.Create();
             foreach (IGrouping<Relative, Relative> place in places)
             {

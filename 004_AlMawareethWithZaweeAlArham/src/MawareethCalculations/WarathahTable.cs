@@ -183,7 +183,7 @@ namespace MawareethCalculations
         {
             if (Count(t, row) == 0 || Count(t, Mother) > 0)
                 return false;
-            if ((mazhabIndex == (int)Mazhab.Maleky && row > FathersMothers) || (mazhabIndex == (int)Mazhab.Hanbaly && row > GrandFathersMothers))
+            if (LeftOutBySchool(row, mazhabIndex))
                 return false;
             for (int r = MaternalGrandMothers; r <= GrandFathersGrandMothers; r++)
                 if (Depth(t, r) < Depth(t, row) && GrandMotherInherits(t, r, mazhabIndex)
@@ -194,6 +194,12 @@ namespace MawareethCalculations
             if (Count(t, Father) > 0 && !(mazhabIndex == (int)Mazhab.Hanbaly && row == FathersMothers))
                 return false;
             return !(row > FathersMothers && Count(t, GrandFather) > 0 && mazhabIndex != (int)Mazhab.Hanbaly);
+        }
+
+        /// <summary>The grandmother rows that the school leaves out: the grandfather's mothers under the Maleky school, his grandmothers under the Hanbaly.</summary>
+        public static bool LeftOutBySchool(int row, int mazhabIndex)
+        {
+            return row <= GrandFathersGrandMothers && ((mazhabIndex == (int)Mazhab.Maleky && row > FathersMothers) || (mazhabIndex == (int)Mazhab.Hanbaly && row > GrandFathersMothers));
         }
 
         /// <summary>The grandmothers who inherit share one sixth equally.</summary>
