@@ -109,7 +109,6 @@ namespace DataStructureComPlus
             unicoder.GetBytes(strText).CopyTo(contentBytes, 0);
             contentBytes[strText.Length * 2] = 0;
             contentBytes[strText.Length * 2 + 1] = 0;
-            GCHandle.Alloc(contentBytes, GCHandleType.Normal);
             return contentBytes;
         }
 
