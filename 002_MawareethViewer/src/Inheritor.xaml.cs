@@ -384,10 +384,12 @@ namespace MawareethViewer
                     Grid mainGrid = VisualTreeHelper.GetChild(this, 0) as Grid;
                     if (Button1 != null)
                         mainGrid.Children.Remove(Button1);
-                    mainGrid.Children.Add(value);
+                    if (value != null)
+                        mainGrid.Children.Add(value);
                 }
                 SetValue(Button1Property, value);
-                Button1.Click += new RoutedEventHandler(btn_Click);
+                if (Button1 != null)
+                    Button1.Click += new RoutedEventHandler(btn_Click);
             }
         }
 
@@ -415,8 +417,8 @@ namespace MawareethViewer
         }
         /// <summary>
         /// Handlers of ButtonClicked run before the menu opens, so they can still change
-        /// ContextMenu. The menu then opens relative to the button, offset by half its Width and
-        /// Height; for a 20 by 20 button, its corner lands at (10, 10) inside the button.
+        /// ContextMenu. The menu then opens relative to the button, offset by half its ActualWidth and
+        /// ActualHeight; for a 20 by 20 button, its corner lands at (10, 10) inside the button.
         /// </summary>
         private void btn_Click(Object sender, RoutedEventArgs e)
         {
@@ -427,8 +429,8 @@ namespace MawareethViewer
             {
                 ContextMenu.PlacementTarget = btn;
                 ContextMenu.Placement = PlacementMode.Relative;
-                ContextMenu.HorizontalOffset = btn.Width / 2;
-                ContextMenu.VerticalOffset = btn.Height / 2;
+                ContextMenu.HorizontalOffset = btn.ActualWidth / 2;
+                ContextMenu.VerticalOffset = btn.ActualHeight / 2;
                 ContextMenu.IsOpen = true;
             }
         }
