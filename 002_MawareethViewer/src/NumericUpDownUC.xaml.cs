@@ -104,7 +104,7 @@ namespace MawareethViewer
             }
             else if (e.Key == Key.Up)
             {
-                Value += 1;
+                if (Value != int.MaxValue) Value += 1;
                 return;
             }
         }
@@ -132,7 +132,7 @@ namespace MawareethViewer
         /// Buttons Click Events
         /// </summary>
         private void btnUp_Click(object sender, RoutedEventArgs e) {
-          Value++;
+          if (Value != int.MaxValue) Value++;
         }
         private void btnDown_Click(object sender, RoutedEventArgs e) {
           Value--;
