@@ -711,10 +711,12 @@ namespace MawareethViewer
         private void ViewBoxMain_SizeChanged(object sender, SizeChangedEventArgs e)
         {
             Point mousePos = Mouse.GetPosition(this.ViewBoxMain);
-            this.ScrollViewerMain.ScrollToHorizontalOffset(this.ScrollViewerMain.HorizontalOffset
-                + (e.NewSize.Width - e.PreviousSize.Width) * mousePos.X / e.PreviousSize.Width);
-            this.ScrollViewerMain.ScrollToVerticalOffset(this.ScrollViewerMain.VerticalOffset
-                + (e.NewSize.Height - e.PreviousSize.Height) * mousePos.Y / e.PreviousSize.Height);
+            if (e.PreviousSize.Width > 0)
+                this.ScrollViewerMain.ScrollToHorizontalOffset(this.ScrollViewerMain.HorizontalOffset
+                    + (e.NewSize.Width - e.PreviousSize.Width) * mousePos.X / e.PreviousSize.Width);
+            if (e.PreviousSize.Height > 0)
+                this.ScrollViewerMain.ScrollToVerticalOffset(this.ScrollViewerMain.VerticalOffset
+                    + (e.NewSize.Height - e.PreviousSize.Height) * mousePos.Y / e.PreviousSize.Height);
         }
 
         private void ScrollGrid_MouseWheel(object sender, MouseWheelEventArgs e)
