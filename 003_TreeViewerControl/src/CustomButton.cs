@@ -122,6 +122,7 @@ namespace TreeViewerControl
                     rectFocused = new Rectangle(this.ClientRectangle.X +2, this.ClientRectangle.Y+2, this.Width -5, this.Height -5);
                     focusedPen = new Pen(this.HighLightColor);
                     pevent.Graphics.DrawRectangle(focusedPen, rectFocused);
+                    focusedPen.Dispose();
                 }
             }
 
@@ -141,14 +142,17 @@ namespace TreeViewerControl
             // Uses the same status tests as OnPaint, so the text colour always matches the picture
             // drawn beneath it.
             if (ButtonStatus == (int)BS.Normal)
-                pevent.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.textNormalColor),
-                 loc);
+                using (SolidBrush brush = new SolidBrush(this.textNormalColor))
+                    pevent.Graphics.DrawString(this.Text, this.Font, brush,
+                     loc);
             else if (ButtonStatus == (int)BS.MouseOver)
-                pevent.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.textOverColor)
-                    , loc);
+                using (SolidBrush brush = new SolidBrush(this.textOverColor))
+                    pevent.Graphics.DrawString(this.Text, this.Font, brush
+                        , loc);
             else
-                pevent.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.textDownColor),
-                  loc);
+                using (SolidBrush brush = new SolidBrush(this.textDownColor))
+                    pevent.Graphics.DrawString(this.Text, this.Font, brush,
+                      loc);
         }
         #endregion
         #region MouseEvents
