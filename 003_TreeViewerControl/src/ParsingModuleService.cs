@@ -107,7 +107,7 @@ using System.Linq;
 
                     pageContent = pageContent.Replace("</table><br>", "</table><br>");
                     pageContent = pageContent.Replace("</center></span><br>", "</center></span>");
-                    pageContent = pageContent.Replace("<br><table>", "<table>");
+                    pageContent = pageContent.Replace("<br><table ", "<table ");
                     // Runs last because once a <br> is wrapped in the span, none of the patterns
                     // above would match it any more.
                     pageContent = pageContent.Replace("<br>", "<span style='font-size: 5pt'><br></span>");
