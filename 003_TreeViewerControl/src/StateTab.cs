@@ -76,7 +76,7 @@ namespace TreeViewerControl
         public  bool Pressed
         {
               get { return pressed; }
-              set {  pressed = value; }
+              set {  pressed = value; this.Invalidate(); }
         }
         public Image NormalImage
          {
@@ -161,9 +161,12 @@ namespace TreeViewerControl
                 {
 
                     case ColorImage.Color:
-                        e.Graphics.FillRectangle(new SolidBrush(this.downColor), rect);
-                        e.Graphics.DrawString(this.TextTab , this.fontTab , new SolidBrush(textColor),
-                        new PointF(sX, sY));
+                        using (SolidBrush fillBrush = new SolidBrush(this.downColor), textBrush = new SolidBrush(textColor))
+                        {
+                            e.Graphics.FillRectangle(fillBrush, rect);
+                            e.Graphics.DrawString(this.TextTab , this.fontTab , textBrush,
+                            new PointF(sX, sY));
+                        }
                         break;
 
                     case ColorImage.Image:
@@ -188,9 +191,12 @@ namespace TreeViewerControl
                         {
 
                             case ColorImage.Color:
-                                e.Graphics.FillRectangle(new SolidBrush(this.normalColor), rect);
-                                e.Graphics.DrawString(this.TextTab, this.fontTab, new SolidBrush(textColor),
-                                new PointF(sX, sY));
+                                using (SolidBrush fillBrush = new SolidBrush(this.normalColor), textBrush = new SolidBrush(textColor))
+                                {
+                                    e.Graphics.FillRectangle(fillBrush, rect);
+                                    e.Graphics.DrawString(this.TextTab, this.fontTab, textBrush,
+                                    new PointF(sX, sY));
+                                }
                                 break;
 
                             case ColorImage.Image:
@@ -209,9 +215,12 @@ namespace TreeViewerControl
                         {
                             case ColorImage.Color:
 
-                                e.Graphics.FillRectangle(new SolidBrush(this.downColor), rect);
-                                e.Graphics.DrawString(this.TextTab, this.fontTab, new SolidBrush(textColor),
-                                new PointF(sX, sY));
+                                using (SolidBrush fillBrush = new SolidBrush(this.downColor), textBrush = new SolidBrush(textColor))
+                                {
+                                    e.Graphics.FillRectangle(fillBrush, rect);
+                                    e.Graphics.DrawString(this.TextTab, this.fontTab, textBrush,
+                                    new PointF(sX, sY));
+                                }
                                 break;
 
                             case ColorImage.Image:
@@ -230,9 +239,12 @@ namespace TreeViewerControl
                         {
                             case ColorImage.Color:
 
-                                e.Graphics.FillRectangle(new SolidBrush(this.overColor), rect);
-                                e.Graphics.DrawString(this.TextTab, this.fontTab, new SolidBrush(textColor),
-                                new PointF(sX, sY));
+                                using (SolidBrush fillBrush = new SolidBrush(this.overColor), textBrush = new SolidBrush(textColor))
+                                {
+                                    e.Graphics.FillRectangle(fillBrush, rect);
+                                    e.Graphics.DrawString(this.TextTab, this.fontTab, textBrush,
+                                    new PointF(sX, sY));
+                                }
                                 break;
 
                             case ColorImage.Image:
