@@ -142,10 +142,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls
                     this.ClientRectangle.Y + 2, this.Width - 5, this.Height - 5);
 
                 // Create a pen
-                System.Drawing.Pen imageFocusedPen = new System.Drawing.Pen(this.HighLightColor);
-
-                // Draw The Rectangle
-                pevent.Graphics.DrawRectangle(imageFocusedPen, rcFocus);
+                using (System.Drawing.Pen imageFocusedPen = new System.Drawing.Pen(this.HighLightColor))
+                {
+                    // Draw The Rectangle
+                    pevent.Graphics.DrawRectangle(imageFocusedPen, rcFocus);
+                }
             }
             // Runs only when the image for the current state is null, giving the plain Button
             // look.
@@ -171,11 +172,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls
                 // The same state values as OnPaint choose the brush: 0 gives the normal colour, 1
                 // the over colour, and anything else the down colour.
                 if (m_CurrentState == 0)	// Draw The Normal Text
-                    pevent.Graphics.DrawString(this.Text, this.Font, new System.Drawing.SolidBrush(m_TextNormalColor), TextPointLoc);
+                    using (System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(m_TextNormalColor))
+                        pevent.Graphics.DrawString(this.Text, this.Font, textBrush, TextPointLoc);
                 else if (m_CurrentState == 1) // Draw The Over Text
-                    pevent.Graphics.DrawString(this.Text, this.Font, new System.Drawing.SolidBrush(m_TextOverColor), TextPointLoc);
+                    using (System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(m_TextOverColor))
+                        pevent.Graphics.DrawString(this.Text, this.Font, textBrush, TextPointLoc);
                 else	// Draw The Down Text
-                    pevent.Graphics.DrawString(this.Text, this.Font, new System.Drawing.SolidBrush(m_TextDownColor), TextPointLoc);
+                    using (System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(m_TextDownColor))
+                        pevent.Graphics.DrawString(this.Text, this.Font, textBrush, TextPointLoc);
             }
         }
 
