@@ -492,7 +492,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 		private void OpenWebsite()
 		{
 			Process.Start(Resources2.StringTable.Lookup(100514));
-			websiteThread.Abort();
+			Thread.CurrentThread.Abort();
 		}
 
 		private void OnPBoxLogoRight_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
