@@ -850,7 +850,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
             else
             {
-                navigationHistory.Push(21);
+                navigationHistory.Push(22);
 
                 answers[23, 0] = husbandWifeAW;
                 answers[23, 1] = int.Parse(comboTwentyNineHeir.SelectedItem.ToString());
