@@ -79,7 +79,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             if (_Problem.IsSolved)
                 _DisplayMessage = CreateOutPut(_Aqareeb);
             else
-                Close();
+                Shown += delegate { BeginInvoke(new MethodInvoker(Close)); };
 
             InitializeComponent();
         }
@@ -481,6 +481,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 MessageBoxButtons.OK, new CustomMessageButtonsImages[] { OKButton }, 
                 Properties.Resources.right);
             cdb.ShowDialog();
+            cdb.Dispose();
         }
         /// <summary>
         /// Reaches the MSHTML document behind the WebBrowser through DomDocument and empties its
