@@ -47,10 +47,12 @@ namespace Mawareeth.Tests
             }
         }
 
-        // Closes every form of type T that opens while the action runs and returns them.
-        static List<T> Dismissed<T>(Action action) where T : Form
+        // Closes every form of type T that opens while the action runs and returns what read took
+        // from each one before closing it (the program disposes its dialogs once they close).
+        static List<string> Dismissed<T>(Action action, Func<T, string> read) where T : Form
         {
             var shown = new List<T>();
+            var texts = new List<string>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -58,17 +60,18 @@ namespace Mawareeth.Tests
                     foreach (var box in Application.OpenForms.OfType<T>().Except(shown).ToList())
                     {
                         shown.Add(box);
+                        texts.Add(read(box));
                         box.Close();
                     }
                 };
                 timer.Start();
                 action();
             }
-            return shown;
+            return texts;
         }
 
         static List<string> Warnings(Action action) =>
-            Dismissed<CustomDialogBox>(action).Select(box => box.Controls.Find("msg", true)[0].Text).ToList();
+            Dismissed<CustomDialogBox>(action, box => box.Controls.Find("msg", true)[0].Text);
 
         static T Find<T>(Control root, int nameId) where T : Control => (T)root.Controls.Find(StringTable.Lookup(nameId), true)[0];
 
@@ -96,9 +99,10 @@ namespace Mawareeth.Tests
                     Assert.Single(Warnings(() => helpButton.PerformClick()));
                     Assert.Empty(Warnings(() => companyButton.PerformClick()));
                     Assert.True(companyButton.ButtonPressed && !helpButton.ButtonPressed && split.Panel1Collapsed);
-                    // The contents button opens the tree and the library page (both routes warn when it is missing).
-                    var tocWarnings = Warnings(() => tocButton.PerformClick());
-                    Assert.Equal(2, tocWarnings.Count);
+                    // The contents button opens the tree and the library page, warning once when it is missing,
+                    // whether it selects the library row or finds it already selected.
+                    Assert.Single(Warnings(() => tocButton.PerformClick()));
+                    Assert.Single(Warnings(() => tocButton.PerformClick()));
                     Assert.True(tocButton.ButtonPressed && !split.Panel1Collapsed);
                     Assert.Equal("ShowLibrary", tree.SelectedNode.Name);
                     // A topic node opens the page of its row, or shows that row's message.

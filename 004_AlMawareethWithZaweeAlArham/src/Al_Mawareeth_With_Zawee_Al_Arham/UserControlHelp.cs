@@ -93,6 +93,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // ShowDialog is modal, so the calling handler resumes only after the user closes the
       // warning.
       CstmDialogBx.ShowDialog();
+      CstmDialogBx.Dispose();
       return System.Windows.Forms.DialogResult.OK;
     }
     #endregion Custom Dialog
@@ -262,6 +263,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // Assigning SelectedNode raises AfterSelect only when the selection actually changes; that
       // handler finds the ShowLibrary row and opens the library page. If the node was already
       // selected, no event fires and only the navigation below runs.
+      bool libraryAlreadySelected = treeView_toc.SelectedNode == treeView_toc.Nodes["ShowLibrary"];
       treeView_toc.SelectedNode = treeView_toc.Nodes["ShowLibrary"];
 
       // select the table of contents button
@@ -271,10 +273,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       stateButton_Manhaj.ButtonPressed = false;
 
       // load the library page
-      if (System.IO.File.Exists(Application.StartupPath + "//" + @"MSHelp/xml/heads/all_in_one.htm"))
+      if (libraryAlreadySelected && System.IO.File.Exists(Application.StartupPath + "//" + @"MSHelp/xml/heads/all_in_one.htm"))
         webBrowser1.Navigate(System.Windows.Forms.Application.StartupPath
                                           + "//" + @"MSHelp/xml/heads/all_in_one.htm");
-      else
+      else if (libraryAlreadySelected)
       {
         // LibraryMissingMessage is also the message in the tree's ShowLibrary row, so both routes
         // report a missing library page with the same text.
