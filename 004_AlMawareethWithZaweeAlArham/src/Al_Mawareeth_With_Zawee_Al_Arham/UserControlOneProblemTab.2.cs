@@ -43,6 +43,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     // below run no times and adds zero to addedInheritorCount.
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // The whole batch is submitted to CanAddHeirs once, before any node is created,
@@ -247,6 +248,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // With a count of zero the loop is skipped, but the parent is never marked and the
@@ -317,6 +319,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     // The count entered in the dialog is used directly both for the CanAddHeirs
                     // check and for the loop bound.
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 if (CanAddHeirs(viewer.SelectedInheritor, count))
@@ -384,6 +387,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // A refusal from CanAddHeirs leaves the tree and addedInheritorCount unchanged,
@@ -451,6 +455,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // Approval is sought once for the whole requested count before the first node is
@@ -518,6 +523,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 if (CanAddHeirs(viewer.SelectedInheritor, count))
@@ -586,6 +592,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // The requested count, one by default or the dialog's value, is what CanAddHeirs
@@ -653,6 +660,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // Nothing below runs when CanAddHeirs refuses; the tree, the parent's brushes and
@@ -720,6 +728,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // A Count of zero from the dialog creates no nodes, so nothing is marked and the
@@ -787,6 +796,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // The batch is approved or refused as a whole before any node is created.
@@ -853,6 +863,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     FormInputAqarebCount form = new FormInputAqarebCount(false);
                     form.ShowDialog();
                     count = form.Count;
+                    form.Dispose();
                 }
 
                 // Both the approval and the loop bound use the same count, so the number approved

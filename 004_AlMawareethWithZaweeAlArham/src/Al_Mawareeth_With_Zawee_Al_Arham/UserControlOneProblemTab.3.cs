@@ -45,6 +45,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         var countForm = new FormInputAqarebCount(false);
                         countForm.ShowDialog();
                         count = countForm.Count;
+                        countForm.Dispose();
                     }
                     // CanAddHeirs sees the whole count at once, so a batch is accepted or refused
                     // as one unit rather than heir by heir.
@@ -120,6 +121,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     var countForm = new FormInputAqarebCount(false);
                     countForm.ShowDialog();
                     count = countForm.Count;
+                    countForm.Dispose();
                 }
                 // A refused batch adds no heirs and leaves addedInheritorCount as it was.
                 if (CanAddHeirs(viewer.SelectedInheritor, count))
@@ -179,6 +181,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     var countForm = new FormInputAqarebCount(false);
                     countForm.ShowDialog();
                     count = countForm.Count;
+                    countForm.Dispose();
                 }
                 // The count from the dialog is checked as a whole against the selected node before
                 // any heir is created.
@@ -239,6 +242,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         var countForm = new FormInputAqarebCount(false);
                         countForm.ShowDialog();
                         count = countForm.Count;
+                        countForm.Dispose();
                     }
                     // A batch refused here leaves the tree untouched, but ClearProblem has already
                     // run.
@@ -297,6 +301,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     var countForm = new FormInputAqarebCount(false);
                     countForm.ShowDialog();
                     count = countForm.Count;
+                    countForm.Dispose();
                 }
                 // Checks that the selected node may take this many heirs before any node is
                 // created.
@@ -353,6 +358,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     var countForm = new FormInputAqarebCount(false);
                     countForm.ShowDialog();
                     count = countForm.Count;
+                    countForm.Dispose();
                 }
                 // The whole batch passes or fails this check together.
                 if (CanAddHeirs(viewer.SelectedInheritor, count))
@@ -408,6 +414,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     var countForm = new FormInputAqarebCount(false);
                     countForm.ShowDialog();
                     count = countForm.Count;
+                    countForm.Dispose();
                 }
                 // Creates count nodes with the same initial state and the same shared brushes and
                 // menu.
@@ -461,6 +468,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     var countForm = new FormInputAqarebCount(false);
                     countForm.ShowDialog();
                     count = countForm.Count;
+                    countForm.Dispose();
                 }
                 // Checks the requested count against the selected node before any heir is created.
                 if (CanAddHeirs(viewer.SelectedInheritor, count))

@@ -462,6 +462,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 FormInputAqarebCount form = new FormInputAqarebCount(true);
                 form.ShowDialog();
                 count = form.Count;
+                form.Dispose();
             }
 
             if (!CanAddHeirs(viewer.SelectedInheritor, count))
@@ -568,6 +569,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 FormInputAqarebCount form = new FormInputAqarebCount(false);
                 form.ShowDialog();
                 count = form.Count;
+                form.Dispose();
             }
 
             if (!CanAddHeirs(viewer.SelectedInheritor, count))
