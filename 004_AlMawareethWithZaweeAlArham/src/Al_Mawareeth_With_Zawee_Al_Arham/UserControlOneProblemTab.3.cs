@@ -416,6 +416,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     count = countForm.Count;
                     countForm.Dispose();
                 }
+                if (!CanAddHeirs(viewer.SelectedInheritor, count)) { return; }
                 // Creates count nodes with the same initial state and the same shared brushes and
                 // menu.
                 for (int index = 0; index < count; index++)
