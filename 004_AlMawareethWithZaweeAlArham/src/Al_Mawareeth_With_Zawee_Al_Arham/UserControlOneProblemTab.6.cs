@@ -235,7 +235,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 // With no resolver, Load fetches no external DTDs or entities.
                 doc.XmlResolver = null;
                 System.IO.Stream s = new FileStream(path, FileMode.Open, FileAccess.Read);
-                doc.Load(s);
+                try { doc.Load(s); } finally { s.Close(); }
 
                 XmlNodeList _EPmortafNode = doc.GetElementsByTagName("_EPmortaf");
 
@@ -253,10 +253,6 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 BuildInheritorTree(currentViewer, tree[0], null);
                 // The limit of 1000 heirs counts the loaded ones, as after the question wizard.
                 addedInheritorCount = CountDescendants(currentViewer.TheDead);
-
-
-                s.Close();
-
             }
             catch
             {
