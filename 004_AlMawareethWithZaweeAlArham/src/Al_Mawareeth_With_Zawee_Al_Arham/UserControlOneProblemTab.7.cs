@@ -96,7 +96,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             // FileMode.Create overwrites any existing file at this path.
             System.IO.Stream s = new FileStream(filename, System.IO.FileMode.Create,System.IO.FileAccess.Write);
-            XmlTextWriter xml = new XmlTextWriter(s, Encoding.Default);
+            XmlTextWriter xml = new XmlTextWriter(s, Encoding.UTF8);
             xml.WriteStartDocument();
             // The root element is named by looked-up title 136920 and holds the _EPmortaf element
             // that LoadProblemXml reads the three problem values from, then the whole heir tree.
