@@ -38,6 +38,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             CustomDialogBox newf = new CustomDialogBox(Value1, Value2, System.Windows.Forms.MessageBoxButtons.OK,
                 new CustomMessageButtonsImages[] { ImageArray1 }, Bm);
             newf.ShowDialog();
+            newf.Dispose();
             return OutcomeResult;
         }
 
@@ -165,6 +166,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         FrmQuestionMode.ProblemMazhab,
                         FrmQuestionMode.TarekaValue);
                 }
+                FrmQuestionMode.Dispose();
             }
         }
 
