@@ -28,6 +28,7 @@ namespace Mawareeth.Tests
         [InlineData("ÓÇÈ3/4", "1/4", "ÓÇÈ1/2", "ÓÇÈ1", "ÓÇÈ3/16", "ÓÇÈ3")]
         [InlineData("2", "4/6", "8/3", "4/3", "4/3", "3")]
         [InlineData("1/2", "1/2", "1", "0", "1/4", "1")]
+        [InlineData("0", "ÓÇÈ2", "ÓÇÈ2", "2", "0", "0")]
         public void FractionOpArithmeticReducesAndRoundTripsSigns(string a, string b, string sum, string diff, string prod, string quot)
         {
             Assert.Equal(sum, FractionOp.Add(a, b));
@@ -43,6 +44,8 @@ namespace Mawareeth.Tests
             Assert.True(new FractionNumber("2/3") > new FractionNumber("3/5"));
             Assert.True(new FractionNumber("-1/2") < new FractionNumber(0));
             Assert.True(new FractionNumber("3/6") == new FractionNumber("1/2"));
+            // A zero result carries no sign: it prints as 0 and equals zero.
+            Assert.True(new FractionNumber(0) - new FractionNumber(0) == 0);
             Assert.Equal("3/4", FractionOp.Simplify("6/8"));
             string estate = 1234.ToString("N0", CultureInfo.CurrentCulture) + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5";
             Assert.Equal("2469/2", new FractionNumber(estate).ToString());

@@ -371,7 +371,7 @@ namespace MawareethCalculations
             // flips its sign. So 0 - 1/3 gives -1/3.
             if (f1.n == 0)
             {
-                r = -1 * f2;
+                r = f2.n == 0 ? f1 : -1 * f2;
                 r.Simplify();
                 return r;
             }
@@ -632,7 +632,7 @@ namespace MawareethCalculations
             {
                 // A zero factor leaves a zero numerator over the product of the denominators.
                 // Simplify keeps it that way, and ToString prints it as 0.
-                r = new FractionNumber(f1.n * f2.n, f1.d * f2.d, Sign.Negative);
+                r = new FractionNumber(f1.n * f2.n, f1.d * f2.d, f1.n * f2.n == 0 ? Sign.Positive : Sign.Negative);
                 r.Simplify();
             }
             return r;
@@ -663,7 +663,7 @@ namespace MawareethCalculations
             }
             else
             {
-                r = new FractionNumber(f1.n * f2.n, f1.d * f2.d, Sign.Negative);
+                r = new FractionNumber(f1.n * f2.n, f1.d * f2.d, f1.n * f2.n == 0 ? Sign.Positive : Sign.Negative);
                 r.Simplify();
             }
             return r;
@@ -694,7 +694,7 @@ namespace MawareethCalculations
             }
             else
             {
-                r = new FractionNumber(f1.n * f2.n, f1.d * f2.d, Sign.Negative);
+                r = new FractionNumber(f1.n * f2.n, f1.d * f2.d, f1.n * f2.n == 0 ? Sign.Positive : Sign.Negative);
                 r.Simplify();
             }
             return r;
