@@ -468,9 +468,10 @@ namespace DatastructureUpperLayer
             else
             {
                 Refresh();
+                FileStream fsDecrypt = null;
                 try
                 {
-                    FileStream fsDecrypt = new FileStream(path, FileMode.Open);
+                    fsDecrypt = new FileStream(path, FileMode.Open);
 
                     UnicodeEncoding ue = new UnicodeEncoding();
                     // UnicodeEncoding gives two bytes per character, so the strings fix the sizes:
@@ -494,7 +495,7 @@ namespace DatastructureUpperLayer
                 }
                 finally
                 {
-
+                    if (fsDecrypt != null) fsDecrypt.Close();
                 }
                 ExtractInfo(tables, relations, doc);
             }
@@ -591,7 +592,7 @@ namespace DatastructureUpperLayer
                     tables_maper.Add(t.Name.ToUpper(), t);
                     monitor.Clear();
                 }
-                else if (xmlr.Name.ToUpper() == "Column".ToUpper())
+                else if (xmlr.Name.ToUpper() == "Column".ToUpper() && xmlr.NodeType == XmlNodeType.Element)
                 {
 
                     // Each flag is on only for the exact text True; true or TRUE count as off.

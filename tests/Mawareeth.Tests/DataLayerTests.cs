@@ -78,6 +78,10 @@ namespace Mawareeth.Tests
             MyDatatable chapters = tm.GetTable(Chapters).GetAllData();
             Assert.Equal(1, chapters.Rows[0]["BookID"]);
             Assert.Equal("مقدمة", chapters.Rows[0]["Name"]);
+
+            // A Column written with an end tag is one column, as a self-closing one is.
+            File.WriteAllText(Path.Combine(dir, "schema.xml"), Schema().Replace("System.String\"/></Table>", "System.String\"></Column></Table>"));
+            Assert.Equal(new[] { "BookID", "Name" }, new TablesManager("schema.xml", dir).GetTable(Chapters).Columns.Select(c => c.Name));
         }
 
         [Fact]
