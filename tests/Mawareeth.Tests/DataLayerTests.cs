@@ -229,6 +229,17 @@ namespace Mawareeth.Tests
         }
 
         [Fact]
+        public void Sort_Descending_PutsARowWithAnEmptyNumberLast()
+        {
+            Export(Books, "1|a|x|1990", "2|b|y|", "3|c|z|2010", "4|d|w|2005");
+            Export(Chapters, "10|1|a");
+            File.WriteAllText(Path.Combine(dir, "schema.xml"), Schema());
+            MyDatatable t = new TablesManager("schema.xml", dir).GetTable(Books).GetAllData();
+            t.Sort("Year", SortType.Decending);
+            Assert.Equal(new object[] { 2010, 2005, 1990, DBNull.Value }, Enumerable.Range(0, t.Count).Select(i => t.Rows[i]["Year"]));
+        }
+
+        [Fact]
         public void WordSearch_OnAnAnalyserColumn_IsRefusedAndTheTableStillReads()
         {
             Export(Books, "1|علم الفرائض|Ahmad Ali|1990");

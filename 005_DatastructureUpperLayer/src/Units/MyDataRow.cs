@@ -150,7 +150,8 @@ namespace DatastructureUpperLayer.Units
 
         /// <summary>
         /// Works only for the six numeric column types; for other types result stays 0. An empty
-        /// field returns DBNull, the cast then throws, and the catch makes the pair compare equal.
+        /// field returns DBNull, the cast then throws, and the catch orders rows lacking a parsable
+        /// value before those that have one.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -178,7 +179,22 @@ namespace DatastructureUpperLayer.Units
             catch (Exception)
             {
 
-                return 0;
+                int index = parentCollection.Sortindex;
+                int result = HasSortValue(this, index).CompareTo(HasSortValue((MyDataRow)obj, index));
+                if (parentCollection.ST == SortType.Decending) return -Math.Sign(result);
+                else return Math.Sign(result);
+            }
+        }
+
+        private static bool HasSortValue(MyDataRow row, int index)
+        {
+            try
+            {
+                return !(row[index] is DBNull);
+            }
+            catch (Exception)
+            {
+                return false;
             }
         }
 
