@@ -227,8 +227,8 @@ namespace StateButton
 						ClientRectangle.Y + 2,
 						Width - 5,
 						Height - 5 );
-					Pen pen = new Pen( HighLightColor );
-					pevent.Graphics.DrawRectangle( pen, rect );
+					using( Pen pen = new Pen( HighLightColor ) )
+						pevent.Graphics.DrawRectangle( pen, rect );
 				}
 			}
 			else
