@@ -78,6 +78,10 @@ namespace Mawareeth.Tests
             MyDatatable chapters = tm.GetTable(Chapters).GetAllData();
             Assert.Equal(1, chapters.Rows[0]["BookID"]);
             Assert.Equal("مقدمة", chapters.Rows[0]["Name"]);
+
+            // A Column written with an end tag is one column, as a self-closing one is.
+            File.WriteAllText(Path.Combine(dir, "schema.xml"), Schema().Replace("System.String\"/></Table>", "System.String\"></Column></Table>"));
+            Assert.Equal(new[] { "BookID", "Name" }, new TablesManager("schema.xml", dir).GetTable(Chapters).Columns.Select(c => c.Name));
         }
 
         [Fact]
@@ -222,6 +226,17 @@ namespace Mawareeth.Tests
             m.MergeWith(books.GetAllData());
             m.Sort("Year", SortType.Decending);
             Assert.Equal(new[] { 2010, 2005, 1990, 1990, 1990 }, Years(m));
+        }
+
+        [Fact]
+        public void Sort_Descending_PutsARowWithAnEmptyNumberLast()
+        {
+            Export(Books, "1|a|x|1990", "2|b|y|", "3|c|z|2010", "4|d|w|2005");
+            Export(Chapters, "10|1|a");
+            File.WriteAllText(Path.Combine(dir, "schema.xml"), Schema());
+            MyDatatable t = new TablesManager("schema.xml", dir).GetTable(Books).GetAllData();
+            t.Sort("Year", SortType.Decending);
+            Assert.Equal(new object[] { 2010, 2005, 1990, DBNull.Value }, Enumerable.Range(0, t.Count).Select(i => t.Rows[i]["Year"]));
         }
 
         [Fact]
