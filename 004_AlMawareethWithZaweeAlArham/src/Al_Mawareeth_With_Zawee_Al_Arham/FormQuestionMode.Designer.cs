@@ -1,7 +1,7 @@
 /*
  * Designer half of the question wizard: the constructor and InitializeComponent. A MultiPanelView
  * holds the 23 question pages at indexes 0 to 22, which the handlers in FormQuestionMode.cs and
- * FormQuestionMode.2.cs switch between, and the introduction page at index 23, shown first. Each
+ * FormQuestionMode.LaterPanels.cs switch between, and the introduction page at index 23, shown first. Each
  * page has its question, the controls its Next handler reads, and Next/Back buttons wired to the
  * handlers; the school page nests its school row and estate row in panels. The footer holds the
  * button that leaves the wizard, and four picture boxes draw the borderless form's edges.
