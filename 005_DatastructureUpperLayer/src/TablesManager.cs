@@ -362,32 +362,32 @@ namespace DatastructureUpperLayer
                 string RowDelimiter = "";
                 string key = "";
                 string IV = "";
-                List<MyColumn> monitor = new List<MyColumn>();
-                string relationReg = "";
+                List<MyColumn> pendingColumns = new List<MyColumn>();
+                string section = "";
                 for (int i = 0; i < lines.Length; i++)
                 {
                     lines[i] = lines[i].Trim();
                     if (lines[i].StartsWith("Begin Tables"))
                     {
-                        relationReg = "T";
+                        section = "T";
                     }
                     else if (lines[i].StartsWith("Begin Relations"))
                     {
-                        relationReg = "R";
+                        section = "R";
                     }
                     else if (lines[i].StartsWith("Table") || lines[i].StartsWith("End Tables"))
                     {
 
-                        if (monitor.Count > 0)
+                        if (pendingColumns.Count > 0)
                         {
-                            MyColumn[] columns = monitor.ToArray();
+                            MyColumn[] columns = pendingColumns.ToArray();
                             MyTable t = null;
                             tables.Add(t);
                             tables_maper.Add(t.Name.ToUpper(), t);
-                            monitor.Clear();
+                            pendingColumns.Clear();
                             if (lines[i].StartsWith("End Tables"))
                             {
-                                relationReg = "";
+                                section = "";
                                 continue;
                             }
 
@@ -411,14 +411,14 @@ namespace DatastructureUpperLayer
                     }
                     else if (lines[i].StartsWith("Relation"))
                     {
-                        string[] sss = lines[i].Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                        string[] tokens = lines[i].Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                         // Both tables are resolved through GetTable, so they must already be
                         // registered by name.
-                        MyTable table0 = GetTable(sss[1]);
-                        string column0 = sss[2];
+                        MyTable table0 = GetTable(tokens[1]);
+                        string column0 = tokens[2];
 
-                        MyTable table1 = GetTable(sss[3]);
-                        string column1 = sss[4];
+                        MyTable table1 = GetTable(tokens[3]);
+                        string column1 = tokens[4];
 
                         MyRelation myr = new MyRelation(this, table0, column0, table1, column1);
                         relations.Add(myr);
@@ -426,9 +426,9 @@ namespace DatastructureUpperLayer
                     }
                     else
                     {
-                        if (relationReg == "T")
+                        if (section == "T")
                         {
-                            string[] sss = lines[i].Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                            string[] tokens = lines[i].Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                         }
 
                     }
@@ -567,7 +567,7 @@ namespace DatastructureUpperLayer
             string column0 = "";
             string table1 = "";
             string column1 = "";
-            List<MyColumn> monitor = new List<MyColumn>();
+            List<MyColumn> pendingColumns = new List<MyColumn>();
             while (xmlr.Read())
             {
                 // A Table start tag only records its attributes. KEY and IV stay null when absent,
@@ -583,14 +583,14 @@ namespace DatastructureUpperLayer
                     ExportID = (xmlr.GetAttribute("EXID") != null) ? bool.Parse(xmlr.GetAttribute("EXID")) : false;
                 }
                 // The table is created at its end tag with the columns gathered since its start,
-                // and monitor is cleared for the next table; a self-closing Table element yields
+                // and pendingColumns is cleared for the next table; a self-closing Table element yields
                 // no EndElement node, so it never creates a table.
                 if (xmlr.Name.ToUpper() == "Table".ToUpper() && xmlr.NodeType == XmlNodeType.EndElement)
                 {
-                    MyTable t = new MyTable(this, tablename, monitor.ToArray(), fieldDeleimiter, RowDelimiter, dataPath, key, IV, ExportID);
+                    MyTable t = new MyTable(this, tablename, pendingColumns.ToArray(), fieldDeleimiter, RowDelimiter, dataPath, key, IV, ExportID);
                     tables.Add(t);
                     tables_maper.Add(t.Name.ToUpper(), t);
-                    monitor.Clear();
+                    pendingColumns.Clear();
                 }
                 else if (xmlr.Name.ToUpper() == "Column".ToUpper() && xmlr.NodeType == XmlNodeType.Element)
                 {
@@ -598,7 +598,7 @@ namespace DatastructureUpperLayer
                     // Each flag is on only for the exact text True; true or TRUE count as off.
                     bool ma = (xmlr.GetAttribute("ma") != null) && xmlr.GetAttribute("ma") == "True";
                     bool arabic = (xmlr.GetAttribute("arabic") != null) && xmlr.GetAttribute("arabic") == "True";
-                    bool primaryKey = (xmlr.GetAttribute("PB") != null) && xmlr.GetAttribute("PB") == "True";
+                    bool preBuild = (xmlr.GetAttribute("PB") != null) && xmlr.GetAttribute("PB") == "True";
 
                     // A missing active attribute counts as active.
                     if (xmlr.GetAttribute("active") == null || xmlr.GetAttribute("active") == "True") // non active columns are ignored
@@ -609,7 +609,7 @@ namespace DatastructureUpperLayer
 
                         // Type.GetType needs a name it can resolve, such as System.String; for an
                         // unknown name it returns null, and that null is stored in the column.
-                        monitor.Add(new MyColumn(columnName, System.Type.GetType(columnType), ma, arabic, primaryKey));
+                        pendingColumns.Add(new MyColumn(columnName, System.Type.GetType(columnType), ma, arabic, preBuild));
 
                     }
                 }
