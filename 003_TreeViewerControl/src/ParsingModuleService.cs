@@ -2,8 +2,8 @@
  * Turns article text marked with $-opening and %-closing Arabic tags into HTML: spans with classes
  * such as Header1, Quran, Hadeth and Nas, bracketed quotes, and poetry table rows. ParsingHTML
  * runs a fixed sequence of replacements, lowercases the result and tidies line breaks around table
- * rows. It then passes the result to fix, which wraps it in a full HTML document. Empty or
- * whitespace-only input still yields a page with an empty body.
+ * rows. It then passes the result to WrapInHtmlDocument, which wraps it in a full HTML document.
+ * Empty or whitespace-only input still yields a page with an empty body.
  */
 using System;
 using System.Linq;
@@ -29,13 +29,13 @@ using System.Linq;
                     // Set when the raw text already contains both a table word and td, checked
                     // before any marker is expanded. When set, newlines are kept instead of
                     // becoming <br>.
-                    bool BrE = false;
+                    bool keepNewlines = false;
 
                     if (pageContent.Contains("table") || pageContent.Contains("TABLE") || pageContent.Contains("Table"))
                     {
                         if (pageContent.Contains("td") || pageContent.Contains("TD"))
                         {
-                            BrE = true;
+                            keepNewlines = true;
                         }
                     }
 
@@ -79,7 +79,7 @@ using System.Linq;
 
                     pageContent = pageContent.Replace("$ش", "<table width=600px class=Shaer dir=rtl id='Shaer' cellSpacing=0 cellPadding=2 align=center border=0>");
                     pageContent = pageContent.Replace("%ش", "</table>");
-                    if (!BrE)
+                    if (!keepNewlines)
                     {
                         pageContent = pageContent.Replace("\n", "<br>");
                     }
@@ -115,10 +115,10 @@ using System.Linq;
                 }
                 else pageContent = string.Empty;
 
-                pageContent = fix(pageContent);
+                pageContent = WrapInHtmlDocument(pageContent);
                 return pageContent;
             }
-            static string fix(string pageContent)
+            static string WrapInHtmlDocument(string pageContent)
             {
 
 
