@@ -296,11 +296,11 @@ namespace DataStructureComPlus
 				while(true)
 				{
 					// The search covers only items after i, so any hit is at index i+1 or more,
-					// and "count > 0" means a duplicate was found. A negative value means none was
+					// and "duplicateIndex > 0" means a duplicate was found. A negative value means none was
 					// found. Removing an item keeps the list sorted, so the loop repeats until no
 					// copy of item i is left.
-					int count=result.BinarySearch(i+1,result.Count-i-1,result[i],new CompareResultStructure());
-					if(count>0) result.RemoveAt(count);
+					int duplicateIndex=result.BinarySearch(i+1,result.Count-i-1,result[i],new CompareResultStructure());
+					if(duplicateIndex>0) result.RemoveAt(duplicateIndex);
 					else break;
 				}
 			}
@@ -782,8 +782,8 @@ namespace DataStructureComPlus
 					// is matched at full length.
 					if(bool.Parse(retArr[i]["FAWHazef"].ToString()))
 					{
-						int fa=weight.IndexOf('ف');
-						string result2=Match(weight,word.Insert(fa,"و"));
+						int insertAt=weight.IndexOf('ف');
+						string result2=Match(weight,word.Insert(insertAt,"و"));
 						if(result2.Length == int.Parse(retArr[i]["Number"].ToString()))
 						{
 							rs=CheckExistRoot(result2,sabka,lahka);
@@ -798,8 +798,8 @@ namespace DataStructureComPlus
 					}
 					if(bool.Parse(retArr[i]["MAWHazef"].ToString()))
 					{
-						int fa=weight.IndexOf('ع');
-						string result2=Match(weight,word.Insert(fa,"و"));
+						int insertAt=weight.IndexOf('ع');
+						string result2=Match(weight,word.Insert(insertAt,"و"));
 						if(result2.Length == int.Parse(retArr[i]["Number"].ToString()))
 						{
 							rs=CheckExistRoot(result2,sabka,lahka);
@@ -814,8 +814,8 @@ namespace DataStructureComPlus
 					}
 					if(bool.Parse(retArr[i]["LAWHazef"].ToString()))
 					{
-						int fa=weight.IndexOf('ل');
-						string result2=Match(weight,word.Insert(fa,"و"));
+						int insertAt=weight.IndexOf('ل');
+						string result2=Match(weight,word.Insert(insertAt,"و"));
 						if(result2.Length == int.Parse(retArr[i]["Number"].ToString()))
 						{
 							rs=CheckExistRoot(result2,sabka,lahka);
@@ -830,8 +830,8 @@ namespace DataStructureComPlus
 					}
 					if(bool.Parse(retArr[i]["FAYHazef"].ToString()))
 					{
-						int fa=weight.IndexOf('ف');
-						string result2=Match(weight,word.Insert(fa,"ي"));
+						int insertAt=weight.IndexOf('ف');
+						string result2=Match(weight,word.Insert(insertAt,"ي"));
 						if(result2.Length == int.Parse(retArr[i]["Number"].ToString()))
 						{
 							rs=CheckExistRoot(result2,sabka,lahka);
@@ -846,8 +846,8 @@ namespace DataStructureComPlus
 					}
 					if(bool.Parse(retArr[i]["MAYHazef"].ToString()))
 					{
-						int fa=weight.IndexOf('ع');
-						string result2=Match(weight,word.Insert(fa,"ي"));
+						int insertAt=weight.IndexOf('ع');
+						string result2=Match(weight,word.Insert(insertAt,"ي"));
 						if(result2.Length == int.Parse(retArr[i]["Number"].ToString()))
 						{
 							rs=CheckExistRoot(result2,sabka,lahka);
@@ -862,8 +862,8 @@ namespace DataStructureComPlus
 					}
 					if(bool.Parse(retArr[i]["LAYHazef"].ToString()))
 					{
-						int fa=weight.IndexOf('ل');
-						string result2=Match(weight,word.Insert(fa,"ي"));
+						int insertAt=weight.IndexOf('ل');
+						string result2=Match(weight,word.Insert(insertAt,"ي"));
 						if(result2.Length == int.Parse(retArr[i]["Number"].ToString()))
 						{
 							rs=CheckExistRoot(result2,sabka,lahka);

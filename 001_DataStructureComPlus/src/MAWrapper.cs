@@ -164,7 +164,7 @@ namespace DataStructureComPlus
             byte[] IV = new byte[16];
             while ((Word.Length + 1) % 8 != 0) Word += "\t";
             byte[] NormalData = ConvertToUnicodeByteArray(Word);
-            byte[] EncZeros = new byte[NormalData.Length];
+            byte[] encrypted = new byte[NormalData.Length];
             MemoryStream msEncrypt = new MemoryStream(NormalData);
             msEncrypt.Position = 0;
 
@@ -175,11 +175,10 @@ namespace DataStructureComPlus
             CryptoStream csEncrypt = new CryptoStream(msEncrypt, RijndaelAlg.CreateEncryptor(key, IV), CryptoStreamMode.Read);
             try
             {
-                csEncrypt.Read(EncZeros, 0, EncZeros.Length);
+                csEncrypt.Read(encrypted, 0, encrypted.Length);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string nef = ex.Message;
             }
             finally
             {
@@ -187,7 +186,7 @@ namespace DataStructureComPlus
                 msEncrypt.Close();
             }
 
-            return EncZeros;
+            return encrypted;
         }
         #endregion
 
