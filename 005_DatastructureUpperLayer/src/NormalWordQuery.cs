@@ -21,8 +21,7 @@ namespace DatastructureUpperLayer
 
         public override BitArray DoWork()
         {
-            object index = Table.Get__Columns_Index(FieldName);
-            int fieldindex = (int)index;
+            int fieldindex = Table.Get__Columns_Index(FieldName);
             List<int> flags = new List<int>();
             // Non-string columns are refused before any building or searching.
             if (Table.Columns[fieldindex].Type != typeof(string))

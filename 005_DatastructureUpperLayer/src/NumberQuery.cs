@@ -68,10 +68,8 @@ namespace DatastructureUpperLayer
         /// </summary>
         public BitArray DoWork()
         {
-            // Get__Columns_Index yields an int, which is boxed here and unboxed on the next line;
-            // that position indexes both Table.Columns and the search calls.
-            object _Index = Table.Get__Columns_Index(FieldName);
-            int FieldIndex = (int)_Index;
+            // The column position indexes both Table.Columns and the search calls.
+            int FieldIndex = Table.Get__Columns_Index(FieldName);
 
             if (Table.Columns[FieldIndex].Type == typeof(int))
             {

@@ -66,8 +66,7 @@ namespace DatastructureUpperLayer
         public BitArray DoWork()
         {
             
-                object _Index = Table.Get__Columns_Index(FieldName);
-                int FieldIndex = (int)_Index;
+                int FieldIndex = Table.Get__Columns_Index(FieldName);
                 List<int> FilteredIntegers = new List<int>();
 
                 // A non-string column stops here with an exception naming the field, before any

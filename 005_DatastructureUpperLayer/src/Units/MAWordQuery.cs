@@ -30,10 +30,7 @@ namespace DatastructureUpperLayer.Units
         public override BitArray DoWork()
         {
 
-            // The index arrives as an object and is unboxed to int, so if the lookup yields null,
-            // unboxing throws a NullReferenceException.
-            object index = Table.Get__Columns_Index(FieldName);
-            int fieldindex = (int)index;
+            int fieldindex = Table.Get__Columns_Index(FieldName);
             List<int> flags = new List<int>();
             // Non-string columns are refused before any building or searching.
             if (Table.Columns[fieldindex].Type != typeof(string))

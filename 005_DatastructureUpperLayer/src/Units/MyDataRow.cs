@@ -71,38 +71,38 @@ namespace DatastructureUpperLayer.Units
             {
                 if (table.Columns[i].Type == typeof(int))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return int.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return int.Parse(Values[i]);
                 }
                 else if (table.Columns[i].Type == typeof(short))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return short.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return short.Parse(Values[i]);
                 }
                 else if (table.Columns[i].Type == typeof(byte))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return byte.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return byte.Parse(Values[i]);
                 }
                 else if (table.Columns[i].Type == typeof(long))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return long.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return long.Parse(Values[i]);
                 }
                 else if (table.Columns[i].Type == typeof(float))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return float.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return float.Parse(Values[i]);
                 }
                 else if (table.Columns[i].Type == typeof(double))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return double.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return double.Parse(Values[i]);
                 }
                 else if (table.Columns[i].Type == typeof(bool))
                 {
-                    if (Values[i].ToString() == "") return DBNull.Value;
-                    return bool.Parse(Values[i].ToString());
+                    if (Values[i] == "") return DBNull.Value;
+                    return bool.Parse(Values[i]);
                 }
                 else return Values[i];
             }
