@@ -460,8 +460,8 @@ namespace MawareethViewer
             {
                 MenuItem menuItem = new MenuItem();
                 menuItem.Header = item;
-                int index = contextMenu.Items.Add(menuItem);
-                (contextMenu.Items[index] as MenuItem).Click += new RoutedEventHandler(inheritorContextMenuItem_Click);
+                contextMenu.Items.Add(menuItem);
+                menuItem.Click += new RoutedEventHandler(inheritorContextMenuItem_Click);
             }
 
             if (inheritor != TheDead)
@@ -470,8 +470,8 @@ namespace MawareethViewer
                     contextMenu.Items.Add(new Separator());
                 MenuItem menuItem = new MenuItem();
                 menuItem.Header = "حذف";
-                int index = contextMenu.Items.Add(menuItem);
-                (contextMenu.Items[index] as MenuItem).Click += new RoutedEventHandler(inheritorContextMenuItemRemove_Click);
+                contextMenu.Items.Add(menuItem);
+                menuItem.Click += new RoutedEventHandler(inheritorContextMenuItemRemove_Click);
             }
 
             inheritor.ContextMenu = contextMenu;
@@ -668,7 +668,7 @@ namespace MawareethViewer
                 // HoldEnd keeps the end values in place until the Completed handler turns them
                 // into local values.
                 viewer.viewBoxMainSB.FillBehavior = FillBehavior.HoldEnd;
-                viewer.viewBoxMainSB.Completed += new EventHandler(viewer.viewBoxWidthSB_Completed);
+                viewer.viewBoxMainSB.Completed += new EventHandler(viewer.viewBoxMainSB_Completed);
                 viewer.viewBoxMainSB.Begin();
             }
         }
@@ -698,7 +698,7 @@ namespace MawareethViewer
         /// Runs when a zoom animation ends, so the final size becomes a local value and no longer
         /// overrides other writes.
         /// </summary>
-        private void viewBoxWidthSB_Completed(object sender, EventArgs e)
+        private void viewBoxMainSB_Completed(object sender, EventArgs e)
         {
             StopViewBoxMainAnimation(this);
         }

@@ -58,7 +58,7 @@ namespace TreeViewerControl
 
             // Stays true when the current state has no picture, which hands painting to the base
             // button at the end.
-            bool mBase = true;
+            bool paintBase = true;
             if (ButtonStatus == (int)BS.Normal)
             {
                 //we are in normal state , so display the normalImage
@@ -70,7 +70,7 @@ namespace TreeViewerControl
                     // The text is drawn after the picture so it sits on top of it.
                     if (DrawText)
                         DrawButtonText(pevent);
-                    mBase = false;
+                    paintBase = false;
                 }
             }
             else if (ButtonStatus == (int)BS.MouseOver)
@@ -84,7 +84,7 @@ namespace TreeViewerControl
                     if (DrawText)
                          DrawButtonText(pevent);
 
-                    mBase = false;
+                    paintBase = false;
                 }
             }
             else
@@ -100,7 +100,7 @@ namespace TreeViewerControl
                     if (DrawText)
                         DrawButtonText(pevent);
 
-                    mBase = false;
+                    paintBase = false;
                 }
 
             }
@@ -127,7 +127,7 @@ namespace TreeViewerControl
             }
 
             //If no images were drawn then call the base
-            if (mBase)
+            if (paintBase)
                 base.OnPaint(pevent);
          }
         //رسم النص على الزر
