@@ -601,7 +601,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                             // Marks the stored problem as current, which lets ShowResults and the
                             // shortcut above reuse it.
                             isCleared = false;
-                            calculateMenuItem.IsEnabled = true;
+                            shareDetailsMenuItem.IsEnabled = true;
                             // The info text has three cases. A special problem shows its name,
                             // with a suffix added if it is also multi-solution. A multi-solution
                             // problem alone gets Lookup(136152). Any other problem gets

@@ -21,7 +21,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds one or more heirs titled with StringTable entry 11358 under the selected relative.
         /// Nothing happens unless a relative is selected in viewer.
         /// </summary>
-        private void OnAddBatchChildrenFirstClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddDaughtersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             // The true branch is an empty statement, so the handler does nothing when
             // IsEnabled(708) returns true; the work runs only when it returns false.
@@ -113,7 +113,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// no child of that title yet. As in the batch handlers, a true IsEnabled(712) makes the
         /// handler do nothing.
         /// </summary>
-        private void OnAddSingleChildClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddFatherClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(712));
             else if (viewer.SelectedInheritor != null)
@@ -173,10 +173,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         }
 
         /// <summary>
-        /// Same flow as OnAddSingleChildClick, but for title entry 38416, error text entry 135956
+        /// Same flow as OnAddFatherClick, but for title entry 38416, error text entry 135956
         /// and enable key 716.
         /// </summary>
-        private void OnAddSiblingChildClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddMotherClick(object sender, System.Windows.RoutedEventArgs e)
         {
             // A true IsEnabled(716) falls into the empty branch and nothing is added.
             if (Resources2.StringTable.IsEnabled(716));
@@ -231,9 +231,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// <summary>
         /// Batch add for title entry 38606. The test here is negated, so this handler works only
         /// when IsEnabled(720) returns true, the opposite of the ungated handlers such as
-        /// OnAddBatchChildrenFirstClick.
+        /// OnAddDaughtersClick.
         /// </summary>
-        private void OnAddBatchChildrenGatedClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddFullBrothersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (!Resources2.StringTable.IsEnabled(720));
             else if (viewer.SelectedInheritor != null)
@@ -302,9 +302,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
         /// <summary>
         /// Batch add for title entry 38624. It runs only when IsEnabled(724) returns false and
-        /// otherwise follows the same steps as OnAddBatchChildrenFirstClick.
+        /// otherwise follows the same steps as OnAddDaughtersClick.
         /// </summary>
-        private void OnAddBatchChildrenSecondClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddFullSistersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(724));
             else if (viewer.SelectedInheritor != null)
@@ -374,7 +374,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Batch add for title entry 38646, gated by a false IsEnabled(728), with the same dialog,
         /// approval, grouping and marking steps as the other batch handlers.
         /// </summary>
-        private void OnAddBatchChildrenThirdClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddPaternalBrothersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(728));
             else if (viewer.SelectedInheritor != null)
@@ -439,10 +439,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         }
 
         /// <summary>
-        /// Batch add for title entry 38662. Like OnAddBatchChildrenGatedClick, its test is negated,
+        /// Batch add for title entry 38662. Like OnAddFullBrothersClick, its test is negated,
         /// so it does work only when IsEnabled(732) returns true.
         /// </summary>
-        private void OnAddBatchChildrenFourthClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddPaternalSistersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (!Resources2.StringTable.IsEnabled(732));
             else if (viewer.SelectedInheritor != null)
@@ -510,7 +510,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Batch add for title entry 38572, run when IsEnabled(736) returns false. It differs from
         /// the other batch handlers in this file only in the node it builds.
         /// </summary>
-        private void OnAddBatchChildrenWithoutButtonClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddUterineBrothersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(736));
             else if (viewer.SelectedInheritor != null)
@@ -577,9 +577,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
         /// <summary>
         /// Batch add for title entry 38588, run when IsEnabled(740) returns false, with the same
-        /// steps as OnAddBatchChildrenFirstClick.
+        /// steps as OnAddDaughtersClick.
         /// </summary>
-        private void OnAddBatchChildrenFifthClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddUterineSistersClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(740));
             else if (viewer.SelectedInheritor != null)
@@ -647,7 +647,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Batch add for title entry 38730. Its test is negated like those of the other gated
         /// handlers, so it runs only when IsEnabled(744) returns true.
         /// </summary>
-        private void OnAddBatchChildrenSixthClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddFullUnclesClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (!Resources2.StringTable.IsEnabled(744));
             else if (viewer.SelectedInheritor != null)
@@ -715,7 +715,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Batch add for title entry 99682, run when IsEnabled(748) returns false, following the
         /// usual dialog, approval, grouping and marking steps.
         /// </summary>
-        private void OnAddBatchChildrenSeventhClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddHeir99682Click(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(748));
             else if (viewer.SelectedInheritor != null)
@@ -783,7 +783,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Batch add for title entry 38748, run when IsEnabled(752) returns false, with the same
         /// steps as the other ungated batch handlers.
         /// </summary>
-        private void OnAddBatchChildrenEighthClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddPaternalUnclesClick(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(752));
             else if (viewer.SelectedInheritor != null)
@@ -848,9 +848,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
         /// <summary>
         /// Batch add for title entry 99770, run when IsEnabled(756) returns false, following the
-        /// same steps as OnAddBatchChildrenFirstClick.
+        /// same steps as OnAddDaughtersClick.
         /// </summary>
-        private void OnAddBatchChildrenNinthClick(object sender, System.Windows.RoutedEventArgs e)
+        private void OnAddHeir99770Click(object sender, System.Windows.RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(756));
             else if (viewer.SelectedInheritor != null)

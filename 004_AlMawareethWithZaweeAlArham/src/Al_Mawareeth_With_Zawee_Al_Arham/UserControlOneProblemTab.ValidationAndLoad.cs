@@ -99,7 +99,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 awllLabel.Visible = false;
                 // Walks the whole tree so that no node keeps a Tag from the earlier calculation.
                 ClearTags(viewer.TheDead);
-                calculateMenuItem.IsEnabled = false;
+                shareDetailsMenuItem.IsEnabled = false;
                 problem = null;
                 qareebList = null;
             }

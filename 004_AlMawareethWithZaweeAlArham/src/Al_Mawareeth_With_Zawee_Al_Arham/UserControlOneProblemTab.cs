@@ -56,38 +56,38 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private System.Windows.Controls.ContextMenu inheritorContextMenu;
         private System.Windows.Controls.MenuItem addMenu;
         private System.Windows.Controls.MenuItem deleteMenuItem;
-        private System.Windows.Controls.MenuItem killMenuItem;
-        private System.Windows.Controls.MenuItem reviveMenuItem;
-        private System.Windows.Controls.MenuItem renameMenuItem;
-        private System.Windows.Controls.MenuItem calculateMenuItem;
-        private System.Windows.Controls.MenuItem editNameMenuItem;
-        private System.Windows.Controls.MenuItem addQareebMenuItem;
-        private System.Windows.Controls.MenuItem addAqarebMenuItem;
-        private System.Windows.Controls.MenuItem removeAqarebMenuItem;
-        private System.Windows.Controls.MenuItem addSpouseMenuItem;
-        private System.Windows.Controls.MenuItem addDeadSpouseMenuItem;
-        private System.Windows.Controls.MenuItem addChildMenuItem;
-        private System.Windows.Controls.MenuItem addSiblingMenuItem;
+        private System.Windows.Controls.MenuItem statusMenu;
+        private System.Windows.Controls.MenuItem deceasedGenderMenu;
         private System.Windows.Controls.MenuItem markAliveMenuItem;
+        private System.Windows.Controls.MenuItem shareDetailsMenuItem;
+        private System.Windows.Controls.MenuItem editNameMenuItem;
         private System.Windows.Controls.MenuItem markDeadMenuItem;
-        private System.Windows.Controls.MenuItem undoMenuItem;
-        private System.Windows.Controls.MenuItem renameChildMenuItem;
-        private System.Windows.Controls.MenuItem swapMenuItem;
-        private System.Windows.Controls.MenuItem moveUpMenuItem;
-        private System.Windows.Controls.MenuItem moveDownMenuItem;
-        private System.Windows.Controls.MenuItem copyMenuItem;
-        private System.Windows.Controls.MenuItem pasteMenuItem;
-        private System.Windows.Controls.MenuItem cutMenuItem;
-        private System.Windows.Controls.MenuItem detailsMenuItem;
-        private System.Windows.Controls.MenuItem notesMenuItem;
-        private System.Windows.Controls.MenuItem colorMenuItem;
-        private System.Windows.Controls.MenuItem borderMenuItem;
-        private System.Windows.Controls.MenuItem fontMenuItem;
-        private System.Windows.Controls.MenuItem exportMenuItem;
-        private System.Windows.Controls.MenuItem importMenuItem;
-        private System.Windows.Controls.MenuItem printMenuItem;
-        private System.Windows.Controls.MenuItem shareMenuItem;
-        private System.Windows.Controls.MenuItem helpMenuItem;
+        private System.Windows.Controls.MenuItem setDeceasedMaleMenuItem;
+        private System.Windows.Controls.MenuItem setDeceasedFemaleMenuItem;
+        private System.Windows.Controls.MenuItem addHusbandMenuItem;
+        private System.Windows.Controls.MenuItem addWivesMenuItem;
+        private System.Windows.Controls.MenuItem addSonsMenuItem;
+        private System.Windows.Controls.MenuItem addDaughtersMenuItem;
+        private System.Windows.Controls.MenuItem addFatherMenuItem;
+        private System.Windows.Controls.MenuItem addMotherMenuItem;
+        private System.Windows.Controls.MenuItem addFullBrothersMenuItem;
+        private System.Windows.Controls.MenuItem addFullSistersMenuItem;
+        private System.Windows.Controls.MenuItem addPaternalBrothersMenuItem;
+        private System.Windows.Controls.MenuItem addPaternalSistersMenuItem;
+        private System.Windows.Controls.MenuItem addUterineBrothersMenuItem;
+        private System.Windows.Controls.MenuItem addUterineSistersMenuItem;
+        private System.Windows.Controls.MenuItem addFullUnclesMenuItem;
+        private System.Windows.Controls.MenuItem addHeir99682MenuItem;
+        private System.Windows.Controls.MenuItem addPaternalUnclesMenuItem;
+        private System.Windows.Controls.MenuItem addHeir99770MenuItem;
+        private System.Windows.Controls.MenuItem addInheritorOneMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorTwoMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorThreeMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorFourMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorFiveMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorSixMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorSevenMenuItem;
+        private System.Windows.Controls.MenuItem addInheritorEightMenuItem;
         public bool Loaded;
         private IContainer components;
         private SplitContainer splitContainer;
@@ -148,57 +148,57 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // only here.
             if (viewer.SelectedInheritor == viewer.TheDead)
             {
-                killMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                statusMenu.Visibility = System.Windows.Visibility.Collapsed;
                 deleteMenuItem.Visibility = System.Windows.Visibility.Collapsed;
                 addMenu.Visibility = System.Windows.Visibility.Visible;
-                reviveMenuItem.Visibility = System.Windows.Visibility.Visible;
-                calculateMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                deceasedGenderMenu.Visibility = System.Windows.Visibility.Visible;
+                shareDetailsMenuItem.Visibility = System.Windows.Visibility.Collapsed;
             }
             else if (viewer.SelectedInheritor.Title == Resources2.StringTable.Lookup(38368) || viewer.SelectedInheritor.Title == Resources2.StringTable.Lookup(38378))
             {
-                killMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                statusMenu.Visibility = System.Windows.Visibility.Collapsed;
                 deleteMenuItem.Visibility = System.Windows.Visibility.Visible;
                 addMenu.Visibility = System.Windows.Visibility.Collapsed;
-                reviveMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                calculateMenuItem.Visibility = System.Windows.Visibility.Visible;
+                deceasedGenderMenu.Visibility = System.Windows.Visibility.Collapsed;
+                shareDetailsMenuItem.Visibility = System.Windows.Visibility.Visible;
             }
             else
             {
-                killMenuItem.Visibility = System.Windows.Visibility.Visible;
+                statusMenu.Visibility = System.Windows.Visibility.Visible;
                 deleteMenuItem.Visibility = System.Windows.Visibility.Visible;
                 addMenu.Visibility = System.Windows.Visibility.Visible;
-                reviveMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                calculateMenuItem.Visibility = System.Windows.Visibility.Visible;
+                deceasedGenderMenu.Visibility = System.Windows.Visibility.Collapsed;
+                shareDetailsMenuItem.Visibility = System.Windows.Visibility.Visible;
             }
 
             // The submenu is cleared and refilled with the same 24 items in the same fixed order
             // on every call. Each item is the same object each time, so the visibilities that
             // UpdateDeadMenuVisibility set on the items are kept.
             addMenu.Items.Clear();
-            addMenu.Items.Add(addSpouseMenuItem);
-            addMenu.Items.Add(addDeadSpouseMenuItem);
-            addMenu.Items.Add(addChildMenuItem);
-            addMenu.Items.Add(addSiblingMenuItem);
-            addMenu.Items.Add(markAliveMenuItem);
-            addMenu.Items.Add(markDeadMenuItem);
-            addMenu.Items.Add(undoMenuItem);
-            addMenu.Items.Add(renameChildMenuItem);
-            addMenu.Items.Add(swapMenuItem);
-            addMenu.Items.Add(moveUpMenuItem);
-            addMenu.Items.Add(moveDownMenuItem);
-            addMenu.Items.Add(copyMenuItem);
-            addMenu.Items.Add(pasteMenuItem);
-            addMenu.Items.Add(cutMenuItem);
-            addMenu.Items.Add(detailsMenuItem);
-            addMenu.Items.Add(notesMenuItem);
-            addMenu.Items.Add(colorMenuItem);
-            addMenu.Items.Add(borderMenuItem);
-            addMenu.Items.Add(fontMenuItem);
-            addMenu.Items.Add(exportMenuItem);
-            addMenu.Items.Add(importMenuItem);
-            addMenu.Items.Add(printMenuItem);
-            addMenu.Items.Add(shareMenuItem);
-            addMenu.Items.Add(helpMenuItem);
+            addMenu.Items.Add(addHusbandMenuItem);
+            addMenu.Items.Add(addWivesMenuItem);
+            addMenu.Items.Add(addSonsMenuItem);
+            addMenu.Items.Add(addDaughtersMenuItem);
+            addMenu.Items.Add(addFatherMenuItem);
+            addMenu.Items.Add(addMotherMenuItem);
+            addMenu.Items.Add(addFullBrothersMenuItem);
+            addMenu.Items.Add(addFullSistersMenuItem);
+            addMenu.Items.Add(addPaternalBrothersMenuItem);
+            addMenu.Items.Add(addPaternalSistersMenuItem);
+            addMenu.Items.Add(addUterineBrothersMenuItem);
+            addMenu.Items.Add(addUterineSistersMenuItem);
+            addMenu.Items.Add(addFullUnclesMenuItem);
+            addMenu.Items.Add(addHeir99682MenuItem);
+            addMenu.Items.Add(addPaternalUnclesMenuItem);
+            addMenu.Items.Add(addHeir99770MenuItem);
+            addMenu.Items.Add(addInheritorOneMenuItem);
+            addMenu.Items.Add(addInheritorTwoMenuItem);
+            addMenu.Items.Add(addInheritorThreeMenuItem);
+            addMenu.Items.Add(addInheritorFourMenuItem);
+            addMenu.Items.Add(addInheritorFiveMenuItem);
+            addMenu.Items.Add(addInheritorSixMenuItem);
+            addMenu.Items.Add(addInheritorSevenMenuItem);
+            addMenu.Items.Add(addInheritorEightMenuItem);
         }
 
         /// <summary>
@@ -211,14 +211,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             if (viewer.SelectedInheritor != null && viewer.SelectedInheritor != viewer.TheDead)
             {
-                addSpouseMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                addDeadSpouseMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                undoMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                renameChildMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                swapMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                moveUpMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                moveDownMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                copyMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addHusbandMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addWivesMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addFullBrothersMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addFullSistersMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addPaternalBrothersMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addPaternalSistersMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addUterineBrothersMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                addUterineSistersMenuItem.Visibility = System.Windows.Visibility.Collapsed;
 
                 System.Windows.Visibility childVisibility;
                 System.Windows.Visibility otherVisibility;
@@ -236,61 +236,60 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                     otherVisibility = System.Windows.Visibility.Collapsed;
                 }
 
-                addChildMenuItem.Visibility = childVisibility;
-                addSiblingMenuItem.Visibility = childVisibility;
-                markAliveMenuItem.Visibility = otherVisibility;
-                markDeadMenuItem.Visibility = otherVisibility;
-                pasteMenuItem.Visibility = otherVisibility;
-                cutMenuItem.Visibility = otherVisibility;
-                detailsMenuItem.Visibility = otherVisibility;
-                notesMenuItem.Visibility = otherVisibility;
-                colorMenuItem.Visibility = otherVisibility;
-                borderMenuItem.Visibility = otherVisibility;
-                fontMenuItem.Visibility = otherVisibility;
-                exportMenuItem.Visibility = otherVisibility;
-                importMenuItem.Visibility = otherVisibility;
-                printMenuItem.Visibility = otherVisibility;
-                shareMenuItem.Visibility = otherVisibility;
-                helpMenuItem.Visibility = otherVisibility;
+                addSonsMenuItem.Visibility = childVisibility;
+                addDaughtersMenuItem.Visibility = childVisibility;
+                addFatherMenuItem.Visibility = otherVisibility;
+                addMotherMenuItem.Visibility = otherVisibility;
+                addFullUnclesMenuItem.Visibility = otherVisibility;
+                addHeir99682MenuItem.Visibility = otherVisibility;
+                addPaternalUnclesMenuItem.Visibility = otherVisibility;
+                addHeir99770MenuItem.Visibility = otherVisibility;
+                addInheritorOneMenuItem.Visibility = otherVisibility;
+                addInheritorTwoMenuItem.Visibility = otherVisibility;
+                addInheritorThreeMenuItem.Visibility = otherVisibility;
+                addInheritorFourMenuItem.Visibility = otherVisibility;
+                addInheritorFiveMenuItem.Visibility = otherVisibility;
+                addInheritorSixMenuItem.Visibility = otherVisibility;
+                addInheritorSevenMenuItem.Visibility = otherVisibility;
+                addInheritorEightMenuItem.Visibility = otherVisibility;
             }
             else if (viewer.SelectedInheritor != null)
             {
-                // MoveSelectedToDead sets the root to title 135728, which shows the dead-spouse
-                // item. ClearSelectedChildren sets title 135746, which leaves the plain spouse
-                // item shown.
+                // SetDeceasedMale sets the root to title 135728, which shows the wives item.
+                // SetDeceasedFemale sets title 135746, which leaves the husband item shown.
                 if (viewer.TheDead.Title == Resources2.StringTable.Lookup(135728))
                 {
-                    addSpouseMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-                    addDeadSpouseMenuItem.Visibility = System.Windows.Visibility.Visible;
+                    addHusbandMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                    addWivesMenuItem.Visibility = System.Windows.Visibility.Visible;
                 }
                 else
                 {
-                    addSpouseMenuItem.Visibility = System.Windows.Visibility.Visible;
-                    addDeadSpouseMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+                    addHusbandMenuItem.Visibility = System.Windows.Visibility.Visible;
+                    addWivesMenuItem.Visibility = System.Windows.Visibility.Collapsed;
                 }
 
-                addChildMenuItem.Visibility = System.Windows.Visibility.Visible;
-                addSiblingMenuItem.Visibility = System.Windows.Visibility.Visible;
-                markAliveMenuItem.Visibility = System.Windows.Visibility.Visible;
-                markDeadMenuItem.Visibility = System.Windows.Visibility.Visible;
-                undoMenuItem.Visibility = System.Windows.Visibility.Visible;
-                renameChildMenuItem.Visibility = System.Windows.Visibility.Visible;
-                swapMenuItem.Visibility = System.Windows.Visibility.Visible;
-                moveUpMenuItem.Visibility = System.Windows.Visibility.Visible;
-                moveDownMenuItem.Visibility = System.Windows.Visibility.Visible;
-                copyMenuItem.Visibility = System.Windows.Visibility.Visible;
-                pasteMenuItem.Visibility = System.Windows.Visibility.Visible;
-                cutMenuItem.Visibility = System.Windows.Visibility.Visible;
-                detailsMenuItem.Visibility = System.Windows.Visibility.Visible;
-                notesMenuItem.Visibility = System.Windows.Visibility.Visible;
-                colorMenuItem.Visibility = System.Windows.Visibility.Visible;
-                borderMenuItem.Visibility = System.Windows.Visibility.Visible;
-                fontMenuItem.Visibility = System.Windows.Visibility.Visible;
-                exportMenuItem.Visibility = System.Windows.Visibility.Visible;
-                importMenuItem.Visibility = System.Windows.Visibility.Visible;
-                printMenuItem.Visibility = System.Windows.Visibility.Visible;
-                shareMenuItem.Visibility = System.Windows.Visibility.Visible;
-                helpMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addSonsMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addDaughtersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addFatherMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addMotherMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addFullBrothersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addFullSistersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addPaternalBrothersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addPaternalSistersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addUterineBrothersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addUterineSistersMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addFullUnclesMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addHeir99682MenuItem.Visibility = System.Windows.Visibility.Visible;
+                addPaternalUnclesMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addHeir99770MenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorOneMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorTwoMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorThreeMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorFourMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorFiveMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorSixMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorSevenMenuItem.Visibility = System.Windows.Visibility.Visible;
+                addInheritorEightMenuItem.Visibility = System.Windows.Visibility.Visible;
             }
         }
 
@@ -355,15 +354,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// removes the root's child titled 38368, lowering addedInheritorCount by one. Needs only a
         /// selection, not a particular node.
         /// </summary>
-        private void MoveSelectedToDead(object sender, System.Windows.RoutedEventArgs e)
+        private void SetDeceasedMale(object sender, System.Windows.RoutedEventArgs e)
         {
             if (viewer.SelectedInheritor == null)
                 return;
 
             ClearProblem();
             viewer.TheDead.Title = Resources2.StringTable.Lookup(135728);
-            addSpouseMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-            addDeadSpouseMenuItem.Visibility = System.Windows.Visibility.Visible;
+            addHusbandMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+            addWivesMenuItem.Visibility = System.Windows.Visibility.Visible;
 
             Inheritor spouse = null;
             // The loop does not stop at a match, so the last child with that title is the one
@@ -383,18 +382,18 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         }
 
         /// <summary>
-        /// Counterpart of MoveSelectedToDead. It sets the root's title to entry 135746, swaps the
+        /// Counterpart of SetDeceasedMale. It sets the root's title to entry 135746, swaps the
         /// spouse items back, and removes every root child titled 38378.
         /// </summary>
-        private void ClearSelectedChildren(object sender, System.Windows.RoutedEventArgs e)
+        private void SetDeceasedFemale(object sender, System.Windows.RoutedEventArgs e)
         {
             if (viewer.SelectedInheritor == null)
                 return;
 
             ClearProblem();
             viewer.TheDead.Title = Resources2.StringTable.Lookup(135746);
-            addDeadSpouseMenuItem.Visibility = System.Windows.Visibility.Collapsed;
-            addSpouseMenuItem.Visibility = System.Windows.Visibility.Visible;
+            addWivesMenuItem.Visibility = System.Windows.Visibility.Collapsed;
+            addHusbandMenuItem.Visibility = System.Windows.Visibility.Visible;
 
             // Matching children are collected first and removed in a second loop, so
             // RemoveInheritor never changes the Children collection while the foreach is walking
