@@ -591,7 +591,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                         AssignRelations(viewer.TheDead);
                         // The problem takes the relative list, currentQareeb, mazhab,
                         // subMazhab and the raw count text.
-                        problem = new MawareethProblem(qareebList, currentQareeb, mazhab, subMazhab, countTextBox.Text);
+                        problem = new MawareethProblem(qareebList, currentQareeb, mazhab, subMazhab, tarekaTextBox.Text);
                         problem.Solve();
 
                         // An unsolved problem changes none of the labels or buttons and opens no
@@ -621,7 +621,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                             else { infoLabel.Text = Resources2.StringTable.Lookup(136248); }
                             infoLabel.Visible = true;
                             // Shows the base value from GetUsl.
-                            searchTextBox.Text = problem.GetUsl().ToString() ?? "";
+                            uslTextBox.Text = problem.GetUsl().ToString() ?? "";
                             // Exactly one of the three radio buttons is enabled and clicked: awll
                             // if IsAwll, otherwise the first option if IsRadd, otherwise the
                             // default one.
@@ -632,7 +632,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 beforeAwllTextBox.Visible = true; 
                                 beforeAwllTextBox.Text = problem.GetUslBeforeAwll().ToString() ?? "";
                                 awllLabel.Visible = true;
-                                firstOptionRadioButton.Enabled = false;
+                                raddRadioButton.Enabled = false;
                                 defaultRadioButton.Enabled = false;
                                 awllRadioButton.Enabled = true;
                                 awllRadioButton.PerformClick();
@@ -645,14 +645,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 // priority when both are set.
                                 if (problem.IsRadd)
                                 {
-                                    firstOptionRadioButton.Enabled = true;
+                                    raddRadioButton.Enabled = true;
                                     defaultRadioButton.Enabled = false;
                                     awllRadioButton.Enabled = false;
-                                    firstOptionRadioButton.PerformClick();
+                                    raddRadioButton.PerformClick();
                                 }
                                 else
                                 {
-                                    firstOptionRadioButton.Enabled = false;
+                                    raddRadioButton.Enabled = false;
                                     defaultRadioButton.Enabled = true;
                                     awllRadioButton.Enabled = false;
                                     defaultRadioButton.PerformClick();
@@ -682,7 +682,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             if (ValidateInput())
             {
-                var filePath = SaveViewerAsXml(viewer, problemName, countTextBox.Text, madhabComboBox.SelectedIndex, hanafySubComboBox.SelectedIndex);
+                var filePath = SaveViewerAsXml(viewer, problemName, tarekaTextBox.Text, madhabComboBox.SelectedIndex, hanafySubComboBox.SelectedIndex);
                 // A non-empty return becomes problemName, so later saves and results windows use
                 // the saved path; an empty return keeps the old name.
                 if (filePath != "") { problemName = filePath; }
@@ -713,7 +713,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 if (!validNum) { return false; }
                 // The count is parsed as a double and written back through ToString, so "5.0"
                 // shows as "5" under the current culture.
-                countTextBox.Text = result.ToString() ?? "";
+                tarekaTextBox.Text = result.ToString() ?? "";
 
                 validNum = int.TryParse(arr[2], out intResult);
                 if (!validNum) { return false; }

@@ -36,8 +36,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // leaving the text box, combo box, tree and count as they were.
       if (!StringTable.IsEnabled(808))
         return;
-      // tareka is written to countTextBox unchanged.
-      countTextBox.Text = tareka;
+      // tareka is written to tarekaTextBox unchanged.
+      tarekaTextBox.Text = tareka;
       // Maps each Mazhab to a combo index: Hanafy 0, Maleky 1, Shafey 2, Hanbaly 3. Any other
       // value leaves the current selection in place.
       switch (mazhab)

@@ -19,12 +19,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 buttonLayoutPanel = new TableLayoutPanel();
                 viewerHost = new System.Windows.Forms.Integration.ElementHost();
                 viewerPanel = new Panel();
-                editButton = new Custom_Controls.CustomButton();
-                addButton = new Custom_Controls.CustomButton();
-                removeButton = new Custom_Controls.CustomButton();
+                zoomFitButton = new Custom_Controls.CustomButton();
+                zoomOutButton = new Custom_Controls.CustomButton();
+                zoomInButton = new Custom_Controls.CustomButton();
                 hanafySubComboBox = new ComboBox();
                 askCountCheckBox = new CheckBox();
-                countTextBox = new TextBox();
+                tarekaTextBox = new TextBox();
                 mazhabLabel = new Label();
                 countPromptLabel = new Label();
                 madhabComboBox = new ComboBox();
@@ -34,13 +34,13 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 statusLabel = new Label();
                 logoPictureBox = new PictureBox();
                 infoLabel = new Label();
-                firstOptionRadioButton = new RadioButton();
+                raddRadioButton = new RadioButton();
                 beforeAwllTextBox = new TextBox();
                 countLabel = new Label();
                 defaultRadioButton = new RadioButton();
                 titleLabel = new Label();
                 awllRadioButton = new RadioButton();
-                searchTextBox = new TextBox();
+                uslTextBox = new TextBox();
                 awllLabel = new Label();
                 bottomBorderPanel = new Panel();
                 stateButton = new StateButton.StateButton();
@@ -77,13 +77,13 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 splitContainer.Panel2.Controls.Add(statusLabel);
                 splitContainer.Panel2.Controls.Add(logoPictureBox);
                 splitContainer.Panel2.Controls.Add(infoLabel);
-                splitContainer.Panel2.Controls.Add(firstOptionRadioButton);
+                splitContainer.Panel2.Controls.Add(raddRadioButton);
                 splitContainer.Panel2.Controls.Add(beforeAwllTextBox);
                 splitContainer.Panel2.Controls.Add(countLabel);
                 splitContainer.Panel2.Controls.Add(defaultRadioButton);
                 splitContainer.Panel2.Controls.Add(titleLabel);
                 splitContainer.Panel2.Controls.Add(awllRadioButton);
-                splitContainer.Panel2.Controls.Add(searchTextBox);
+                splitContainer.Panel2.Controls.Add(uslTextBox);
                 splitContainer.Panel2.Controls.Add(awllLabel);
                 splitContainer.Panel2.RightToLeft = RightToLeft.Yes;
                 splitContainer.Panel2Collapsed = true;
@@ -131,12 +131,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 // viewerPanel
                 // 
                 viewerPanel.BackColor = System.Drawing.Color.FromArgb(236, 231, 211);
-                viewerPanel.Controls.Add(editButton);
-                viewerPanel.Controls.Add(addButton);
-                viewerPanel.Controls.Add(removeButton);
+                viewerPanel.Controls.Add(zoomFitButton);
+                viewerPanel.Controls.Add(zoomOutButton);
+                viewerPanel.Controls.Add(zoomInButton);
                 viewerPanel.Controls.Add(hanafySubComboBox);
                 viewerPanel.Controls.Add(askCountCheckBox);
-                viewerPanel.Controls.Add(countTextBox);
+                viewerPanel.Controls.Add(tarekaTextBox);
                 viewerPanel.Controls.Add(mazhabLabel);
                 viewerPanel.Controls.Add(countPromptLabel);
                 viewerPanel.Controls.Add(madhabComboBox);
@@ -149,62 +149,62 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 viewerPanel.Size = new System.Drawing.Size(1020, 65);
                 viewerPanel.TabIndex = 81;
                 // 
-                // editButton
+                // zoomFitButton
                 // 
-                editButton.DrawText = false;
-                editButton.HighLightColor = System.Drawing.Color.Empty;
-                editButton.Location = new System.Drawing.Point(23, 33);
-                editButton.Margin = new Padding(0);
-                editButton.MouseDownImage = Properties.Resources.zoomFit_press;
-                editButton.MouseOverImage = Properties.Resources.zoomFit_over;
-                editButton.Name = Resources2.StringTable.Lookup(137178);
-                editButton.NormalImage = Properties.Resources.zoomFit;
-                editButton.Size = new System.Drawing.Size(36, 32);
-                editButton.TabIndex = 85;
-                editButton.Text = Resources2.StringTable.Lookup(104004);
-                editButton.TextDownColor = System.Drawing.Color.Empty;
-                editButton.TextNormalColor = System.Drawing.Color.Empty;
-                editButton.TextOverColor = System.Drawing.Color.Empty;
-                editButton.UseVisualStyleBackColor = true;
-                editButton.Click += ResetZoom;
+                zoomFitButton.DrawText = false;
+                zoomFitButton.HighLightColor = System.Drawing.Color.Empty;
+                zoomFitButton.Location = new System.Drawing.Point(23, 33);
+                zoomFitButton.Margin = new Padding(0);
+                zoomFitButton.MouseDownImage = Properties.Resources.zoomFit_press;
+                zoomFitButton.MouseOverImage = Properties.Resources.zoomFit_over;
+                zoomFitButton.Name = Resources2.StringTable.Lookup(137178);
+                zoomFitButton.NormalImage = Properties.Resources.zoomFit;
+                zoomFitButton.Size = new System.Drawing.Size(36, 32);
+                zoomFitButton.TabIndex = 85;
+                zoomFitButton.Text = Resources2.StringTable.Lookup(104004);
+                zoomFitButton.TextDownColor = System.Drawing.Color.Empty;
+                zoomFitButton.TextNormalColor = System.Drawing.Color.Empty;
+                zoomFitButton.TextOverColor = System.Drawing.Color.Empty;
+                zoomFitButton.UseVisualStyleBackColor = true;
+                zoomFitButton.Click += ResetZoom;
                 // 
-                // addButton
+                // zoomOutButton
                 // 
-                addButton.DrawText = false;
-                addButton.HighLightColor = System.Drawing.Color.Empty;
-                addButton.Location = new System.Drawing.Point(64, 33);
-                addButton.Margin = new Padding(0);
-                addButton.MouseDownImage = Properties.Resources.zoomOut_press;
-                addButton.MouseOverImage = Properties.Resources.zoomOut_over;
-                addButton.Name = Resources2.StringTable.Lookup(137226);
-                addButton.NormalImage = Properties.Resources.zoomOut;
-                addButton.Size = new System.Drawing.Size(36, 32);
-                addButton.TabIndex = 83;
-                addButton.Text = Resources2.StringTable.Lookup(1938);
-                addButton.TextDownColor = System.Drawing.Color.Empty;
-                addButton.TextNormalColor = System.Drawing.Color.Empty;
-                addButton.TextOverColor = System.Drawing.Color.Empty;
-                addButton.UseVisualStyleBackColor = true;
-                addButton.Click += ZoomOut;
+                zoomOutButton.DrawText = false;
+                zoomOutButton.HighLightColor = System.Drawing.Color.Empty;
+                zoomOutButton.Location = new System.Drawing.Point(64, 33);
+                zoomOutButton.Margin = new Padding(0);
+                zoomOutButton.MouseDownImage = Properties.Resources.zoomOut_press;
+                zoomOutButton.MouseOverImage = Properties.Resources.zoomOut_over;
+                zoomOutButton.Name = Resources2.StringTable.Lookup(137226);
+                zoomOutButton.NormalImage = Properties.Resources.zoomOut;
+                zoomOutButton.Size = new System.Drawing.Size(36, 32);
+                zoomOutButton.TabIndex = 83;
+                zoomOutButton.Text = Resources2.StringTable.Lookup(1938);
+                zoomOutButton.TextDownColor = System.Drawing.Color.Empty;
+                zoomOutButton.TextNormalColor = System.Drawing.Color.Empty;
+                zoomOutButton.TextOverColor = System.Drawing.Color.Empty;
+                zoomOutButton.UseVisualStyleBackColor = true;
+                zoomOutButton.Click += ZoomOut;
                 // 
-                // removeButton
+                // zoomInButton
                 // 
-                removeButton.DrawText = false;
-                removeButton.HighLightColor = System.Drawing.Color.Empty;
-                removeButton.Location = new System.Drawing.Point(105, 33);
-                removeButton.Margin = new Padding(0);
-                removeButton.MouseDownImage = Properties.Resources.zoomIn_press;
-                removeButton.MouseOverImage = Properties.Resources.zoomIn_over;
-                removeButton.Name = Resources2.StringTable.Lookup(137270);
-                removeButton.NormalImage = Properties.Resources.zoomIn;
-                removeButton.Size = new System.Drawing.Size(36, 32);
-                removeButton.TabIndex = 82;
-                removeButton.Text = Resources2.StringTable.Lookup(137312);
-                removeButton.TextDownColor = System.Drawing.Color.Empty;
-                removeButton.TextNormalColor = System.Drawing.Color.Empty;
-                removeButton.TextOverColor = System.Drawing.Color.Empty;
-                removeButton.UseVisualStyleBackColor = true;
-                removeButton.Click += ZoomIn;
+                zoomInButton.DrawText = false;
+                zoomInButton.HighLightColor = System.Drawing.Color.Empty;
+                zoomInButton.Location = new System.Drawing.Point(105, 33);
+                zoomInButton.Margin = new Padding(0);
+                zoomInButton.MouseDownImage = Properties.Resources.zoomIn_press;
+                zoomInButton.MouseOverImage = Properties.Resources.zoomIn_over;
+                zoomInButton.Name = Resources2.StringTable.Lookup(137270);
+                zoomInButton.NormalImage = Properties.Resources.zoomIn;
+                zoomInButton.Size = new System.Drawing.Size(36, 32);
+                zoomInButton.TabIndex = 82;
+                zoomInButton.Text = Resources2.StringTable.Lookup(137312);
+                zoomInButton.TextDownColor = System.Drawing.Color.Empty;
+                zoomInButton.TextNormalColor = System.Drawing.Color.Empty;
+                zoomInButton.TextOverColor = System.Drawing.Color.Empty;
+                zoomInButton.UseVisualStyleBackColor = true;
+                zoomInButton.Click += ZoomIn;
                 // 
                 // hanafySubComboBox
                 // 
@@ -234,17 +234,17 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 askCountCheckBox.Text = Resources2.StringTable.Lookup(137468);
                 askCountCheckBox.UseVisualStyleBackColor = true;
                 // 
-                // countTextBox
+                // tarekaTextBox
                 // 
-                countTextBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-                countTextBox.Font = new System.Drawing.Font(Resources2.StringTable.Lookup(103812), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
-                countTextBox.Location = new System.Drawing.Point(805, 20);
-                countTextBox.Margin = new Padding(5, 3, 5, 3);
-                countTextBox.Name = Resources2.StringTable.Lookup(137512);
-                countTextBox.Size = new System.Drawing.Size(121, 26);
-                countTextBox.TabIndex = 76;
-                countTextBox.Text = Resources2.StringTable.Lookup(137554);
-                countTextBox.TextChanged += OnCountTextChanged;
+                tarekaTextBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                tarekaTextBox.Font = new System.Drawing.Font(Resources2.StringTable.Lookup(103812), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
+                tarekaTextBox.Location = new System.Drawing.Point(805, 20);
+                tarekaTextBox.Margin = new Padding(5, 3, 5, 3);
+                tarekaTextBox.Name = Resources2.StringTable.Lookup(137512);
+                tarekaTextBox.Size = new System.Drawing.Size(121, 26);
+                tarekaTextBox.TabIndex = 76;
+                tarekaTextBox.Text = Resources2.StringTable.Lookup(137554);
+                tarekaTextBox.TextChanged += OnTarekaTextChanged;
                 // 
                 // mazhabLabel
                 // 
@@ -361,21 +361,21 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 infoLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 infoLabel.Visible = false;
                 // 
-                // firstOptionRadioButton
+                // raddRadioButton
                 // 
-                firstOptionRadioButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-                firstOptionRadioButton.AutoSize = true;
-                firstOptionRadioButton.Enabled = false;
-                firstOptionRadioButton.Font = new System.Drawing.Font(Resources2.StringTable.Lookup(103812), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-                firstOptionRadioButton.ForeColor = System.Drawing.Color.FromArgb(67, 58, 49);
-                firstOptionRadioButton.Location = new System.Drawing.Point(760, 64);
-                firstOptionRadioButton.Name = Resources2.StringTable.Lookup(137822);
-                firstOptionRadioButton.RightToLeft = RightToLeft.Yes;
-                firstOptionRadioButton.Size = new System.Drawing.Size(43, 26);
-                firstOptionRadioButton.TabIndex = 85;
-                firstOptionRadioButton.TabStop = true;
-                firstOptionRadioButton.Text = Resources2.StringTable.Lookup(137858);
-                firstOptionRadioButton.UseVisualStyleBackColor = true;
+                raddRadioButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+                raddRadioButton.AutoSize = true;
+                raddRadioButton.Enabled = false;
+                raddRadioButton.Font = new System.Drawing.Font(Resources2.StringTable.Lookup(103812), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+                raddRadioButton.ForeColor = System.Drawing.Color.FromArgb(67, 58, 49);
+                raddRadioButton.Location = new System.Drawing.Point(760, 64);
+                raddRadioButton.Name = Resources2.StringTable.Lookup(137822);
+                raddRadioButton.RightToLeft = RightToLeft.Yes;
+                raddRadioButton.Size = new System.Drawing.Size(43, 26);
+                raddRadioButton.TabIndex = 85;
+                raddRadioButton.TabStop = true;
+                raddRadioButton.Text = Resources2.StringTable.Lookup(137858);
+                raddRadioButton.UseVisualStyleBackColor = true;
                 // 
                 // beforeAwllTextBox
                 // 
@@ -452,17 +452,17 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 awllRadioButton.Text = Resources2.StringTable.Lookup(138090);
                 awllRadioButton.UseVisualStyleBackColor = true;
                 // 
-                // searchTextBox
+                // uslTextBox
                 // 
-                searchTextBox.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-                searchTextBox.BackColor = System.Drawing.Color.White;
-                searchTextBox.Font = new System.Drawing.Font(Resources2.StringTable.Lookup(103812), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-                searchTextBox.Location = new System.Drawing.Point(533, 62);
-                searchTextBox.Name = Resources2.StringTable.Lookup(138100);
-                searchTextBox.ReadOnly = true;
-                searchTextBox.RightToLeft = RightToLeft.Yes;
-                searchTextBox.Size = new System.Drawing.Size(95, 26);
-                searchTextBox.TabIndex = 86;
+                uslTextBox.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+                uslTextBox.BackColor = System.Drawing.Color.White;
+                uslTextBox.Font = new System.Drawing.Font(Resources2.StringTable.Lookup(103812), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+                uslTextBox.Location = new System.Drawing.Point(533, 62);
+                uslTextBox.Name = Resources2.StringTable.Lookup(138100);
+                uslTextBox.ReadOnly = true;
+                uslTextBox.RightToLeft = RightToLeft.Yes;
+                uslTextBox.Size = new System.Drawing.Size(95, 26);
+                uslTextBox.TabIndex = 86;
                 // 
                 // awllLabel
                 // 

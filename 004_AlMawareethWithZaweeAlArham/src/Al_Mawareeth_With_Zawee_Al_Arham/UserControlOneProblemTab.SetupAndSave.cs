@@ -209,7 +209,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// <summary>
         /// A new estate value makes the shown result stale, as a new school does.
         /// </summary>
-        private void OnCountTextChanged(object sender, System.EventArgs e)
+        private void OnTarekaTextChanged(object sender, System.EventArgs e)
         {
             ClearProblem();
         }

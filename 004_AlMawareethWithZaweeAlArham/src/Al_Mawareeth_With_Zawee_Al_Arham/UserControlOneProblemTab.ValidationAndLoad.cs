@@ -28,7 +28,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         bool ValidateInput()
         {
             double mortaf;
-            if (!double.TryParse(countTextBox.Text, out mortaf))
+            if (!double.TryParse(tarekaTextBox.Text, out mortaf))
             {
                 ShowErrorMessage("خطأ في حقل رقم التركة", "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -92,7 +92,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             if (!isCleared)
             {
                 isCleared = true;
-                searchTextBox.Text = "";
+                uslTextBox.Text = "";
                 beforeAwllTextBox.Text = "";
                 beforeAwllTextBox.Visible = false;
                 infoLabel.Visible = false;

@@ -92,8 +92,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private IContainer components;
         private SplitContainer splitContainer;
         private TextBox beforeAwllTextBox;
-        private TextBox searchTextBox;
-        private RadioButton firstOptionRadioButton;
+        private TextBox uslTextBox;
+        private RadioButton raddRadioButton;
         private Label titleLabel;
         private Label awllLabel;
         private Label countLabel;
@@ -104,7 +104,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private Label hanafySubLabel;
         private ComboBox madhabComboBox;
         private Label countPromptLabel;
-        private TextBox countTextBox;
+        private TextBox tarekaTextBox;
         private CheckBox askCountCheckBox;
         private TableLayoutPanel buttonLayoutPanel;
         private Panel viewerPanel;
@@ -112,10 +112,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         private Label statusLabel;
         private PictureBox logoPictureBox;
         private System.Windows.Forms.Integration.ElementHost viewerHost;
-        private CustomButton addButton;
-        private CustomButton removeButton;
+        private CustomButton zoomOutButton;
+        private CustomButton zoomInButton;
         private PictureBox iconPictureBox;
-        private CustomButton editButton;
+        private CustomButton zoomFitButton;
         private Panel leftPanel;
         private Panel bottomBorderPanel;
         private StateButton.StateButton stateButton;
