@@ -1,6 +1,6 @@
 /*
  * Sets up and runs one problem tab. On first load it places a Viewer in viewerHost and seeds it
- * with a dead root heir. IsMazhabAllowed compares looked-up title strings to decide which title
+ * with a dead root heir. IsTitleAllowedUnder compares looked-up title strings to decide which title
  * may go under which other title. Changing the school or sub-school calls ClearProblem, then
  * stores the choice in mazhab or subMazhab. Saving asks for a path and writes the tree as XML,
  * walking recursively from the viewer's TheDead node.
@@ -33,31 +33,31 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         }
 
         /// <summary>
-        /// The groups are tested in order, and the first group that contains aName decides the
-        /// answer from its own fixed list of bName titles. If aName is in no group, the result is
-        /// always false.
+        /// The groups are tested in order, and the first group that contains childTitle decides
+        /// the answer from its own fixed list of parent titles. If childTitle is in no group, the
+        /// result is always false.
         /// </summary>
-        private bool IsMazhabAllowed(string aName, string bName)
+        private bool IsTitleAllowedUnder(string childTitle, string parentTitle)
         {
             // Titles that may only be placed directly under the root nodes
-            if (MatchesAnyTitle(aName, 38368, 38378, 38606, 38624, 38646, 38662, 38572, 38588))
+            if (MatchesAnyTitle(childTitle, 38368, 38378, 38606, 38624, 38646, 38662, 38572, 38588))
             {
-                return MatchesAnyTitle(bName, 135728, 135746);
+                return MatchesAnyTitle(parentTitle, 135728, 135746);
             }
 
             // Titles that may be placed under the root nodes or under the first generation
-            if (MatchesAnyTitle(aName, 38408, 38416, 38730, 99682, 38748, 99770, 99636, 99808, 99574, 99732, 99618, 99788, 99664, 99826))
+            if (MatchesAnyTitle(childTitle, 38408, 38416, 38730, 99682, 38748, 99770, 99636, 99808, 99574, 99732, 99618, 99788, 99664, 99826))
             {
                 // The accepted list includes 38408 and 38416, which are members of this same
                 // group, so those two may stand under one another.
-                return MatchesAnyTitle(bName, 135728, 135746, 38408, 38416);
+                return MatchesAnyTitle(parentTitle, 135728, 135746, 38408, 38416);
             }
 
-            if (MatchesAnyTitle(aName, 11348, 11358))
+            if (MatchesAnyTitle(childTitle, 11348, 11358))
             {
                 // The accepted list holds the two root titles, this group's own two titles, and
                 // every title from the two groups above except 38368, 38378, 38408 and 38416.
-                return MatchesAnyTitle(bName,
+                return MatchesAnyTitle(parentTitle,
                     135728, 135746, 11348, 11358, 38624, 38606, 38662, 38646, 38588, 38572,
                     99682, 38730, 99770, 38748, 99808, 99636, 99732, 99574, 99788, 99618, 99826, 99664);
             }
@@ -70,19 +70,19 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// the dialog is cancelled. For example, choosing C:\Data\case1.amep writes the file and
         /// returns "case1".
         /// </summary>
-        private string SaveViewerAsXml(Viewer v, string inNameIn,string inTitle, int nAge,int nMawareeth)
+        private string SaveViewerAsXml(Viewer v, string suggestedName,string tarekaText, int mazhabIndex,int subMazhabIndex)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.DefaultExt = "amep";
             saveFileDialog.Filter = "All Mawareeth Problems|*.amep";
-            saveFileDialog.FileName = inNameIn;
+            saveFileDialog.FileName = suggestedName;
 
             string name = "";
             if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 if (saveFileDialog.FileName != null)
                 {
-                    WriteXmlDocument(v, saveFileDialog.FileName,inTitle,nAge,nMawareeth);
+                    WriteXmlDocument(v, saveFileDialog.FileName,tarekaText,mazhabIndex,subMazhabIndex);
                     // Keeps the text after the last backslash, and the next line cuts it off at
                     // the last dot.
                     name = saveFileDialog.FileName.Substring(saveFileDialog.FileName.LastIndexOf('\\') + 1);
@@ -92,7 +92,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             return name;
         }
 
-        private void WriteXmlDocument(Viewer v, string filename,string inTitle,int nAge,int nMawareeth)
+        private void WriteXmlDocument(Viewer v, string filename,string tarekaText,int mazhabIndex,int subMazhabIndex)
         {
             // FileMode.Create overwrites any existing file at this path.
             System.IO.Stream s = new FileStream(filename, System.IO.FileMode.Create,System.IO.FileAccess.Write);
@@ -102,9 +102,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // that LoadProblemXml reads the three problem values from, then the whole heir tree.
             xml.WriteStartElement(StringTable.Lookup(136920));
             xml.WriteStartElement("_EPmortaf");
-            xml.WriteAttributeString("mortaf", inTitle);
-            xml.WriteAttributeString("PreviousMortaf", nAge.ToString());
-            xml.WriteAttributeString("remaining", nMawareeth.ToString());
+            xml.WriteAttributeString("mortaf", tarekaText);
+            xml.WriteAttributeString("PreviousMortaf", mazhabIndex.ToString());
+            xml.WriteAttributeString("remaining", subMazhabIndex.ToString());
             xml.WriteEndElement();
             WriteInheritorNode(v.TheDead, xml);
             xml.WriteEndElement();

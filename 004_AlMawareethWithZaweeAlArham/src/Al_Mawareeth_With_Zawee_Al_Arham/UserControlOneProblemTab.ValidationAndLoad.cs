@@ -268,7 +268,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// <summary>
         /// Root elements "aflaki" and "eqlab" get the root titles 135728 and 135746 that
         /// WriteInheritorNode writes them from, fixedBrush and no double-click handler. Every other
-        /// title must pass IsMazhabAllowed against the parent's Title, or the method throws and
+        /// title must pass IsTitleAllowedUnder against the parent's Title, or the method throws and
         /// loading ends through LoadProblemXml's catch. Each node is added to the viewer before its
         /// children, in document order.
         /// </summary>
@@ -314,7 +314,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 // If a non-root title appears at the top, parent is null and reading Title throws,
                 // which also ends loading.
-                if (IsMazhabAllowed(hertage, parent.Title))
+                if (IsTitleAllowedUnder(hertage, parent.Title))
                 {
                     if (isDead)
                     {
