@@ -70,7 +70,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
     /// Shows the custom dialog box used for warnings. It always shows a single
     /// OK button and returns OK.
     /// </summary>
-    System.Windows.Forms.DialogResult ShowCstmDialog(string strhead, string strmsg, 
+    System.Windows.Forms.DialogResult ShowCstmDialog(string message, string title, 
       System.Windows.Forms.MessageBoxButtons btns, System.Windows.Forms.MessageBoxIcon icon)
     {
       // Each CustomMessageButtonsImages groups a button's normal, hover and pressed images.
@@ -85,8 +85,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       // Only the cmi image set goes into the array, matching the single OK button the dialog is
       // built with.
       Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomDialogBox CstmDialogBx =
-        new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomDialogBox(strmsg,
-          strhead, MessageBoxButtons.OK,
+        new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomDialogBox(title,
+          message, MessageBoxButtons.OK,
             new Al_Mawareeth_With_Zawee_Al_Arham.Custom_Controls.CustomMessageButtonsImages[1] { 
             cmi }, Resources.wrong);
 
@@ -313,11 +313,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
     /// instance containing the event data.</param>
     void treeView_toc_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
     {
-      string selectedNodeText;
+      string selectedNodeName;
       
       // The match uses the node's Name, not its displayed Text, so the Names set in
       // InitializeComponent must equal column 0 of the table below.
-      selectedNodeText = e.Node.Name;
+      selectedNodeName = e.Node.Name;
 
       // node name, page, message shown when the page is missing
       string[,] topics =
@@ -364,7 +364,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         // Each of the 32 node Names set in InitializeComponent, parent nodes included, uses a key
         // id that appears in this table. If no row matches, the loop ends and the browser keeps
         // its current page.
-        if (selectedNodeText == topics[index, 0])
+        if (selectedNodeName == topics[index, 0])
         {
           ShowHelpPage(topics[index, 1], topics[index, 2]);
           // Returning on the first match means a later row with the same key is never reached.

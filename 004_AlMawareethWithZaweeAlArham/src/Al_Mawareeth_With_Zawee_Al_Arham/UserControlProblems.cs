@@ -20,33 +20,30 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// increment it, and closing a tab never lowers it, so numbers are not reused: after tabs 1
         /// and 2, closing one and adding another gives "مسألة 3".
         /// </summary>
-        private int NumberOfTabs = 1;
+        private int tabTitleNumber = 1;
 
         /// <summary>
         /// Callers pass the message first and the caption second, and the two are handed to the
         /// dialog in swapped order. The dialog is modal, has one button, and always uses the
         /// "wrong" image; OK is returned whatever the user does.
         /// </summary>
-        private DialogResult CustomMessageBox(string Value2, string Value1, MessageBoxButtons buttons, MessageBoxIcon icon)
+        private DialogResult CustomMessageBox(string message, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            DialogResult OutcomeResult = DialogResult.OK;
-            CustomMessageButtonsImages ImageArray1 = new CustomMessageButtonsImages(Properties.Resources.agree,
+            CustomMessageButtonsImages okImages = new CustomMessageButtonsImages(Properties.Resources.agree,
                 Properties.Resources.agree_over, Properties.Resources.agree_press);
-            CustomMessageButtonsImages ImageArray2 = new CustomMessageButtonsImages(Properties.Resources.cancel,
-                Properties.Resources.cancel_over, Properties.Resources.cancel_press);
-            System.Drawing.Image Bm = Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.wrong;
-            CustomDialogBox newf = new CustomDialogBox(Value1, Value2, System.Windows.Forms.MessageBoxButtons.OK,
-                new CustomMessageButtonsImages[] { ImageArray1 }, Bm);
-            newf.ShowDialog();
-            newf.Dispose();
-            return OutcomeResult;
+            System.Drawing.Image picture = Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.wrong;
+            CustomDialogBox dialog = new CustomDialogBox(caption, message, System.Windows.Forms.MessageBoxButtons.OK,
+                new CustomMessageButtonsImages[] { okImages }, picture);
+            dialog.ShowDialog();
+            dialog.Dispose();
+            return DialogResult.OK;
         }
 
         public UserControlProblems()
         {
             // The designer's Dispose only disposes component1 when it is non-null.
             component1 = null;
-            NumberOfTabs = 1;
+            tabTitleNumber = 1;
             InitializeComponent();
           }
 
@@ -56,7 +53,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // counter's starting value of 1.
             UserControlOneProblemTab UserControlOneProblemTab1 = new UserControlOneProblemTab(); 
             this.FATabStrip1.AddTab(new FarsiLibrary.Win.FATabStripItem(UserControlOneProblemTab1));
-            UserControlOneProblemTab1.Title = "مسألة" + " " + NumberOfTabs.ToString();
+            UserControlOneProblemTab1.Title = "مسألة" + " " + tabTitleNumber.ToString();
             // Items[0] is treated as the tab just added, here and in the other add paths.
             this.FATabStrip1.Items[0].Title = UserControlOneProblemTab1.Title;
         }
@@ -66,7 +63,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             // With exactly ten tabs open, the add is refused, so the count never goes past ten.
             if (this.FATabStrip1.Items.Count == 10)
             {
-                DialogResult k = CustomMessageBox(Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.MustBeLessNine,
+                CustomMessageBox(Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.MustBeLessNine,
                     Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.Error,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -75,8 +72,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 UserControlOneProblemTab UserControlOneProblemTab1 = new UserControlOneProblemTab();
                 this.FATabStrip1.AddTab(new FarsiLibrary.Win.FATabStripItem(UserControlOneProblemTab1), true);
-                NumberOfTabs++;
-                UserControlOneProblemTab1.Title = "مسألة" + " " + NumberOfTabs.ToString();
+                tabTitleNumber++;
+                UserControlOneProblemTab1.Title = "مسألة" + " " + tabTitleNumber.ToString();
                 this.FATabStrip1.Items[0].Title = UserControlOneProblemTab1.Title;
             }
         }
@@ -108,7 +105,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             if (this.FATabStrip1.Items.Count == 10)
             {
-                DialogResult k = CustomMessageBox(Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.MustBeLessNine,
+                CustomMessageBox(Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.MustBeLessNine,
                     Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.Error,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -141,7 +138,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             if (this.FATabStrip1.Items.Count == 10)
             {
-                DialogResult k = CustomMessageBox(Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.MustBeLessNine,
+                CustomMessageBox(Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.MustBeLessNine,
                     Al_Mawareeth_With_Zawee_Al_Arham.Properties.Resources.Error,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -156,8 +153,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 {
                     UserControlOneProblemTab UserControlOneProblemTab1 = new UserControlOneProblemTab();
                     this.FATabStrip1.AddTab(new FarsiLibrary.Win.FATabStripItem(UserControlOneProblemTab1), true);
-                    NumberOfTabs++;
-                    UserControlOneProblemTab1.Title = "مسألة" + " " + NumberOfTabs.ToString();
+                    tabTitleNumber++;
+                    UserControlOneProblemTab1.Title = "مسألة" + " " + tabTitleNumber.ToString();
                     this.FATabStrip1.Items[0].Title = UserControlOneProblemTab1.Title;
                     // The tab is already in the strip and titled before the problem is built from
                     // the relatives array, the gender flag, the madhhab and the estate value.
