@@ -34,7 +34,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 	{
 		/// <summary>
 		/// Set to a new thread on every click of the logo panel that is wired to
-		/// OnPBoxLogoRight_MouseClick; OpenWebsite runs on it.
+		/// OnLogoPanelMouseClick; OpenWebsite runs on it.
 		/// </summary>
 		Thread websiteThread;
 
@@ -74,7 +74,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 		private Custom_Controls.CustomButton aboutButton;
 		private System.Windows.Forms.Panel canvasPanel;
 		private System.Windows.Forms.Panel statesCanvasPanel4;
-		private TreeViewerControl.TV CoustomRe_Comp;
+		private TreeViewerControl.TV libraryViewer;
         private System.Windows.Forms.Panel statesCanvasPanel6;
 		private System.Windows.Forms.PictureBox pBoxLogoLeft;
 		private System.Windows.Forms.PictureBox pBoxLogoRight;
@@ -115,10 +115,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			Custom_Controls.CustomMessageButtonsImages OKButtonImages = new Custom_Controls.CustomMessageButtonsImages(Properties.Resources.agree, Properties.Resources.agree_over, Properties.Resources.agree_press);
 			Custom_Controls.CustomMessageButtonsImages CancelButtonImages = new Custom_Controls.CustomMessageButtonsImages(Properties.Resources.cancel, Properties.Resources.cancel_over, Properties.Resources.cancel_press);
 
-			Custom_Controls.CustomDialogBox MessageBox = new Custom_Controls.CustomDialogBox(sTitle, sMessage, MessageBoxButtons.OK,
+			Custom_Controls.CustomDialogBox dialog = new Custom_Controls.CustomDialogBox(sTitle, sMessage, MessageBoxButtons.OK,
 				new Custom_Controls.CustomMessageButtonsImages[] {OKButtonImages}, Properties.Resources.wrong);
 
-			MessageBox.ShowDialog();
+			dialog.ShowDialog();
 
 			return DialogResult.OK;
 		}
@@ -368,7 +368,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 		}
 	
 		/// <summary>
-		/// In windowsView.Views, index 2 is statesCanvasPanel15, which holds the CoustomRe_Comp
+		/// In windowsView.Views, index 2 is statesCanvasPanel15, which holds the libraryViewer
 		/// tree viewer.
 		/// </summary>
 		private void OnHelpPressed(object sender, System.EventArgs e)
@@ -410,10 +410,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			Custom_Controls.CustomMessageButtonsImages OKButtonImages = new Custom_Controls.CustomMessageButtonsImages(Properties.Resources.agree, Properties.Resources.agree_over, Properties.Resources.agree_press);
 			Custom_Controls.CustomMessageButtonsImages CancelButtonImages = new Custom_Controls.CustomMessageButtonsImages(Properties.Resources.cancel, Properties.Resources.cancel_over, Properties.Resources.cancel_press);
 
-			Custom_Controls.CustomDialogBox MessageBox = new Custom_Controls.CustomDialogBox(Resources2.StringTable.Lookup(100418), Resources2.StringTable.Lookup(100430), MessageBoxButtons.OKCancel,
+			Custom_Controls.CustomDialogBox dialog = new Custom_Controls.CustomDialogBox(Resources2.StringTable.Lookup(100418), Resources2.StringTable.Lookup(100430), MessageBoxButtons.OKCancel,
 				new Custom_Controls.CustomMessageButtonsImages[]{OKButtonImages,CancelButtonImages}, Properties.Resources.qustion);
 
-			if (MessageBox.ShowDialog() == DialogResult.OK)
+			if (dialog.ShowDialog() == DialogResult.OK)
 			{
 				Environment.Exit(0);
 			}
@@ -495,7 +495,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			Thread.CurrentThread.Abort();
 		}
 
-		private void OnPBoxLogoRight_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void OnLogoPanelMouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 				websiteThread = new Thread(new ThreadStart(OpenWebsite));
 				websiteThread.Start();
@@ -510,10 +510,10 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			Custom_Controls.CustomMessageButtonsImages OKButtonImages = new Custom_Controls.CustomMessageButtonsImages(Properties.Resources.agree, Properties.Resources.agree_over, Properties.Resources.agree_press);
 			Custom_Controls.CustomMessageButtonsImages CancelButtonImages = new Custom_Controls.CustomMessageButtonsImages(Properties.Resources.cancel, Properties.Resources.cancel_over, Properties.Resources.cancel_press);
 
-			Custom_Controls.CustomDialogBox MessageBox = new Custom_Controls.CustomDialogBox(Resources2.StringTable.Lookup(100418), Resources2.StringTable.Lookup(100430), MessageBoxButtons.OKCancel,
+			Custom_Controls.CustomDialogBox dialog = new Custom_Controls.CustomDialogBox(Resources2.StringTable.Lookup(100418), Resources2.StringTable.Lookup(100430), MessageBoxButtons.OKCancel,
 				new Custom_Controls.CustomMessageButtonsImages[]{OKButtonImages,CancelButtonImages}, Properties.Resources.qustion);
 
-			if (MessageBox.ShowDialog() == DialogResult.OK)
+			if (dialog.ShowDialog() == DialogResult.OK)
 			{
 				Environment.Exit(0);
 			}
@@ -605,7 +605,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			this.userControlProblem = new UserControlProblems();
 			this.statesCanvasPanel15 = new System.Windows.Forms.Panel();
 			this.ViewsTamplet = new System.Windows.Forms.TableLayoutPanel();
-			this.CoustomRe_Comp = new TreeViewerControl.TV();
+			this.libraryViewer = new TreeViewerControl.TV();
 			this.panelCoustomLowerBorder = new System.Windows.Forms.Panel();
 			this.HelpView = new System.Windows.Forms.Panel();
 			this.userControlHelp1 = new UserControlHelp();
@@ -974,7 +974,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			this.statesCanvasPanel21.Name = "statesCanvasPanel21";
 			this.statesCanvasPanel21.Size = new System.Drawing.Size(300, 66);
 			this.statesCanvasPanel21.TabIndex = 3;
-			this.statesCanvasPanel21.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnPBoxLogoRight_MouseClick);
+			this.statesCanvasPanel21.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnLogoPanelMouseClick);
 			// 
 			// statesCanvasPanel22
 			// 
@@ -1176,7 +1176,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			// 
 			this.ViewsTamplet.ColumnCount = 1;
 			this.ViewsTamplet.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-			this.ViewsTamplet.Controls.Add(this.CoustomRe_Comp, 0, 0);
+			this.ViewsTamplet.Controls.Add(this.libraryViewer, 0, 0);
 			this.ViewsTamplet.Controls.Add(this.panelCoustomLowerBorder, 0, 1);
 			this.ViewsTamplet.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ViewsTamplet.Location = new System.Drawing.Point(0, 0);
@@ -1188,15 +1188,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			this.ViewsTamplet.Size = new System.Drawing.Size(1024, 663);
 			this.ViewsTamplet.TabIndex = 1;
 			// 
-			// CoustomRe_Comp
+			// libraryViewer
 			// 
-			this.CoustomRe_Comp.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.CoustomRe_Comp.Location = new System.Drawing.Point(0, 0);
-			this.CoustomRe_Comp.Margin = new System.Windows.Forms.Padding(0);
-			this.CoustomRe_Comp.Name = Resources2.StringTable.Lookup(103430);
-			this.CoustomRe_Comp.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.CoustomRe_Comp.Size = new System.Drawing.Size(1024, 652);
-			this.CoustomRe_Comp.TabIndex = 0;
+			this.libraryViewer.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.libraryViewer.Location = new System.Drawing.Point(0, 0);
+			this.libraryViewer.Margin = new System.Windows.Forms.Padding(0);
+			this.libraryViewer.Name = Resources2.StringTable.Lookup(103430);
+			this.libraryViewer.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.libraryViewer.Size = new System.Drawing.Size(1024, 652);
+			this.libraryViewer.TabIndex = 0;
 			// 
 			// panelCoustomLowerBorder
 			// 
