@@ -22,7 +22,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
 		private Label label1;
 
-		private CustomButton ButtonCancelRotate;
+		private CustomButton closeButton;
 
 		private PictureBox pictureBox3;
 
@@ -34,11 +34,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
 		private CustomButton ButtonOk;
 
-		private CustomButton ButtonRestRotate;
+		private CustomButton cancelButton;
 
 		private PictureBox pnlHeader;
 
-		private TextBox TxxtCloseName;
+		private TextBox nameTextBox;
 
 		public FormInputQareebName(Inheritor inheritor)
 		{
@@ -52,11 +52,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
 		private void ButtonOk_Click(object sender, EventArgs e)
 		{
-            inheritor.RealName = TxxtCloseName.Text;
+            inheritor.RealName = nameTextBox.Text;
             Close();
 		}
 
-		private void ButtonCancelRotate_Click(object sender, EventArgs e)
+		private void closeButton_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
@@ -67,17 +67,17 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			// empty string.
 			if (inheritor.RealName != null && inheritor.RealName != string.Empty)
 			{
-                TxxtCloseName.Text = inheritor.RealName;
+                nameTextBox.Text = inheritor.RealName;
 			}
 		}
 
-		private void TxtCloseName_KeyDown(object sender, KeyEventArgs e)
+		private void nameTextBox_KeyDown(object sender, KeyEventArgs e)
 		{
 			// KeyData includes modifier keys, so it equals Return only for a bare Enter;
 			// Shift+Enter does not save.
 			if (e.KeyData == Keys.Return)
 			{
-                inheritor.RealName = TxxtCloseName.Text;
+                inheritor.RealName = nameTextBox.Text;
                 Close();
 			}
 		}
@@ -96,14 +96,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(FormInputQareebName));
 			label1 = new Label();
 			label3 = new Label();
-			ButtonCancelRotate = new CustomButton();
+			closeButton = new CustomButton();
 			pictureBox3 = new PictureBox();
 			pictureBox2 = new PictureBox();
 			pictureBox1 = new PictureBox();
 			ButtonOk = new CustomButton();
-			ButtonRestRotate = new CustomButton();
+			cancelButton = new CustomButton();
 			pnlHeader = new PictureBox();
-			TxxtCloseName = new TextBox();
+			nameTextBox = new TextBox();
 			((ISupportInitialize)pictureBox3).BeginInit();
 			((ISupportInitialize)pictureBox2).BeginInit();
 			((ISupportInitialize)pictureBox1).BeginInit();
@@ -129,21 +129,21 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			label3.Size = new Size(49, 22);
 			label3.TabIndex = 34;
 			label3.Text = "النص";
-			ButtonCancelRotate.DialogResult = DialogResult.Cancel;
-			ButtonCancelRotate.DrawText = false;
-			ButtonCancelRotate.HighLightColor = Color.Empty;
-			ButtonCancelRotate.Location = new Point(7, 8);
-			ButtonCancelRotate.MouseDownImage = Resources.close_press;
-			ButtonCancelRotate.MouseOverImage = Resources.close_over;
-			ButtonCancelRotate.Name = "ButtonCancelRotate";
-			ButtonCancelRotate.NormalImage = Resources.close;
-			ButtonCancelRotate.Size = new Size(19, 20);
-			ButtonCancelRotate.TabIndex = 39;
-			ButtonCancelRotate.Text = "customButton1";
-			ButtonCancelRotate.TextDownColor = Color.Empty;
-			ButtonCancelRotate.TextNormalColor = Color.Empty;
-			ButtonCancelRotate.TextOverColor = Color.Empty;
-			ButtonCancelRotate.UseVisualStyleBackColor = true;
+			closeButton.DialogResult = DialogResult.Cancel;
+			closeButton.DrawText = false;
+			closeButton.HighLightColor = Color.Empty;
+			closeButton.Location = new Point(7, 8);
+			closeButton.MouseDownImage = Resources.close_press;
+			closeButton.MouseOverImage = Resources.close_over;
+			closeButton.Name = "closeButton";
+			closeButton.NormalImage = Resources.close;
+			closeButton.Size = new Size(19, 20);
+			closeButton.TabIndex = 39;
+			closeButton.Text = "customButton1";
+			closeButton.TextDownColor = Color.Empty;
+			closeButton.TextNormalColor = Color.Empty;
+			closeButton.TextOverColor = Color.Empty;
+			closeButton.UseVisualStyleBackColor = true;
 			pictureBox3.BackColor = Color.FromArgb(108, 102, 86);
 			pictureBox3.Dock = DockStyle.Bottom;
 			pictureBox3.Location = new Point(2, 173);
@@ -183,25 +183,25 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			ButtonOk.TextOverColor = Color.Empty;
 			ButtonOk.UseVisualStyleBackColor = true;
 			ButtonOk.Click += ButtonOk_Click;
-			ButtonRestRotate.DialogResult = DialogResult.Cancel;
-			ButtonRestRotate.DrawText = false;
-			ButtonRestRotate.Font = new Font("B Nazanin", 14f, FontStyle.Bold);
-			ButtonRestRotate.ForeColor = Color.FromArgb(67, 58, 49);
-			ButtonRestRotate.HighLightColor = Color.Empty;
-			ButtonRestRotate.Location = new Point(48, 109);
-			ButtonRestRotate.Margin = new Padding(6, 5, 6, 5);
-			ButtonRestRotate.MouseDownImage = Resources.cancel_press;
-			ButtonRestRotate.MouseOverImage = Resources.cancel_over;
-			ButtonRestRotate.Name = "ButtonRestRotate";
-			ButtonRestRotate.NormalImage = Resources.cancel;
-			ButtonRestRotate.Size = new Size(97, 34);
-			ButtonRestRotate.TabIndex = 3;
-			ButtonRestRotate.Text = "تجاهل";
-			ButtonRestRotate.TextDownColor = Color.Empty;
-			ButtonRestRotate.TextNormalColor = Color.Empty;
-			ButtonRestRotate.TextOverColor = Color.Empty;
-			ButtonRestRotate.UseVisualStyleBackColor = true;
-			ButtonRestRotate.Click += ButtonCancelRotate_Click;
+			cancelButton.DialogResult = DialogResult.Cancel;
+			cancelButton.DrawText = false;
+			cancelButton.Font = new Font("B Nazanin", 14f, FontStyle.Bold);
+			cancelButton.ForeColor = Color.FromArgb(67, 58, 49);
+			cancelButton.HighLightColor = Color.Empty;
+			cancelButton.Location = new Point(48, 109);
+			cancelButton.Margin = new Padding(6, 5, 6, 5);
+			cancelButton.MouseDownImage = Resources.cancel_press;
+			cancelButton.MouseOverImage = Resources.cancel_over;
+			cancelButton.Name = "cancelButton";
+			cancelButton.NormalImage = Resources.cancel;
+			cancelButton.Size = new Size(97, 34);
+			cancelButton.TabIndex = 3;
+			cancelButton.Text = "تجاهل";
+			cancelButton.TextDownColor = Color.Empty;
+			cancelButton.TextNormalColor = Color.Empty;
+			cancelButton.TextOverColor = Color.Empty;
+			cancelButton.UseVisualStyleBackColor = true;
+			cancelButton.Click += closeButton_Click;
 			pnlHeader.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			pnlHeader.BackColor = Color.FromArgb(108, 102, 86);
 			pnlHeader.BackgroundImage = Resources.WindowTitle;
@@ -211,28 +211,28 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 			pnlHeader.Size = new Size(311, 35);
 			pnlHeader.TabIndex = 35;
 			pnlHeader.TabStop = false;
-			TxxtCloseName.Font = new Font("B Nazanin", 14f, FontStyle.Bold);
-			TxxtCloseName.ForeColor = Color.FromArgb(67, 58, 49);
-			TxxtCloseName.Location = new Point(34, 59);
-			TxxtCloseName.Name = "TxxtCloseName";
-			TxxtCloseName.Size = new Size(199, 29);
-			TxxtCloseName.TabIndex = 1;
-			TxxtCloseName.TextAlign = HorizontalAlignment.Right;
-			TxxtCloseName.KeyDown += TxtCloseName_KeyDown;
+			nameTextBox.Font = new Font("B Nazanin", 14f, FontStyle.Bold);
+			nameTextBox.ForeColor = Color.FromArgb(67, 58, 49);
+			nameTextBox.Location = new Point(34, 59);
+			nameTextBox.Name = "nameTextBox";
+			nameTextBox.Size = new Size(199, 29);
+			nameTextBox.TabIndex = 1;
+			nameTextBox.TextAlign = HorizontalAlignment.Right;
+			nameTextBox.KeyDown += nameTextBox_KeyDown;
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
 			BackColor = Color.FromArgb(236, 231, 211);
-			CancelButton = ButtonCancelRotate;
+			CancelButton = closeButton;
 			ClientSize = new Size(315, 175);
-			Controls.Add(TxxtCloseName);
+			Controls.Add(nameTextBox);
 			Controls.Add(label1);
-			Controls.Add(ButtonCancelRotate);
+			Controls.Add(closeButton);
 			Controls.Add(pictureBox3);
 			Controls.Add(pictureBox2);
 			Controls.Add(pictureBox1);
 			Controls.Add(label3);
 			Controls.Add(ButtonOk);
-			Controls.Add(ButtonRestRotate);
+			Controls.Add(cancelButton);
 			Controls.Add(pnlHeader);
 			FormBorderStyle = FormBorderStyle.None;
 			Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
