@@ -415,14 +415,14 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void OnSixthNextClicked(object sender, EventArgs e)
         {
-            int tempBoyPercentage;
-            bool status = int.TryParse(firstValueBox.Text, out tempBoyPercentage);
+            int uterineBrothers;
+            bool status = int.TryParse(firstValueBox.Text, out uterineBrothers);
 
             if (!status)
             {
                 ShowErrorMessage("ما الزمن الذي تسكنه فيه؟");
             }
-            else if (tempBoyPercentage < 0 || tempBoyPercentage > 100)
+            else if (uterineBrothers < 0 || uterineBrothers > 100)
             {
                 ShowErrorMessage("ما الزمن الذي تسكنه فيه؟");
             }
@@ -432,15 +432,15 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 // The first percentage is stored before the second is checked. A rejected second
                 // value therefore leaves row 12 set until Back clears it or a later Next
                 // overwrites it.
-                answers[12, 0] = tempBoyPercentage;
+                answers[12, 0] = uterineBrothers;
 
-                int tempGirlPercentage;
-                status = int.TryParse(secondValueBox.Text, out tempGirlPercentage);
+                int uterineSisters;
+                status = int.TryParse(secondValueBox.Text, out uterineSisters);
                 if (!status)
                 {
                     ShowErrorMessage("ما الزمن الذي تسكنه فيه؟");
                 }
-                else if (tempGirlPercentage < 0 || tempGirlPercentage > 100)
+                else if (uterineSisters < 0 || uterineSisters > 100)
                 {
                     ShowErrorMessage("ما الزمن الذي تسكنه فيه؟");
                 }
@@ -448,7 +448,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 {
                     navigationHistory.Push(14);
 
-                    answers[13, 0] = tempGirlPercentage;
+                    answers[13, 0] = uterineSisters;
 
                     // answers[7, 0] is 1 only when Yes was chosen on panel 9. In that case the
                     // form closes, and otherwise panel 15 follows.
@@ -690,11 +690,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void OnEleventhNextClicked(object sender, EventArgs e)
         {
-            int boyNewWifeAmount;
+            int fullUncles;
             bool status;
-            if (status = int.TryParse(ninthValueBox.Text, out boyNewWifeAmount))
+            if (status = int.TryParse(ninthValueBox.Text, out fullUncles))
             {
-                if (boyNewWifeAmount < 0 || boyNewWifeAmount > 100)
+                if (fullUncles < 0 || fullUncles > 100)
                 {
                     status = false;
                 }
@@ -708,7 +708,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 navigationHistory.Push(19);
 
-                answers[20, 0] = boyNewWifeAmount;
+                answers[20, 0] = fullUncles;
                 answers[20, 1] = int.Parse(comboTwentyFourHeir.SelectedItem.ToString());
                 comboTwentySixHeir.SelectedIndex = 0;
                 panelView.ActivePanelIndex = 20;
@@ -729,11 +729,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void OnTwelfthNextClicked(object sender, EventArgs e)
         {
-            int girlNewHuzAmount;
+            int paternalUncles;
             bool status;
-            if (status = int.TryParse(tenthValueBox.Text, out girlNewHuzAmount))
+            if (status = int.TryParse(tenthValueBox.Text, out paternalUncles))
             {
-                if (girlNewHuzAmount < 0 || girlNewHuzAmount > 100)
+                if (paternalUncles < 0 || paternalUncles > 100)
                 {
                     status = false;
                 }
@@ -747,7 +747,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 navigationHistory.Push(20);
 
-                answers[21, 0] = girlNewHuzAmount;
+                answers[21, 0] = paternalUncles;
                 answers[21, 1] = int.Parse(comboTwentySixHeir.SelectedItem.ToString());
                 comboTwentySevenHeir.SelectedIndex = 0;
                 comboTwentyEightHeir.SelectedIndex = 0;
@@ -769,11 +769,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void OnThirteenthNextClicked(object sender, EventArgs e)
         {
-            int boyWifeAW;
+            int fullCousins;
             bool status;
-            if (status = int.TryParse(eleventhValueBox.Text, out boyWifeAW))
+            if (status = int.TryParse(eleventhValueBox.Text, out fullCousins))
             {
-                if (boyWifeAW < 0 || boyWifeAW > 100)
+                if (fullCousins < 0 || fullCousins > 100)
                 {
                     status = false;
                 }
@@ -787,7 +787,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 navigationHistory.Push(21);
 
-                answers[22, 0] = boyWifeAW;
+                answers[22, 0] = fullCousins;
                 answers[22, 1] = int.Parse(comboTwentySevenHeir.SelectedItem.ToString());
                 answers[22, 2] = int.Parse(comboTwentyEightHeir.SelectedItem.ToString());
                 comboTwentyNineHeir.SelectedIndex = 0;
@@ -834,11 +834,11 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private void OnFourteenthNextClicked(object sender, EventArgs e)
         {
-            int husbandWifeAW;
+            int paternalCousins;
             bool status;
-            if (status = int.TryParse(textThirtyShare.Text, out husbandWifeAW))
+            if (status = int.TryParse(textThirtyShare.Text, out paternalCousins))
             {
-                if (husbandWifeAW < 0 || husbandWifeAW > 100)
+                if (paternalCousins < 0 || paternalCousins > 100)
                 {
                     status = false;
                 }
@@ -852,7 +852,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 navigationHistory.Push(22);
 
-                answers[23, 0] = husbandWifeAW;
+                answers[23, 0] = paternalCousins;
                 answers[23, 1] = int.Parse(comboTwentyNineHeir.SelectedItem.ToString());
                 answers[23, 2] = int.Parse(comboThirtyHeir.SelectedItem.ToString());
                 this.Close();

@@ -75,7 +75,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// </summary>
         private Stack<int> navigationHistory;
         private const string msgInvalidAnswer = "إجابة غير صحيحة عن السؤال: ";
-        private const string msgSpouseF3WifeCOCount = "عدد زوجات المتوفى. ";
+        private const string msgWivesCount = "عدد زوجات المتوفى. ";
         private const string msgInvalidDampOrder = "مقدار التركة غير صحيح، الرجاء إدخال عدد موجب.";
         private const string msgInvalidSonsCountInput = "عدد الأبناء غير صحيح، الرجاء إدخال عدد بين ٠ و ١٠٠";
         private const string msgInvalidDaughtersCountInput = "عدد البنات غير صحيح، الرجاء إدخال عدد بين ٠ و ١٠٠";
@@ -432,12 +432,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
             }
 
-            double dampVal;
+            double tarekaAmount;
 
 
             // double.TryParse uses the current culture, so the accepted decimal and group
             // separators follow the user's regional settings.
-            bool valid = double.TryParse(textTareka.Text, out dampVal);
+            bool valid = double.TryParse(textTareka.Text, out tarekaAmount);
 
             if (!valid)
             {
@@ -447,7 +447,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
 
             // This test checks only the range, not whether the value is whole. So 2.5 passes,
             // while 0.5 and anything above 999999999999 are rejected.
-            if (dampVal > 999999999999.0 || dampVal < 1)
+            if (tarekaAmount > 999999999999.0 || tarekaAmount < 1)
             {
                 ShowWarningDialog("مقدار التركة عدد غير صحيح "
                   + "يجب أن يكون عددا صحيحا موجبا بين ١ و ٩٩٩٩٩٩٩٩٩٩٩٩"
@@ -455,7 +455,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 return;
             }
 
-            // The text is kept rather than dampVal, so the caller receives the amount in the
+            // The text is kept rather than tarekaAmount, so the caller receives the amount in the
             // user's own notation.
             tarekaText = textTareka.Text;
 
@@ -522,7 +522,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             // Accepts 0 to 4. On failure, row 1 is zeroed and the user stays on this panel with
             // nothing pushed.
-            int val = ReadComboInRange(comboGenderHeir, msgSpouseF3WifeCOCount, 0, 4);
+            int val = ReadComboInRange(comboGenderHeir, msgWivesCount, 0, 4);
 
             if (val == -1)
             {
