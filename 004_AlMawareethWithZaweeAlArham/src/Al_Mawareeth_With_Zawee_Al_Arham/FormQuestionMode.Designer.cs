@@ -1237,7 +1237,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.radioNineYes.TabStop = true;
             this.radioNineYes.Text = "نعم";
             this.radioNineYes.UseVisualStyleBackColor = true;
-            this.radioNineYes.CheckedChanged += new System.EventHandler(this.OnSecondNoChecked);
+            this.radioNineYes.CheckedChanged += new System.EventHandler(this.OnSecondYesChecked);
             // 
             // radioNineNo
             // 
@@ -1247,7 +1247,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.radioNineNo.TabIndex = 2;
             this.radioNineNo.Text = "لا، له منهن جدة حية";
             this.radioNineNo.UseVisualStyleBackColor = true;
-            this.radioNineNo.CheckedChanged += new System.EventHandler(this.OnSecondYesChecked);
+            this.radioNineNo.CheckedChanged += new System.EventHandler(this.OnSecondNoChecked);
             // 
             // labelNineTitle
             // 
@@ -1343,7 +1343,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.radioTenYes.TabStop = true;
             this.radioTenYes.Text = "نعم";
             this.radioTenYes.UseVisualStyleBackColor = true;
-            this.radioTenYes.CheckedChanged += new System.EventHandler(this.OnThirdNoChecked);
+            this.radioTenYes.CheckedChanged += new System.EventHandler(this.OnThirdYesChecked);
             // 
             // radioTenNo
             // 
@@ -1353,7 +1353,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             this.radioTenNo.TabIndex = 2;
             this.radioTenNo.Text = "لا، له منهن جدة حية";
             this.radioTenNo.UseVisualStyleBackColor = true;
-            this.radioTenNo.CheckedChanged += new System.EventHandler(this.OnThirdYesChecked);
+            this.radioTenNo.CheckedChanged += new System.EventHandler(this.OnThirdNoChecked);
             // 
             // labelTenTitle
             // 

@@ -151,7 +151,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
         }
 
-        private void OnSecondYesChecked(object sender, EventArgs e)
+        private void OnSecondNoChecked(object sender, EventArgs e)
         {
             if (radioNineNo.Checked)
             {
@@ -160,7 +160,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
         }
 
-        private void OnSecondNoChecked(object sender, EventArgs e)
+        private void OnSecondYesChecked(object sender, EventArgs e)
         {
             if (radioNineYes.Checked)
             {
@@ -224,7 +224,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
         }
 
-        private void OnThirdYesChecked(object sender, EventArgs e)
+        private void OnThirdNoChecked(object sender, EventArgs e)
         {
             if (radioTenNo.Checked)
             {
@@ -233,7 +233,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             }
         }
 
-        private void OnThirdNoChecked(object sender, EventArgs e)
+        private void OnThirdYesChecked(object sender, EventArgs e)
         {
             if (radioTenYes.Checked)
             {
