@@ -122,10 +122,11 @@ namespace MawareethCalculations
             // skipped unless mazhabIndex is 0, and applyAwaresRules runs after the loop.
             // Int16.Parse throws on text that is not a number or is outside -32768..32767.
             bool Awares = false;
-            int AzwajSum = Int16.Parse(warathahTable[16, 1]) + Int16.Parse(warathahTable[14, 1]) + Int16.Parse(warathahTable[17, 1]) + Int16.Parse(warathahTable[15, 1]);
-            int IntClusion = Int16.Parse(warathahTable[7, 1]);
+            int siblingsCount = Int16.Parse(warathahTable[WarathahTable.PaternalBrothers, 1]) + Int16.Parse(warathahTable[WarathahTable.FullBrothers, 1])
+                + Int16.Parse(warathahTable[WarathahTable.PaternalSisters, 1]) + Int16.Parse(warathahTable[WarathahTable.FullSisters, 1]);
+            int grandFatherCount = Int16.Parse(warathahTable[WarathahTable.GrandFather, 1]);
             string PassedWarathah;
-            if ((AzwajSum > 0) && (IntClusion > 0))
+            if ((siblingsCount > 0) && (grandFatherCount > 0))
             {
                 Awares = true;
             }
@@ -141,57 +142,57 @@ namespace MawareethCalculations
                     if (PassedWarathah == StringTable.Lookup(38368))
                     {
                         // Grand Mother
-                        GrandMotherCase.GrandMotherProblem grandMother = new GrandMotherCase.GrandMotherProblem(warathahTable);
+                        new GrandMotherCase.GrandMotherProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38378))
                     {
                         // Paternal Grand Mother
-                        PaternalGrandMotherCase.PaternalGrandMotherProblem pgrandMother = new PaternalGrandMotherCase.PaternalGrandMotherProblem(warathahTable);
+                        new PaternalGrandMotherCase.PaternalGrandMotherProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(11358))
                     {
                         // Daughter
-                        DaughterCase.DaughterProblem daughter = new DaughterCase.DaughterProblem(warathahTable);
+                        new DaughterCase.DaughterProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38408))
                     {
                         // Son's Daughter
-                        SonDaughterCase.SonDaughterProblem son_daughter = new SonDaughterCase.SonDaughterProblem(warathahTable);
+                        new SonDaughterCase.SonDaughterProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38572))
                     {
                         // Full Sister
-                        FullSisterCase.FullSisterProblem fullSister = new FullSisterCase.FullSisterProblem(warathahTable, mazhabIndex);
+                        new FullSisterCase.FullSisterProblem(warathahTable, mazhabIndex);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38588))
                     {
                         // Paternal Sister
-                        PaternalSisterCase.PaternalSisterProblem PaternalSister = new PaternalSisterCase.PaternalSisterProblem(warathahTable, mazhabIndex);
+                        new PaternalSisterCase.PaternalSisterProblem(warathahTable, mazhabIndex);
                     }
                     else if (PassedWarathah == StringTable.Lookup(11348))
                     {
                         // Full Brother
-                        FullBrotherCase.FullBrotherProblem fullBrother = new FullBrotherCase.FullBrotherProblem(warathahTable, entitledPeople);
+                        new FullBrotherCase.FullBrotherProblem(warathahTable, entitledPeople);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38390))
                     {
                         // Paternal Brother
-                        PaternalBrotherCase.PaternalBrotherProblem PaternalBrother = new PaternalBrotherCase.PaternalBrotherProblem(warathahTable, entitledPeople);
+                        new PaternalBrotherCase.PaternalBrotherProblem(warathahTable, entitledPeople);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38432))
                     {
                         // Mother's Sister
-                        MotherSisterCase.MotherSisterProblem mothersisterProblem = new MotherSisterCase.MotherSisterProblem(warathahTable, mazhabIndex);
+                        new MotherSisterCase.MotherSisterProblem(warathahTable, mazhabIndex);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38550))
                     {
                         // Mother's Brother
-                        MotherBrotherCase.MotherBrotherProblem mothersBrotherProblem = new MotherBrotherCase.MotherBrotherProblem(warathahTable, mazhabIndex);
+                        new MotherBrotherCase.MotherBrotherProblem(warathahTable, mazhabIndex);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38416))
                     {
                         // Daughter of Brother
-                        BrotherDaughterCase.BrotherDaughterProblem DaughterofBrother = new BrotherDaughterCase.BrotherDaughterProblem(warathahTable);
+                        new BrotherDaughterCase.BrotherDaughterProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38606))
                     {
@@ -200,14 +201,14 @@ namespace MawareethCalculations
                         // leave these heirs to the rules applied after the loop.
                         if (!Awares || mazhabIndex == 0)
                         {
-                            AsabahHeirCase.AsabahHeirProblem asabahHeir = new AsabahHeirCase.AsabahHeirProblem(warathahTable, mazhabIndex);
+                            new AsabahHeirCase.AsabahHeirProblem(warathahTable, mazhabIndex);
                         }
                     }
                     else if (PassedWarathah == StringTable.Lookup(38624))
                     {
                         if (!Awares || mazhabIndex == 0)
                         {
-                            AsabahHeir2Case.AsabahHeir2Problem asabahHeir2 = new AsabahHeir2Case.AsabahHeir2Problem(warathahTable, mazhabIndex);
+                            new AsabahHeir2Case.AsabahHeir2Problem(warathahTable, mazhabIndex);
                         }
                     }
                     else if (PassedWarathah == StringTable.Lookup(38646))
@@ -215,7 +216,7 @@ namespace MawareethCalculations
                         // Nephew (from Brotherhood) and his son
                         if (!Awares || mazhabIndex == 0)
                         {
-                            NephewCase.NephewProblem yNephew = new NephewCase.NephewProblem(warathahTable, mazhabIndex);
+                            new NephewCase.NephewProblem(warathahTable, mazhabIndex);
                         }
                     }
                     else if (PassedWarathah == StringTable.Lookup(38662))
@@ -223,7 +224,7 @@ namespace MawareethCalculations
                         // Uncle (FBrother) and his son
                         if (!Awares || mazhabIndex == 0)
                         {
-                            FatherBrotherCase.FatherBrotherProblem PBrothersSon = new FatherBrotherCase.FatherBrotherProblem(warathahTable, mazhabIndex);
+                            new FatherBrotherCase.FatherBrotherProblem(warathahTable, mazhabIndex);
                         }
                     }
                     else if (PassedWarathah == StringTable.Lookup(38424))
@@ -231,38 +232,38 @@ namespace MawareethCalculations
                         // Paternal Uncle and his son
                         if (!Awares || mazhabIndex == 0)
                         {
-                            PaternalUncleCase.PaternalUncleProblem PaternalUncle = new PaternalUncleCase.PaternalUncleProblem(warathahTable, mazhabIndex);
+                            new PaternalUncleCase.PaternalUncleProblem(warathahTable, mazhabIndex);
                         }
                     }
                     else if (PassedWarathah == StringTable.Lookup(38680))
                     {
                         // Paternal Uncle (FFBrothers)'s Son
-                        PaternalUnclesSonCase.PaternalUnclesSonProblem PaternalUnclesSonProblem = new PaternalUnclesSonCase.PaternalUnclesSonProblem(warathahTable);
+                        new PaternalUnclesSonCase.PaternalUnclesSonProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38706))
                     {
                         // Paternal Uncle (FFBrothers)'s Son 2
-                        PaternalUnclesSon2Case.PaternalUnclesSon2Problem PaternalUnclesSon2Problem = new PaternalUnclesSon2Case.PaternalUnclesSon2Problem(warathahTable);
+                        new PaternalUnclesSon2Case.PaternalUnclesSon2Problem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38730))
                     {
                         // Paternal Cousin
-                        PaternalCousinCase.PaternalCousinProblem PaternalCousinProblem = new PaternalCousinCase.PaternalCousinProblem(warathahTable);
+                        new PaternalCousinCase.PaternalCousinProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38748))
                     {
                         // Paternal Cousin2
-                        PaternalCousin2Case.PaternalCousin2Problem PaternalCousin2Problem = new PaternalCousin2Case.PaternalCousin2Problem(warathahTable);
+                        new PaternalCousin2Case.PaternalCousin2Problem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38764))
                     {
                         // remaining Problems
-                        RemainingCases.RemainingCasesProblem RemainingCasesProblem = new RemainingCases.RemainingCasesProblem(warathahTable);
+                        new RemainingCases.RemainingCasesProblem(warathahTable);
                     }
                     else if (PassedWarathah == StringTable.Lookup(38790))
                     {
                         // reply
-                        ReplyCase.ReplyProblem ReplyReturn = new ReplyCase.ReplyProblem(warathahTable);
+                        new ReplyCase.ReplyProblem(warathahTable);
                     }
                 }
             }
@@ -301,20 +302,20 @@ namespace MawareethCalculations
         /// </summary>
         private void applyAwaresRules()
         {
-            if (mazhabIndex == 0 || Int16.Parse(warathahTable[5, 1]) > 0)
+            if (mazhabIndex == 0 || Int16.Parse(warathahTable[WarathahTable.Father, 1]) > 0)
                 return;
-            if (Int16.Parse(warathahTable[2, 1]) > 0)
+            if (Int16.Parse(warathahTable[WarathahTable.Sons, 1]) > 0)
             {
-                PaternalUncleCase.PaternalUncleProblem grandFather = new PaternalUncleCase.PaternalUncleProblem(warathahTable, mazhabIndex);
+                new PaternalUncleCase.PaternalUncleProblem(warathahTable, mazhabIndex);
                 return;
             }
-            int fullBrothers = Int16.Parse(warathahTable[14, 1]), fullSisters = Int16.Parse(warathahTable[15, 1]);
-            int paternalBrothers = Int16.Parse(warathahTable[16, 1]), paternalSisters = Int16.Parse(warathahTable[17, 1]);
+            int fullBrothers = Int16.Parse(warathahTable[WarathahTable.FullBrothers, 1]), fullSisters = Int16.Parse(warathahTable[WarathahTable.FullSisters, 1]);
+            int paternalBrothers = Int16.Parse(warathahTable[WarathahTable.PaternalBrothers, 1]), paternalSisters = Int16.Parse(warathahTable[WarathahTable.PaternalSisters, 1]);
             int units = 2 + 2 * (fullBrothers + paternalBrothers) + fullSisters + paternalSisters;
 
             string fixedShares = StringTable.Lookup(38);
             for (int r = 0; r < warathahTable.GetLength(0); r++)
-                if (r != 7 && (r < 14 || r > 17))
+                if (r != WarathahTable.GrandFather && (r < WarathahTable.FullBrothers || r > WarathahTable.PaternalSisters))
                     fixedShares = FractionOp.Add(fixedShares, warathahTable[r, 3]);
             string rest = FractionOp.Subtract(StringTable.Lookup(54), fixedShares);
             string sharing = FractionOp.Multiply(rest, 2 + StringTable.Lookup(146) + units);
@@ -327,16 +328,16 @@ namespace MawareethCalculations
             string siblingsPart = StringTable.Lookup(54);
             if (best == 0 || best == 3 || best == 4 || best == 6)
             {
-                warathahTable[7, 4] = 2 + StringTable.Lookup(146) + units;
+                warathahTable[WarathahTable.GrandFather, 4] = 2 + StringTable.Lookup(146) + units;
                 siblingsPart = (units - 2) + StringTable.Lookup(146) + units;
             }
             else
             {
-                warathahTable[7, 3] = (best == 2) ? sixth : third;
+                warathahTable[WarathahTable.GrandFather, 3] = (best == 2) ? sixth : third;
             }
             int siblingsUnits = 2 * brothers + sisters;
-            warathahTable[full ? 14 : 16, 4] = brothers == 0 ? StringTable.Lookup(38) : FractionOp.Multiply(siblingsPart, 2 * brothers + StringTable.Lookup(146) + siblingsUnits);
-            warathahTable[full ? 15 : 17, 4] = sisters == 0 ? StringTable.Lookup(38) : FractionOp.Multiply(siblingsPart, sisters + StringTable.Lookup(146) + siblingsUnits);
+            warathahTable[full ? WarathahTable.FullBrothers : WarathahTable.PaternalBrothers, 4] = brothers == 0 ? StringTable.Lookup(38) : FractionOp.Multiply(siblingsPart, 2 * brothers + StringTable.Lookup(146) + siblingsUnits);
+            warathahTable[full ? WarathahTable.FullSisters : WarathahTable.PaternalSisters, 4] = sisters == 0 ? StringTable.Lookup(38) : FractionOp.Multiply(siblingsPart, sisters + StringTable.Lookup(146) + siblingsUnits);
         }
 
         /// <summary>
