@@ -69,12 +69,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         viewer.AddInheritor(new Inheritor()
         {
           Title = StringTable.Lookup(135728),
-          MainRectBrush = (Brush) fixedBrush,
+          MainRectBrush = fixedBrush,
           MainRectBorderBrush = defaultBorderBrush,
           IsDead = true,
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
-        }, (Inheritor) null);
+        }, null);
         // Row 1: each of the aqarebArray[1, 0] heirs becomes its own living child of the root. For
         // example, a count of 3 gives three sibling nodes and adds 3 to addedInheritorCount.
         if (aqarebArray[1, 0] > 0)
@@ -87,7 +87,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38378),
-              MainRectBrush = (Brush) aliveBrush,
+              MainRectBrush = aliveBrush,
               MainRectBorderBrush = aliveBorderBrush,
               IsDead = false,
               ContextMenu = inheritorContextMenu,
@@ -106,12 +106,12 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         viewer.AddInheritor(new Inheritor()
         {
           Title = StringTable.Lookup(135746),
-          MainRectBrush = (Brush) fixedBrush,
+          MainRectBrush = fixedBrush,
           MainRectBorderBrush = defaultBorderBrush,
           IsDead = true,
           ContextMenu = inheritorContextMenu,
           Button1 = ConstructNewButton()
-        }, (Inheritor) null);
+        }, null);
         // Row 0 yields one living child however large its count is. The count only gates the
         // block, and addedInheritorCount rises by 1.
         if (aqarebArray[0, 0] > 0)
@@ -119,7 +119,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38368),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -140,7 +140,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -159,7 +159,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11358),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -184,7 +184,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor inheritor2 = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -202,7 +202,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -227,7 +227,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor inheritor2 = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -243,7 +243,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11358),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -262,7 +262,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38572),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -280,7 +280,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38588),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -298,7 +298,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38606),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -319,7 +319,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor inheritor2 = new Inheritor()
         {
           Title = StringTable.Lookup(38606),
-          MainRectBrush = (Brush) deadBrush,
+          MainRectBrush = deadBrush,
           MainRectBorderBrush = deadBorderBrush,
           IsDead = true,
           ContextMenu = inheritorContextMenu,
@@ -338,7 +338,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor inheritor3 = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -354,7 +354,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -373,7 +373,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38624),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -391,7 +391,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38646),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -411,7 +411,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor inheritor2 = new Inheritor()
         {
           Title = StringTable.Lookup(38646),
-          MainRectBrush = (Brush) deadBrush,
+          MainRectBrush = deadBrush,
           MainRectBorderBrush = deadBorderBrush,
           IsDead = true,
           ContextMenu = inheritorContextMenu,
@@ -426,7 +426,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor inheritor3 = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -442,7 +442,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -461,7 +461,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38662),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -480,7 +480,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor = new Inheritor()
         {
           Title = StringTable.Lookup(38408),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -504,7 +504,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38408),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -518,7 +518,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor1 = new Inheritor()
         {
           Title = StringTable.Lookup(38408),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -556,7 +556,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38408),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -576,7 +576,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38416),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -590,7 +590,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor2 = new Inheritor()
         {
           Title = StringTable.Lookup(38416),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -625,7 +625,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38408),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -658,7 +658,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38408),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -673,7 +673,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor1 = new Inheritor()
         {
           Title = StringTable.Lookup(38416),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -710,7 +710,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38408),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -739,7 +739,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38408),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -771,7 +771,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38416),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -787,7 +787,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor3 = new Inheritor()
         {
           Title = StringTable.Lookup(38416),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -805,7 +805,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor = new Inheritor()
         {
           Title = StringTable.Lookup(38416),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -841,7 +841,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38416),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -857,7 +857,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38416),
-            MainRectBrush = (Brush) deadBrush,
+            MainRectBrush = deadBrush,
             MainRectBorderBrush = deadBorderBrush,
             IsDead = true,
             ContextMenu = inheritorContextMenu,
@@ -871,7 +871,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor4 = new Inheritor()
         {
           Title = StringTable.Lookup(38416),
-          MainRectBrush = (Brush) aliveBrush,
+          MainRectBrush = aliveBrush,
           MainRectBorderBrush = aliveBorderBrush,
           IsDead = false,
           ContextMenu = inheritorContextMenu,
@@ -909,7 +909,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38408),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -926,7 +926,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38730),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -962,7 +962,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38408),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -980,7 +980,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor1 = new Inheritor()
         {
           Title = StringTable.Lookup(38730),
-          MainRectBrush = (Brush) deadBrush,
+          MainRectBrush = deadBrush,
           MainRectBorderBrush = deadBorderBrush,
           IsDead = true,
           ContextMenu = inheritorContextMenu,
@@ -1009,7 +1009,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(11348),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -1027,7 +1027,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -1060,7 +1060,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38408),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -1076,7 +1076,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(38748),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
@@ -1110,7 +1110,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(38408),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -1125,7 +1125,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         Inheritor newInheritor4 = new Inheritor()
         {
           Title = StringTable.Lookup(38748),
-          MainRectBrush = (Brush) deadBrush,
+          MainRectBrush = deadBrush,
           MainRectBorderBrush = deadBorderBrush,
           IsDead = true,
           ContextMenu = inheritorContextMenu,
@@ -1153,7 +1153,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             Inheritor newInheritor = new Inheritor()
             {
               Title = StringTable.Lookup(11348),
-              MainRectBrush = (Brush) deadBrush,
+              MainRectBrush = deadBrush,
               MainRectBorderBrush = deadBorderBrush,
               IsDead = true,
               ContextMenu = inheritorContextMenu,
@@ -1169,7 +1169,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
           Inheritor newInheritor = new Inheritor()
           {
             Title = StringTable.Lookup(11348),
-            MainRectBrush = (Brush) aliveBrush,
+            MainRectBrush = aliveBrush,
             MainRectBorderBrush = aliveBorderBrush,
             IsDead = false,
             ContextMenu = inheritorContextMenu,
