@@ -336,8 +336,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
             {
                 bool husband = false;
                 bool wife = false;
-                int nb = 0;
-                string husbandDaleel = "";
+                int wivesCount = 0;
+                string spouseDaleel = "";
                 string rawee = "";
                 foreach (Relative q in a)
                 {
@@ -349,43 +349,43 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                 }
 
                 // The loop stops at the first husband. For wives it counts up to two and stops, so
-                // nb ends at 0, 1 or 2, and husbandDaleel holds the Daleel of the last spouse
+                // wivesCount ends at 0, 1 or 2, and spouseDaleel holds the Daleel of the last spouse
                 // visited.
                 foreach (Relative q in a)
                 {
                     if (q.RelationWithModlaBeh == Relation.zawj)
                     {
                         husband = true;
-                        husbandDaleel = q.Daleel;
+                        spouseDaleel = q.Daleel;
                         break;
                     }
                     else if (q.RelationWithModlaBeh == Relation.zawja)
                     {
                         wife = true;
-                        husbandDaleel = q.Daleel;
-                        nb++;
-                        if (nb > 1)
+                        spouseDaleel = q.Daleel;
+                        wivesCount++;
+                        if (wivesCount > 1)
                             break;
                     }
                 }
 
                 // Without a rawee Daleel nothing from this block is printed. A husband takes
-                // precedence over wives, and nb picks the single or plural wife line.
+                // precedence over wives, and wivesCount picks the single or plural wife line.
                 if (rawee != "")
                 {
                     if (husband)
                     {
                         htmlOutput += "ุนุฏู ุฃูุถุงุน ุฃุฑุจุงุจ ุงูุชุฑูุฉ ุนูู ุฃุฑุจุงุจ ุงูุฃุฑุญุงู<br/> ";
-                        htmlOutput += "ุฅู ุงูุฒูุฌ ูู " + husbandDaleel + "<br/> ";
+                        htmlOutput += "ุฅู ุงูุฒูุฌ ูู " + spouseDaleel + "<br/> ";
                         htmlOutput += "ูุฅู ุฐูู ูู " + rawee + "<br/> ";
                     }
                     else if (wife)
                     {
                         htmlOutput += "ุนุฏู ุฃูุถุงุน ุฃุฑุจุงุจ ุงูุชุฑูุฉ ุนูู ุฃุฑุจุงุจ ุงูุฃุฑุญุงู<br/> ";
-                        if (nb == 1)
-                            htmlOutput += "ุฅู ุงูุฒูุฌุฉ ูู " + husbandDaleel + "<br/> ";
-                        else if (nb > 1)
-                            htmlOutput += "ุฅู ุงูุฒูุฌุชุงู ูู " + husbandDaleel + "<br/> ";
+                        if (wivesCount == 1)
+                            htmlOutput += "ุฅู ุงูุฒูุฌุฉ ูู " + spouseDaleel + "<br/> ";
+                        else if (wivesCount > 1)
+                            htmlOutput += "ุฅู ุงูุฒูุฌุชุงู ูู " + spouseDaleel + "<br/> ";
                         htmlOutput += "ูุฅู ุฐูู ูู " + rawee + "<br/> ";
                     }
                     else

@@ -26,7 +26,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds heirs titled by Lookup(99636) as children of viewer.SelectedInheritor; with no
         /// node selected nothing changes.
         /// </summary>
-        private void AddInheritorOne(object a, RoutedEventArgs b)
+        private void AddInheritorOne(object sender, RoutedEventArgs e)
         {
             // The whole body runs only when IsEnabled(760) returns true.
             if (Resources2.StringTable.IsEnabled(760))
@@ -103,7 +103,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds heirs titled by Lookup(99808) under the selected node, following the same steps as
         /// the other add handlers.
         /// </summary>
-        private void AddInheritorTwo(object a, RoutedEventArgs b)
+        private void AddInheritorTwo(object sender, RoutedEventArgs e)
         {
             // Here the check is inverted: the handler leaves at once when IsEnabled(764) returns
             // true.
@@ -165,7 +165,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// <summary>
         /// Adds heirs titled by Lookup(99574) under the selected node.
         /// </summary>
-        private void AddInheritorThree(object a, RoutedEventArgs b)
+        private void AddInheritorThree(object sender, RoutedEventArgs e)
         {
             // Leaves immediately when IsEnabled(768) returns true.
             if (Resources2.StringTable.IsEnabled(768))
@@ -227,7 +227,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// <summary>
         /// Adds heirs titled by Lookup(99732) under the selected node.
         /// </summary>
-        private void AddInheritorFour(object a, RoutedEventArgs b)
+        private void AddInheritorFour(object sender, RoutedEventArgs e)
         {
             // Unlike the early-return handlers, the body runs only when IsEnabled(772) returns
             // true.
@@ -289,7 +289,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds heirs titled by Lookup(99618) under the selected node; it returns early when
         /// IsEnabled(776) returns true.
         /// </summary>
-        private void AddInheritorFive(object a, RoutedEventArgs b)
+        private void AddInheritorFive(object sender, RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(776)) { return; }
             if (viewer.SelectedInheritor != null)
@@ -346,7 +346,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds heirs titled by Lookup(99788) under the selected node; it returns early when
         /// IsEnabled(780) returns true.
         /// </summary>
-        private void AddInheritorSix(object a, RoutedEventArgs b)
+        private void AddInheritorSix(object sender, RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(780)) { return; }
             if (viewer.SelectedInheritor != null)
@@ -402,7 +402,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds heirs titled by Lookup(99664) under the selected node; it returns early when
         /// IsEnabled(784) returns true.
         /// </summary>
-        private void AddInheritorSeven(object a, RoutedEventArgs b)
+        private void AddInheritorSeven(object sender, RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(784)) { return; }
             if (viewer.SelectedInheritor != null)
@@ -457,7 +457,7 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         /// Adds heirs titled by Lookup(99826) under the selected node; it returns early when
         /// IsEnabled(788) returns true.
         /// </summary>
-        private void AddInheritorEight(object a, RoutedEventArgs b)
+        private void AddInheritorEight(object sender, RoutedEventArgs e)
         {
             if (Resources2.StringTable.IsEnabled(788)) { return; }
             if (viewer.SelectedInheritor != null)
@@ -659,8 +659,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
                                 }
                             }
                             // Opens the results window modally after the tab controls are updated.
-                            var ss = new FormResults(problem, problemName);
-                            ss.ShowDialog();
+                            var resultsForm = new FormResults(problem, problemName);
+                            resultsForm.ShowDialog();
                         }
                     }
                     catch
@@ -742,8 +742,8 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
         {
             if (!isCleared && problem != null && problem.IsSolved)
             {
-                var rr = new FormResults(problem, problemName);
-                rr.ShowDialog();
+                var resultsForm = new FormResults(problem, problemName);
+                resultsForm.ShowDialog();
             }
         }
 
