@@ -272,17 +272,9 @@ namespace Al_Mawareeth_With_Zawee_Al_Arham
       stateButton_toc.ButtonPressed = true;
       stateButton_Manhaj.ButtonPressed = false;
 
-      // load the library page
-      if (libraryAlreadySelected && System.IO.File.Exists(Application.StartupPath + "//" + @"MSHelp/xml/heads/all_in_one.htm"))
-        webBrowser1.Navigate(System.Windows.Forms.Application.StartupPath
-                                          + "//" + @"MSHelp/xml/heads/all_in_one.htm");
-      else if (libraryAlreadySelected)
-      {
-        // LibraryMissingMessage is also the message in the tree's ShowLibrary row, so both routes
-        // report a missing library page with the same text.
-        ShowCstmDialog(LibraryMissingMessage
-          , StringTable.Lookup(106034), MessageBoxButtons.OK, MessageBoxIcon.Error);
-      }
+      // load the library page, through the same route as the tree's ShowLibrary row
+      if (libraryAlreadySelected)
+        ShowHelpPage("//" + @"MSHelp/xml/heads/all_in_one.htm", LibraryMissingMessage);
     }
 
     /// <summary>
