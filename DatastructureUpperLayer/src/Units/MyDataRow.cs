@@ -155,10 +155,10 @@ namespace DatastructureUpperLayer.Units
         /// </summary>
         public int CompareTo(object obj)
         {
+            int result = 0;
+            int index = parentCollection.Sortindex;
             try
             {
-                int result = 0;
-                int index = parentCollection.Sortindex;
                 if (table.Columns[index].Type == typeof(byte))
                     result = ((byte)this[index]).CompareTo(((MyDataRow)obj)[index]);
                 else if (table.Columns[index].Type == typeof(short))
@@ -171,19 +171,14 @@ namespace DatastructureUpperLayer.Units
                     result = ((float)this[index]).CompareTo(((MyDataRow)obj)[index]);
                 else if (table.Columns[index].Type == typeof(double))
                     result = ((double)this[index]).CompareTo(((MyDataRow)obj)[index]);
-                // Descending flips only the sign, so a result of 1 becomes -1 and 0 stays 0.
-                if (parentCollection.ST == SortType.Decending) return -Math.Sign(result);
-                else return result;
-
             }
             catch (Exception)
             {
-
-                int index = parentCollection.Sortindex;
-                int result = HasSortValue(this, index).CompareTo(HasSortValue((MyDataRow)obj, index));
-                if (parentCollection.ST == SortType.Decending) return -Math.Sign(result);
-                else return Math.Sign(result);
+                result = HasSortValue(this, index).CompareTo(HasSortValue((MyDataRow)obj, index));
             }
+            // Descending flips only the sign, so a result of 1 becomes -1 and 0 stays 0.
+            if (parentCollection.ST == SortType.Decending) return -Math.Sign(result);
+            else return result;
         }
 
         private static bool HasSortValue(MyDataRow row, int index)
