@@ -371,7 +371,7 @@ namespace MawareethCalculations
             // flips its sign. So 0 - 1/3 gives -1/3.
             if (f1.n == 0)
             {
-                r = f2.n == 0 ? f1 : -1 * f2;
+                r = -1 * f2;
                 r.Simplify();
                 return r;
             }
