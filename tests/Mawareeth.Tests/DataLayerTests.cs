@@ -213,6 +213,24 @@ namespace Mawareeth.Tests
         }
 
         [Fact]
+        public void Rows_FromRecordTextOrAfterARemove_AreBuiltFromTheirOwnRecords()
+        {
+            MyTable books = Open().GetTable(Books);
+            MyDatatable all = books.GetAllData();
+            all.Rows.Remove(all.Rows[0]);
+            Assert.Equal(new[] { 2, 3, 4 }, Ids(all));
+            Assert.Equal(new[] { 1, 2, 3 }, all.GetKeys());
+            MyDatatable one = books.GetAllData();
+            one.Rows.Clear();
+            one.Rows.Add(all.Rows[2]);
+            Assert.Equal(new[] { 3 }, one.GetKeys());   // a cleared or added row's key goes with it
+
+            MyDatatable text = new MyDatatable(books, books.Columns, new[] { "5|a|x|2020", "6|b|y|2021" });
+            text.Rows.Remove(text.Rows[0]);
+            Assert.Equal(new[] { 6 }, Ids(text));
+        }
+
+        [Fact]
         public void Sort_AfterFilterRangeOrMerge_UsesItsOwnColumnAndDirection()
         {
             MyTable books = Open().GetTable(Books);

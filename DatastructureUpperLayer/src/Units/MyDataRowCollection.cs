@@ -69,10 +69,11 @@ namespace DatastructureUpperLayer.Units
             strmode = true;
 
             // Every slot starts null, so the indexer creates each row from strvalues on first
-            // access.
+            // access. Record text carries no record number, so each slot's is -1.
             for (int c = 0; c < values.Length; c++)
             {
                 dataRows.Add(null);
+                intvalues.Add(-1);
             }
         }
         /// <summary>
@@ -229,11 +230,14 @@ namespace DatastructureUpperLayer.Units
         public void Add(MyDataRow item)
         {
             dataRows.Add(item);
+            intvalues.Add(item.recordIndex);
         }
 
         public void Clear()
         {
             dataRows.Clear();
+            intvalues.Clear();
+            strvalues.Clear();
         }
 
         public bool Contains(MyDataRow item)
@@ -258,7 +262,13 @@ namespace DatastructureUpperLayer.Units
 
         public bool Remove(MyDataRow item)
         {
-            return dataRows.Remove(item);
+            // The record lists shift with the slots, so a later unbuilt slot keeps its own record.
+            int i = dataRows.IndexOf(item);
+            if (i < 0) return false;
+            dataRows.RemoveAt(i);
+            if (i < intvalues.Count) intvalues.RemoveAt(i);
+            if (i < strvalues.Count) strvalues.RemoveAt(i);
+            return true;
         }
 
         /// <summary>
