@@ -266,7 +266,7 @@ namespace DatastructureUpperLayer.Units
             int i = dataRows.IndexOf(item);
             if (i < 0) return false;
             dataRows.RemoveAt(i);
-            if (i < intvalues.Count) intvalues.RemoveAt(i);
+            intvalues.RemoveAt(i);
             if (i < strvalues.Count) strvalues.RemoveAt(i);
             return true;
         }
